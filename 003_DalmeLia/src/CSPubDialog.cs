@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using MenuClass;
-using PublicClass;
 
 namespace DalmeLia
 {

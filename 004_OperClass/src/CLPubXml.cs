@@ -560,6 +560,13 @@ namespace OperClass
 			return updateXmlNode(nodeXPath,nodeValue);
 		}
 		/// <summary>
+		/// 插入指定路径的节点值（可添加重复节点, EnableDouble）
+		/// </summary>
+		public bool insertXmlNode(string nodeXPath,string nodeValue)
+		{
+			return insertXmlNode(nodeXPath,nodeValue,InsertModeType.EnableDouble);
+		}
+		/// <summary>
 		/// 插入指定路径的节点值
 		/// </summary>
 		/// <param name="nodeXPath">插入节点的XPath路径</param>

@@ -114,25 +114,25 @@ namespace FinanceDataManage
         {
             base.MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMRA04");
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPCOD, "U", InsertModeType.itemException);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPCOD, "U", InsertModeType.SingleNode_OutErr);
             // Re-read on each call, so the package always reflects the account selected at the
             // moment of sending.
             AcctStr = cmbDbAcct.Text;
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Account), InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Cur), InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Prov), InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(AcctStr, csAccountQuery.dataID.ActName), InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_LOWLIMIT, tbxTopNum.Text, InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_HIGHLIMIT, tbxButtomNum.Text, InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_UPRATE, tbxUpRate.Text, InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DOWNRATE, tbxDownRate.Text, InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_UPACTDATE, "", InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DOWNACTDATE, "", InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_INOUTFEE, "", InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_LOGACCBKOIND, "", InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BASICRATE, "", InsertModeType.itemException);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Account), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Cur), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Prov), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(AcctStr, csAccountQuery.dataID.ActName), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_LOWLIMIT, tbxTopNum.Text, InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_HIGHLIMIT, tbxButtomNum.Text, InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_UPRATE, tbxUpRate.Text, InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DOWNRATE, tbxDownRate.Text, InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_UPACTDATE, "", InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DOWNACTDATE, "", InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_INOUTFEE, "", InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_LOGACCBKOIND, "", InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BASICRATE, "", InsertModeType.SingleNode_OutErr);
             // Carries whichever code the calling submit method set just before SubmitTrans.
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_ALTERFLAG, sAlterFlag, InsertModeType.itemException);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_ALTERFLAG, sAlterFlag, InsertModeType.SingleNode_OutErr);
             return true;
         }
         private bool makeQueryPackage()
@@ -144,11 +144,11 @@ namespace FinanceDataManage
             // The file flag is forced to "0" for this query.
             OperXmlObj.updateXmlNode(pubGlobDef._FileFlag, "0");
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA05");
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPCOD, "Q", InsertModeType.itemException);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPCOD, "Q", InsertModeType.SingleNode_OutErr);
             AcctStr = cmbDbAcct.Text;
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Account), InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Cur), InsertModeType.itemException);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Prov), InsertModeType.itemException);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Account), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Cur), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Prov), InsertModeType.SingleNode_OutErr);
             return true;
         }
         /// <summary>

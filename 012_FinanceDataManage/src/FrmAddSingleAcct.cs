@@ -8,7 +8,6 @@ using pubField;
 using PubControl;
 using DataPool;
 using ZenbeNor;
-using CLPubXml;
 using ElbeMex;
 using DalmeLia;
 using DevComponents.DotNetBar;

@@ -80,14 +80,14 @@ namespace FinanceDataManage
             base.MakePackage();//用基类简单报文
             OperXmlObj.updateXmlNode(pubGlobDef._FileFlag, "0");
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA05");
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPCOD, "Q", OperClass.InsertModeType.Parent);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPCOD, "Q", OperClass.InsertModeType.EnableDouble);
             // The selected account text is kept. Account number, currency and province are all
             // split out of this one string.
             AcctStr = cmbDbAcct.Text;
 
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Acct_ID), OperClass.InsertModeType.Parent);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.CurType), OperClass.InsertModeType.Parent);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.InsChnCode), OperClass.InsertModeType.Parent);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Acct_ID), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.CurType), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.InsChnCode), OperClass.InsertModeType.EnableDouble);
 
             return true;
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using ElbeMex;
 using pubField;
-using CLPubXml;
 using DalmeLia;
 using ZenbeNor;
 using System;

@@ -565,9 +565,9 @@ namespace FinanceDataManage
             string str3 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Cur);
             base.MakePackage();
             base.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA03");
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, subItem, InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, str2, InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, str3, InsertModeType.CreateIfNotExist);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, subItem, InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, str2, InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, str3, InsertModeType.SingleNode_OutErr);
             return true;
         }
 
@@ -582,22 +582,22 @@ namespace FinanceDataManage
             string str2 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.ID);
             string str3 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Cur);
             base.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMRA00");
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, subItem, InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, str2, InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, str3, InsertModeType.CreateIfNotExist);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, subItem, InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, str2, InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, str3, InsertModeType.SingleNode_OutErr);
             // Each amount is sent as the control's Value, so a blank field goes out as whatever
             // Value holds for it, and zero means unlimited by the CheckData rule.
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_SGLCASHLMT, this.edtSinCash.Value.ToString(), InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_SGLPAYLMT, this.edtSinPay.Value.ToString(), InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_DAYCASHLMT, this.edtDayCash.Value.ToString(), InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_DAYPAYLMT, this.edtDayPay.Value.ToString(), InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_MONCASHLMT, this.edtMonthCash.Value.ToString(), InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_MONPAYLMT, this.edtMonthPay.Value.ToString(), InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_APERCASHLMT, this.edtDurCash.Value.ToString(), InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_APERPAYLMT, this.edtDurPay.Value.ToString(), InsertModeType.CreateIfNotExist);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_SGLCASHLMT, this.edtSinCash.Value.ToString(), InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_SGLPAYLMT, this.edtSinPay.Value.ToString(), InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_DAYCASHLMT, this.edtDayCash.Value.ToString(), InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_DAYPAYLMT, this.edtDayPay.Value.ToString(), InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_MONCASHLMT, this.edtMonthCash.Value.ToString(), InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_MONPAYLMT, this.edtMonthPay.Value.ToString(), InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_APERCASHLMT, this.edtDurCash.Value.ToString(), InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_APERPAYLMT, this.edtDurPay.Value.ToString(), InsertModeType.SingleNode_OutErr);
             // Dates are always sent as yyyyMMdd, the same format ShowQryPayLmt parses back.
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, this.edtStart.Value.ToString("yyyyMMdd"), InsertModeType.CreateIfNotExist);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_ENDDATE, this.edtEnd.Value.ToString("yyyyMMdd"), InsertModeType.CreateIfNotExist);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, this.edtStart.Value.ToString("yyyyMMdd"), InsertModeType.SingleNode_OutErr);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_ENDDATE, this.edtEnd.Value.ToString("yyyyMMdd"), InsertModeType.SingleNode_OutErr);
             return true;
         }
 

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using ElbeMex;
 using OperClass;
 using pubField;
-using CLPubXml;
 using PubControl;
-using DalmeLia.pubMath;
 using ZenbeNor;
 using TransStrategy;
 
@@ -305,7 +303,7 @@ namespace FinancingTrans
             // 
             this.tbxUse.DictIndex = 545;
             this.tbxUse.DisplayMember = "Text";
-            this.tbxUse.DispMode = CLDropDown.DropMode.Input;
+            this.tbxUse.DispMode = 0;
             this.tbxUse.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.tbxUse.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.tbxUse.FormattingEnabled = true;
@@ -349,7 +347,7 @@ namespace FinancingTrans
             // 
             this.ucProv.DictIndex = 40;
             this.ucProv.DisplayMember = "Text";
-            this.ucProv.DispMode = CLDropDown.DropMode.Input;
+            this.ucProv.DispMode = 0;
             this.ucProv.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucProv.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.ucProv.FormattingEnabled = true;
@@ -366,7 +364,7 @@ namespace FinancingTrans
             // 
             this.UCCur.DictIndex = 41;
             this.UCCur.DisplayMember = "Text";
-            this.UCCur.DispMode = CLDropDown.DropMode.Input;
+            this.UCCur.DispMode = 0;
             this.UCCur.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.UCCur.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.UCCur.FormattingEnabled = true;
@@ -617,7 +615,7 @@ namespace FinancingTrans
             // 
             this.cmbAgreeMent.DictIndex = -1;
             this.cmbAgreeMent.DisplayMember = "Text";
-            this.cmbAgreeMent.DispMode = CLDropDown.DropMode.Input;
+            this.cmbAgreeMent.DispMode = 0;
             this.cmbAgreeMent.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cmbAgreeMent.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cmbAgreeMent.FormattingEnabled = true;
@@ -734,12 +732,12 @@ namespace FinancingTrans
             // the freshly built package.
             tQryAgreeNo.MakePackage();
             tQryAgreeNo.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA58");
-            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, dbcur, InsertModeType.OverWrite);//币种
+            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, dbcur, InsertModeType.SingleNode_Modification);//币种
             // The debit account is sent as pool code followed by bank account.
-            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, dbProv + dbacc, InsertModeType.OverWrite);
-            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "0", InsertModeType.OverWrite);
-            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, "00000000000000000", InsertModeType.OverWrite);
-            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPTTYPE, "6", InsertModeType.OverWrite);
+            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, dbProv + dbacc, InsertModeType.SingleNode_Modification);
+            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "0", InsertModeType.SingleNode_Modification);
+            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, "00000000000000000", InsertModeType.SingleNode_Modification);
+            tQryAgreeNo.OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPTTYPE, "6", InsertModeType.SingleNode_Modification);
             
 
             return true;
@@ -839,7 +837,7 @@ namespace FinancingTrans
 
             // The 15-digit contract number is sent prefixed with the pool code of the selected
             // account, so the same number entered under another pool finds a different contract.
-            t8540.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, dbprov + ucAgreeNo.Text, InsertModeType.OverWrite);
+            t8540.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, dbprov + ucAgreeNo.Text, InsertModeType.SingleNode_Modification);
             return true;            
         }
 

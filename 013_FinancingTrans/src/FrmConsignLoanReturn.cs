@@ -110,7 +110,7 @@ namespace FinancingTrans
 
             T1.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, DbAcctPro);
             T1.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, DbAcctCur);
-            T1.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, DbAcctNo, InsertModeType.IMT_NEW);
+            T1.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, DbAcctNo, InsertModeType.EnableDouble);
             T1.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CFRT36");
 
             // Principal and interest come from these two amount boxes, which the trial calculation
@@ -168,7 +168,7 @@ namespace FinancingTrans
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, this.TransCode);
             // The query sends the combined 17-character account. The repayment package sends the
             // account number without its province part.
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, sAcct, InsertModeType.IMT_NEW);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, sAcct, InsertModeType.EnableDouble);
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CRCUR, DbAcctCur);
             
             return true;
@@ -250,15 +250,15 @@ namespace FinancingTrans
             // calculation code.
             this.TtryCalRate.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CFRT28");
             this.TtryCalRate.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, 
-                ResultData.GetFieldByNames("CrAccNo", lstRecv.SelectedIndex), InsertModeType.IMT_NEW);
+                ResultData.GetFieldByNames("CrAccNo", lstRecv.SelectedIndex), InsertModeType.EnableDouble);
             this.TtryCalRate.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, 
-                ResultData.GetFieldByNames("CrProv", lstRecv.SelectedIndex), InsertModeType.IMT_NEW);
+                ResultData.GetFieldByNames("CrProv", lstRecv.SelectedIndex), InsertModeType.EnableDouble);
             this.TtryCalRate.OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, 
-                dtpStart.Value.ToString("yyyyMMdd"), InsertModeType.IMT_NEW);
-            this.TtryCalRate.OperXmlObj.insertXmlNode(pubGlobDef._AMT, uCmoneySet.Value.ToString("F2"), InsertModeType.IMT_NEW);
+                dtpStart.Value.ToString("yyyyMMdd"), InsertModeType.EnableDouble);
+            this.TtryCalRate.OperXmlObj.insertXmlNode(pubGlobDef._AMT, uCmoneySet.Value.ToString("F2"), InsertModeType.EnableDouble);
             // The trial calculation method is sent as the dictionary key of cmbType, not its
             // displayed text.
-            this.TtryCalRate.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, cmbType.GetDictKey(), InsertModeType.IMT_NEW);
+            this.TtryCalRate.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, cmbType.GetDictKey(), InsertModeType.EnableDouble);
             return true;
         }
 

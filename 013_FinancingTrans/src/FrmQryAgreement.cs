@@ -2,16 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using PubComponents;
 using ElbeMex;
-using PubDataOperClass;
 using PubControl;
-using PubPrint;
 using pubField;
-using pubCommDll;
-using CLCommInterface;
 using DalmeLia;
-using CLPubXml;
 using ZenbeNor; 
 
 using OperClass;
@@ -121,17 +115,17 @@ namespace FinancingTrans
             // Each insert uses insFirstChild, so the node inserted last ends up first among the
             // children: here the operation type, then the contract number.
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBPROV, strProv,
-                OperClass.InsertModeType.insFirstChild);
+                OperClass.InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBACCNO, strAcNo,
-                OperClass.InsertModeType.insFirstChild);
+                OperClass.InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBCUR, strCur,
-                OperClass.InsertModeType.insFirstChild);
+                OperClass.InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CONFLAG, "0",
-                OperClass.InsertModeType.insFirstChild);
+                OperClass.InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CONTRACTNO, "00000000000000000",
-                   OperClass.InsertModeType.insFirstChild);
+                   OperClass.InsertModeType.EnableDouble);
 
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_OPTTYPE, "6", OperClass.InsertModeType.insFirstChild);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_OPTTYPE, "6", OperClass.InsertModeType.EnableDouble);
 
 
             return true;
@@ -278,7 +272,7 @@ namespace FinancingTrans
             // 
             this.cmbAgreeNo.DictIndex = -1;
             this.cmbAgreeNo.DisplayMember = "Text";
-            this.cmbAgreeNo.DispMode = PubControl.UCcombox.TXTMode.ID_Name;
+            this.cmbAgreeNo.DispMode = 0;
             this.cmbAgreeNo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cmbAgreeNo.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cmbAgreeNo.FormattingEnabled = true;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using pubField;
-using CLPubXml;
 using ZenbeNor;
 
 namespace FinancingTrans
@@ -95,14 +94,14 @@ namespace FinancingTrans
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA58");
 
             //增加所需的节点
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, accCur, OperClass.InsertModeType.InnerXml);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, bankid + accno, OperClass.InsertModeType.InnerXml);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "0", OperClass.InsertModeType.InnerXml);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, accCur, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, bankid + accno, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "0", OperClass.InsertModeType.EnableDouble);
             // The all-zero contract number with flag "0" and type "6" asks for the list of
             // contracts on the account rather than one contract.
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, "00000000000000000", OperClass.InsertModeType.InnerXml);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, "00000000000000000", OperClass.InsertModeType.EnableDouble);
 
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPTTYPE, "6", OperClass.InsertModeType.InnerXml);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPTTYPE, "6", OperClass.InsertModeType.EnableDouble);
             return true;
         }
 
@@ -171,7 +170,7 @@ namespace FinancingTrans
             string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCNO);
             // The contract key sent is the account number followed by the 15 typed digits, so the
             // same digits under another account name a different contract.
-            t8540.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, accno + ucAgreeNo.Text, OperClass.InsertModeType.InnerXml);
+            t8540.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, accno + ucAgreeNo.Text, OperClass.InsertModeType.EnableDouble);
             return true;
         }
         private bool makeAgreePackage()
@@ -180,7 +179,7 @@ namespace FinancingTrans
             tAgree.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA51");
             //增加所需的其他节点
             string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCNO);
-            tAgree.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, accno + ucAgreeNo.Text, OperClass.InsertModeType.InnerXml);
+            tAgree.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, accno + ucAgreeNo.Text, OperClass.InsertModeType.EnableDouble);
 
             return true;
         }

@@ -99,7 +99,7 @@ namespace FinancingTrans
              OperXmlObj.updateXmlNode(pubField.pubGlobDef._CCTRANSCODE, TransCode);
              // The trimmed account number goes in after the transaction-code node, and the account
              // name is written to the currency field.
-             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBACCNO, accNo, OperClass.InsertModeType.InsertAfter);
+             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBACCNO, accNo, OperClass.InsertModeType.EnableDouble);
              OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_CRCUR, Memo);
             
              return true;

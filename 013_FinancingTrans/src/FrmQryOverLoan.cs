@@ -1,5 +1,4 @@
 using ElbeMex;
-using pubControl;
 using ZenbeNor;
 using pubField;
 using System;
@@ -553,8 +552,8 @@ namespace FinancingTrans {
             // The credit code and end credit code are both fixed to "2502", so the query covers
             // that one credit type only; they are inserted as new child nodes, while the account
             // fields above update existing nodes.
-            this.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRDCODE, "2502", OperClass.InsertModeType.ChildNode);
-            this.OperXmlObj.insertXmlNode(pubGlobDef._CORP_ENDCRDCODE, "2502", OperClass.InsertModeType.ChildNode);
+            this.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRDCODE, "2502", OperClass.InsertModeType.EnableDouble);
+            this.OperXmlObj.insertXmlNode(pubGlobDef._CORP_ENDCRDCODE, "2502", OperClass.InsertModeType.EnableDouble);
             return true;
         }
         /// <summary>

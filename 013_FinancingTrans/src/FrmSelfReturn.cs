@@ -6,7 +6,6 @@ using pubField;
 using System.Drawing;
 using ZenbeNor;
 using OperClass;
-using PubControl.Table;
 using DevComponents.DotNetBar.Controls;
 using DalmeLia;
 using ElbeMex;
@@ -51,14 +50,14 @@ namespace FinancingTrans
             DBAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo);
             Tqry.MakePackage();
             Tqry.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA53");
-            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, DBProv, InsertModeType.InsertLast);
-            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, DBAccNo, InsertModeType.InsertLast);
-            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, cmbAgreeNo.Text.Trim(), InsertModeType.InsertLast);
-            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPTTYPE, "6", InsertModeType.InsertLast);
-            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONTFLAG, "0", InsertModeType.InsertLast);
+            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, DBProv, InsertModeType.EnableDouble);
+            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, DBAccNo, InsertModeType.EnableDouble);
+            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, cmbAgreeNo.Text.Trim(), InsertModeType.EnableDouble);
+            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPTTYPE, "6", InsertModeType.EnableDouble);
+            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONTFLAG, "0", InsertModeType.EnableDouble);
             // Request the whole four-digit voucher range, 0000 to 9999.
-            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERSTARTNO, "0000", InsertModeType.InsertLast);
-            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERENDNO, "9999", InsertModeType.InsertLast);
+            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERSTARTNO, "0000", InsertModeType.EnableDouble);
+            Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERENDNO, "9999", InsertModeType.EnableDouble);
             return true;
         }
 
@@ -105,12 +104,12 @@ namespace FinancingTrans
             DBAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo);
             MakeBasePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CFRT33");
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, DBProv, InsertModeType.InsertLast);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, DBAccNo, InsertModeType.InsertLast);
-            OperXmlObj.insertXmlNode(pubGlobDef._AMT, uCmoneySet.Value.ToString(), InsertModeType.InsertLast);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_PROCFLG, cmbType.GetDictKey(), InsertModeType.InsertLast);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, DBProv, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, DBAccNo, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._AMT, uCmoneySet.Value.ToString(), InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_PROCFLG, cmbType.GetDictKey(), InsertModeType.EnableDouble);
             // The date is sent as eight digits: year, then month, then day.
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, dateTimePicker1.Value.ToString("yyyyMMdd"), InsertModeType.InsertLast);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, dateTimePicker1.Value.ToString("yyyyMMdd"), InsertModeType.EnableDouble);
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_CRACTCODE, index);
             
 
@@ -150,11 +149,11 @@ namespace FinancingTrans
             DbCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Currency);
             MakeBasePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CFRT26");
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, DBProv, InsertModeType.InsertLast);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, DBAccNo, InsertModeType.InsertLast);
-            OperXmlObj.insertXmlNode(pubGlobDef._AMT, uCmoneyOrg.Value.ToString(), InsertModeType.InsertLast);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_PAYINT, uCmoneyRate.Value.ToString(), InsertModeType.InsertLast);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRACTCODE,index, InsertModeType.InsertLast);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, DBProv, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, DBAccNo, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._AMT, uCmoneyOrg.Value.ToString(), InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_PAYINT, uCmoneyRate.Value.ToString(), InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRACTCODE,index, InsertModeType.EnableDouble);
 
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_PAYFLAG, cmbReturnmtd.GetDictKey());
 

@@ -9,12 +9,8 @@ using ElbeMex;
 using pubField;
 using DataPool;
 using BaseFormDll;
-using DataBaseManager;
 using PubControl;
-using Utitlity;
 using MenuClass;
-using PubFormInterface;
-using FileProcess;
 
 namespace ForeignCur
 {

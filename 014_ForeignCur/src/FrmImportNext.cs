@@ -6,15 +6,10 @@ using ElbeMex;
 using pubField;
 using DataPool;
 
-using Utitlity;
 using System.Xml.Serialization;
-using CLPubXml;
 using ZenbeNor;
-using SndPack;
-using Pub_Class;
 using BaseFormDll;
 using DalmeLia;
-using PubMessageBox;
 namespace ForeignCur
 {
     /// <summary>

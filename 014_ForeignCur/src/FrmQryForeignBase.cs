@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ElbeMex;
 using pubField;
 using TransStrategy;
-using CLPubXml;
 using ZenbeNor;
 using DataPool;
 using PubControl;

@@ -3,16 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using pubControl;
-using pubXml;
-using Support;
-using pubFactory;
 using pubField;
-using pubDB;
-using pubFileOpr;
-using pubFileTransfer;
-using PubFormBase;
-using pubLog;
 
 namespace ForeignCur
 {

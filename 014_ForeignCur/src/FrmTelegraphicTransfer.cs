@@ -4,7 +4,6 @@ using ElbeMex;
 using pubField;
 using DalmeLia;
 using ZenbeNor;
-using CLPubXml;
 using DataPool;
 
 namespace ForeignCur

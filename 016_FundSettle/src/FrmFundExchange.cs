@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ZenbeNor;
-using CLPubXml;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using ElbeMex;
@@ -367,7 +366,7 @@ namespace FundSettle
             // 
             this.cmbTransFlag.DictIndex = 54;
             this.cmbTransFlag.DisplayMember = "Text";
-            this.cmbTransFlag.DispMode = PubControl.UCcombox.DispModeSet.DS_CODENAME;
+            this.cmbTransFlag.DispMode = 0;
             this.cmbTransFlag.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cmbTransFlag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTransFlag.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -602,19 +601,19 @@ namespace FundSettle
         {
             base.MakePackage();
             // The displayed currency text is turned into a plain number string for the message.
-            OperXmlObj.insertXmlNode(pubGlobDef._AMT, CSPubFuntionObj.FormatCurrencyToStrNum(txtAmt.Text), OperClass.InsertModeType.IMT_NodeName);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, txtCrAcctNo.Text.Trim(), OperClass.InsertModeType.IMT_NodeName);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, "01", OperClass.InsertModeType.IMT_NodeName);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, "", OperClass.InsertModeType.IMT_NodeName);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRACCNAME, txtAcctName.Text, OperClass.InsertModeType.IMT_NodeName);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BRTNAME, "", OperClass.InsertModeType.IMT_NodeName);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BILLTYPE, "1", OperClass.InsertModeType.IMT_NodeName);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CASHFLAG, "1", OperClass.InsertModeType.IMT_NodeName);
+            OperXmlObj.insertXmlNode(pubGlobDef._AMT, CSPubFuntionObj.FormatCurrencyToStrNum(txtAmt.Text), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, txtCrAcctNo.Text.Trim(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, "01", OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, "", OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRACCNAME, txtAcctName.Text, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BRTNAME, "", OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BILLTYPE, "1", OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CASHFLAG, "1", OperClass.InsertModeType.EnableDouble);
             // The transferability flag is sent as the dictionary key of the chosen item, not its
             // display text.
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DRAFTFLAG, cmbTransFlag.GetDictKey(), OperClass.InsertModeType.IMT_NodeName);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, "", OperClass.InsertModeType.IMT_NodeName);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_AGTCRIND, "0", OperClass.InsertModeType.IMT_NodeName);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DRAFTFLAG, cmbTransFlag.GetDictKey(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, "", OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_AGTCRIND, "0", OperClass.InsertModeType.EnableDouble);
             OperXmlObj.updateXmlNode(pubGlobDef._FileFlag, "0");
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_WHYUSE, cmbUse.Text);
             return true;

@@ -152,24 +152,24 @@ namespace FundSettle
             // before it goes into the message, since the box holds the formatted text after focus
             // leaves it.
             OperXmlObj.insertXmlNode(pubGlobDef._AMT, CSPubFuntionObj.FormatCurrencyToStrNum(tbXMoney.Text),
-                                 InsertModeType.IM_InsertChild);
+                                 InsertModeType.EnableDouble);
             // The receiving account number and the sub-ledger are joined with a fixed run of ten
             // spaces into one field; the sub-ledger box is capped at 10 characters, so the
             // combined value is at most the account number plus 20 characters.
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, Account.GetSubItem(this.cmbXRecieveNo.Text.Trim(), 
-                csAccountQuery.dataID.AcctNo) + "          " + this.ucCrLogAccNo.Text.Trim(), InsertModeType.IM_InsertChild);
+                csAccountQuery.dataID.AcctNo) + "          " + this.ucCrLogAccNo.Text.Trim(), InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, Account.GetSubItem(this.cmbXRecieveNo.Text.Trim(),
-                csAccountQuery.dataID.CurType), InsertModeType.IM_InsertChild);
+                csAccountQuery.dataID.CurType), InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, Account.GetSubItem(this.cmbXRecieveNo.Text.Trim(),
-                csAccountQuery.dataID.PvAgentCd), InsertModeType.IM_InsertChild);
+                csAccountQuery.dataID.PvAgentCd), InsertModeType.EnableDouble);
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_CRACCNAME, Account.GetSubItem(this.cmbXRecieveNo.Text.Trim(),
                 csAccountQuery.dataID.AcctName));
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, tbXPostScript.Text, InsertModeType.IM_InsertChild);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHBANKFLAG, "0", InsertModeType.IM_InsertChild);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_ACTINF, "0", InsertModeType.IM_InsertChild);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERTYPE, "00000", InsertModeType.IM_InsertChild);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERBAT, "00000", InsertModeType.IM_InsertChild);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERTYPE, "00000", InsertModeType.IM_InsertChild);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, tbXPostScript.Text, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHBANKFLAG, "0", InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_ACTINF, "0", InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERTYPE, "00000", InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERBAT, "00000", InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERTYPE, "00000", InsertModeType.EnableDouble);
             return true;
         }
 

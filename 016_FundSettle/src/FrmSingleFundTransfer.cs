@@ -530,46 +530,46 @@ namespace FundSettle
 
             OperXmlObj.updateXmlNode(pubGlobDef._FileFlag, "0");
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, TransCode);
-            OperXmlObj.insertXmlNode(pubGlobDef._AMT, CSPubFuntionObj.FormatCurrencyToStrNum(txtAmt.Text), InsertModeType.Append);
+            OperXmlObj.insertXmlNode(pubGlobDef._AMT, CSPubFuntionObj.FormatCurrencyToStrNum(txtAmt.Text), InsertModeType.EnableDouble);
             // For company payees, the account and the sub-account are joined with ten spaces into
             // one field, the same layout the sub-account name query sends.
             if (sAccountType == "QY")
-                OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, txtCrAcctNo.Text.Trim() + "          " + txtCrLogAccNo.Text.Trim(), InsertModeType.Append);
+                OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, txtCrAcctNo.Text.Trim() + "          " + txtCrLogAccNo.Text.Trim(), InsertModeType.EnableDouble);
             else
-                OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, txtCrAcctNo.Text.Trim(), InsertModeType.Append);
+                OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, txtCrAcctNo.Text.Trim(), InsertModeType.EnableDouble);
 
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR,ucbCcy.GetDictKey(), InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, ucbProCode.GetDictKey(), InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, TxtLogAcct.Text, InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRLOGACCNO, txtCrLogAccNo.Text, InsertModeType.Append);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR,ucbCcy.GetDictKey(), InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, ucbProCode.GetDictKey(), InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, TxtLogAcct.Text, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRLOGACCNO, txtCrLogAccNo.Text, InsertModeType.EnableDouble);
 
             // With no booking, the booking time and date are sent as empty values. Otherwise, the
             // chosen hour and the date in yyyyMMdd form are sent.
             if (chkNoBooking.Checked)
             {
-                OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGTIME, "", InsertModeType.Append);
-                OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGDATE, "", InsertModeType.Append);
+                OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGTIME, "", InsertModeType.EnableDouble);
+                OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGDATE, "", InsertModeType.EnableDouble);
             }
             else
             {
-                OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGTIME, CbxTime.Text, InsertModeType.Append);
-                OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGDATE, dtpDate.Value.ToString("yyyyMMdd"), InsertModeType.Append);
+                OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGTIME, CbxTime.Text, InsertModeType.EnableDouble);
+                OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGDATE, dtpDate.Value.ToString("yyyyMMdd"), InsertModeType.EnableDouble);
             }
             // Personal payees always send the confirm flag as 1. Other payee types send 1 only
             // when name verification is ticked.
             if (sAccountType == "GR")
             {
-                OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "1", InsertModeType.Append);
+                OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "1", InsertModeType.EnableDouble);
             }
             else
             {
                 if (cbxName.Checked)
                 {
-                    OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "1", InsertModeType.Append);
+                    OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "1", InsertModeType.EnableDouble);
                 }
                 else
                 {
-                    OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "0", InsertModeType.Append);
+                    OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONFLAG, "0", InsertModeType.EnableDouble);
 
                 }
             }
@@ -579,17 +579,17 @@ namespace FundSettle
             {
                  strTemp="1";
             }
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGFLAG, strTemp, InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_PSFLAG, "", InsertModeType.Append);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_BOOKINGFLAG, strTemp, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_PSFLAG, "", InsertModeType.EnableDouble);
             strTemp = "0";
             if (chkUgency.Checked)
             {
                 strTemp = "1";
             }
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_URGENCYFLAG, strTemp, InsertModeType.Append);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_URGENCYFLAG, strTemp, InsertModeType.EnableDouble);
 
            
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_AGTDBIND, "0", InsertModeType.Append);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_AGTDBIND, "0", InsertModeType.EnableDouble);
 
             strTemp = "0";
             if (sAccountType == "QT")
@@ -602,36 +602,36 @@ namespace FundSettle
                 {
                     if (Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.PROVCODE).Trim() != ucbProCode.GetDictKey())
                     {
-                        OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHCENTERFLAG, "1", InsertModeType.Append);
+                        OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHCENTERFLAG, "1", InsertModeType.EnableDouble);
                     }
                     else
                     {
-                        OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHCENTERFLAG, "0", InsertModeType.Append);
+                        OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHCENTERFLAG, "0", InsertModeType.EnableDouble);
                     }
                 }
             }
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHBANKFLAG, strTemp, InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRACCNAME, txtAcctName.Text, InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRBANKNAME,txtBankName.Text, InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.ACCTNAME), InsertModeType.Append);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHBANKFLAG, strTemp, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRACCNAME, txtAcctName.Text, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRBANKNAME,txtBankName.Text, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.ACCTNAME), InsertModeType.EnableDouble);
 
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRBANKNO, txtBandNo.Text, InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_WHYUSE,txtUse.Text, InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, txtUse.Text, InsertModeType.Append);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRBANKNO, txtBandNo.Text, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_WHYUSE,txtUse.Text, InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, txtUse.Text, InsertModeType.EnableDouble);
 
 
             // Only personal payments add these three empty channel fields.
             if (sAccountType == "GR")
             {
-                OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERPROV, "", InsertModeType.Append);
-                OperXmlObj.insertXmlNode(pubGlobDef._CHANNEL_ASSFLAG, "", InsertModeType.Append);
-                OperXmlObj.insertXmlNode(pubGlobDef._CHANNEL_ASSMESSAGE, "", InsertModeType.Append);
+                OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERPROV, "", InsertModeType.EnableDouble);
+                OperXmlObj.insertXmlNode(pubGlobDef._CHANNEL_ASSFLAG, "", InsertModeType.EnableDouble);
+                OperXmlObj.insertXmlNode(pubGlobDef._CHANNEL_ASSMESSAGE, "", InsertModeType.EnableDouble);
             }
 
 
 
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_ACTINF, "0", InsertModeType.Append);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERTYPE, "", InsertModeType.Append);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_ACTINF, "0", InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_VOUCHERTYPE, "", InsertModeType.EnableDouble);
 
             return true;
         }
@@ -781,7 +781,7 @@ namespace FundSettle
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, txtCrAcctNo.Text.Trim());
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, ucbCcy.GetDictKey());
 
-            Trans2.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CSHDRAFLAG, "0", InsertModeType.Append);
+            Trans2.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CSHDRAFLAG, "0", InsertModeType.EnableDouble);
             return true;
         }
 
@@ -1008,16 +1008,16 @@ namespace FundSettle
             TQryOnly.MakePackage();
             TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQLT12");
             TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._AMT, CSPubFuntionObj.FormatCurrencyToStrNum(txtAmt.Text));
-            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, txtCrAcctNo.Text.Trim(), InsertModeType.Append);
-            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, ucbCcy.GetDictKey(), InsertModeType.Append);
-            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, ucbProCode.GetDictKey(), InsertModeType.Append);
-            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, TxtLogAcct.Text, InsertModeType.Append);
+            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, txtCrAcctNo.Text.Trim(), InsertModeType.EnableDouble);
+            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, ucbCcy.GetDictKey(), InsertModeType.EnableDouble);
+            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, ucbProCode.GetDictKey(), InsertModeType.EnableDouble);
+            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, TxtLogAcct.Text, InsertModeType.EnableDouble);
 
             TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCTNO) + "          " + TxtLogAcct.Text.Trim());
-            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, TxtLogAcct.Text.Trim(), InsertModeType.Append);
+            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, TxtLogAcct.Text.Trim(), InsertModeType.EnableDouble);
             TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.PROVCODE));
             TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CURRENCY));
-            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCTNAME), InsertModeType.Append);
+            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCTNAME), InsertModeType.EnableDouble);
             
             return true;
 

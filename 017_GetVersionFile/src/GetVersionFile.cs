@@ -59,7 +59,7 @@ namespace GetVersionFile
                         {
                             if (strIp.Trim() != "" && strIp.Trim() != "<error>")
                             {
-                                ipConfigXml.insertXmlNode("/version/iplist/ip", strIp, InsertModeType.After);
+                                ipConfigXml.insertXmlNode("/version/iplist/ip", strIp, InsertModeType.EnableDouble);
                             }
                         }
                         ipConfigXml.ExportXml(ipConfigXml.pubXmlDoc, FilePath + sNewFileName);

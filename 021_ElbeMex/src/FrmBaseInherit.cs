@@ -8,7 +8,6 @@ using OperClass;
 using ZenbeNor;
 using DalmeLia;
 using System.Xml;
-using pubControl;
 using pubField;
 using HelpClass;
 using TransAttrib;

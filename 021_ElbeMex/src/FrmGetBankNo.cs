@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using OperClass;
-using CsLogClass;
 using TransStrategy;
-using AttribQuery;
 using ElbeMex;
-using CsDataImport;
 using pubField;
 namespace ElbeMex
 {
@@ -62,8 +59,8 @@ namespace ElbeMex
             // and the dictionary key of the chosen bank type.
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQLT09");
             OperXmlObj.updateXmlNode(pubGlobDef._FileFlag, "0");
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRBANKNAME, this.textBoxX1.Text, OperClass.InsertModeType.Auto);
-            OperXmlObj.insertXmlNode("/ap/Corp/CrBankType", this.uCcombox1.GetDictKey(), OperClass.InsertModeType.Auto);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRBANKNAME, this.textBoxX1.Text, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode("/ap/Corp/CrBankType", this.uCcombox1.GetDictKey(), OperClass.InsertModeType.EnableDouble);
             return true;
         }
 

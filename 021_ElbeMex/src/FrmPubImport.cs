@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Reflection;
 using System.IO;
-using CLPubXml;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using ElbeMex;

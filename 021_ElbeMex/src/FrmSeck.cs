@@ -14,9 +14,7 @@ using DevComponents.DotNetBar.Controls;
 using PubControl;
 using TransStrategy;
 using TransAttrib;
-using CLPubXml;
 using DalmeLia;
-using Report;
 
 namespace ElbeMex
 {

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using PublicClass;
 using pubField;
 using DalmeLia;
-using CLPubXml;
 using ZenbeNor;
 using ElbeMex;
 using BaseFormDll;
@@ -145,7 +143,7 @@ namespace ElbeMex{
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.accNo)+"          "+TxtLogAcct.Text.Trim());
 
             //付方专用帐簿号
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO,TxtLogAcct.Text.Trim(),OperClass.InsertModeType.safa);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO,TxtLogAcct.Text.Trim(),OperClass.InsertModeType.EnableDouble);
 
             //付方省行行别
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.setFlag));
@@ -154,7 +152,7 @@ namespace ElbeMex{
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.curType));
 
             //付方户名
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.accName),OperClass.InsertModeType.safa);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.accName),OperClass.InsertModeType.EnableDouble);
 
             //付方专用帐簿名称
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_DBLOGACCNAME,TxtLogAcctName.Text);

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CLPubXml;
 using pubField;
 using DalmeLia;
 using BaseFormDll;

@@ -3,10 +3,8 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using PubControl.CsControl;
 using DalmeLia;
 using MenuClass;
-using CLPubXml;
 
 namespace Investment2 {
     public partial class FrmOrder : FrmSubscribeBase {

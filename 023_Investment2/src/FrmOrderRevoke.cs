@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using pubField;
-using PubSCL;
-using PubDataImport;
 using DevComponents.DotNetBar;
-using ConfigTrans;
 using DalmeLia;
 
 namespace Investment2 

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DalmeLia;
-using CLPubXml;
 using pubField;
-using pubControl;
 using ElbeMex;
 
 namespace Investment2

@@ -8,7 +8,6 @@ using DevComponents.DotNetBar.Controls;
 using DataPool;
 using pubField;
 using ElbeMex;
-using ICCBaseForm;
 using TransStrategy;
 using PubControl;
 using DalmeLia;
@@ -54,10 +53,10 @@ namespace Investment2
         {
             base.MakePackage();
 
-            OperXmlObj.insertXmlNode(pubGlobDef._PDS_QRYTYPE, "1", OperClass.InsertModeType.FirstChild);
+            OperXmlObj.insertXmlNode(pubGlobDef._PDS_QRYTYPE, "1", OperClass.InsertModeType.EnableDouble);
             // Both nodes go in as FirstChild, so the agreement number ends up ahead of the query
             // type.
-            OperXmlObj.insertXmlNode(pubGlobDef._PDS_AGREEMENTNO, "", OperClass.InsertModeType.FirstChild);
+            OperXmlObj.insertXmlNode(pubGlobDef._PDS_AGREEMENTNO, "", OperClass.InsertModeType.EnableDouble);
 
             return true;
         }

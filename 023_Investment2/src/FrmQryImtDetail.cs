@@ -393,11 +393,11 @@ namespace Investment2
             // The base package is built first. The nodes below are written after it in Replace
             // mode.
             base.MakePackage();
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_TRANSTYPE, str, OperClass.InsertModeType.Replace);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CORP_TRANSTYPE, str, OperClass.InsertModeType.SingleNode_Modification);
             // Dates are sent as yyyyMMdd, for example 20240105.
-            base.OperXmlObj.insertXmlNode(pubGlobDef._PDS_COMDAT, this.txtStartDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.Replace);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._PDS_STPDAT, this.txtEndDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.Replace);
-            base.OperXmlObj.insertXmlNode(pubGlobDef._PDS_REDSECHTYPE, "", OperClass.InsertModeType.Replace);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._PDS_COMDAT, this.txtStartDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.SingleNode_Modification);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._PDS_STPDAT, this.txtEndDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.SingleNode_Modification);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._PDS_REDSECHTYPE, "", OperClass.InsertModeType.SingleNode_Modification);
             base.OperXmlObj.updateXmlNode(pubGlobDef._PDS_CUSTYP, "0");
             return true;
         }

@@ -78,8 +78,8 @@ namespace Investment2
             base.MakePackage();
 
             this.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, this.TransCode);
-            this.OperXmlObj.insertXmlNode(pubGlobDef._PDS_PRDTYP, "4", InsertModeType.Replace);
-            this.OperXmlObj.insertXmlNode(pubGlobDef._PDS_REDSECHTYPE, "", InsertModeType.Replace);
+            this.OperXmlObj.insertXmlNode(pubGlobDef._PDS_PRDTYP, "4", InsertModeType.SingleNode_Modification);
+            this.OperXmlObj.insertXmlNode(pubGlobDef._PDS_REDSECHTYPE, "", InsertModeType.SingleNode_Modification);
             this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, "99");
             this.OperXmlObj.updateXmlNode(pubGlobDef._PDS_CUSTYP, "0");
 
@@ -153,8 +153,8 @@ namespace Investment2
             base.MakePackage();
 
             this.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, this.TransCode);
-            this.OperXmlObj.insertXmlNode(pubGlobDef._PDS_PRDTYP, "13", InsertModeType.Replace);
-            this.OperXmlObj.insertXmlNode(pubGlobDef._PDS_REDSECHTYPE, "", InsertModeType.Replace);
+            this.OperXmlObj.insertXmlNode(pubGlobDef._PDS_PRDTYP, "13", InsertModeType.SingleNode_Modification);
+            this.OperXmlObj.insertXmlNode(pubGlobDef._PDS_REDSECHTYPE, "", InsertModeType.SingleNode_Modification);
             this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, "99");
             this.OperXmlObj.updateXmlNode(pubGlobDef._PDS_CUSTYP, "0");
 

@@ -6,14 +6,10 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 
-using Operate;
 using OperClass;
-using CommClass;
 
 using pubField;
-using pubProject;
 using ElbeMex;
-using pubOCXInf;
 
 
 namespace Investment2

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ElbeMex;
 using ZenbeNor;
-using CLPubXml;
 using TransStrategy;
 using DalmeLia;
 namespace Investment2

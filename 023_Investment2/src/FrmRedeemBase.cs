@@ -78,9 +78,9 @@ namespace Investment2
         protected override bool MakePackage()
         {
             base.MakePackage();
-            OperXmlObj.insertXmlNode(pubGlobDef._PDS_COMDAT, txtStartDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.FirstChild);
-            OperXmlObj.insertXmlNode(pubGlobDef._PDS_STPDAT, txtEndDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.FirstChild);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_TRANSPWD, "", OperClass.InsertModeType.FirstChild);
+            OperXmlObj.insertXmlNode(pubGlobDef._PDS_COMDAT, txtStartDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._PDS_STPDAT, txtEndDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_TRANSPWD, "", OperClass.InsertModeType.EnableDouble);
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CONTFLAG, "0");
             OperXmlObj.updateXmlNode(pubGlobDef._PDS_REDSECHTYPE, "");
             OperXmlObj.updateXmlNode(pubGlobDef._PDS_CUSTYP, "0");

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BaseFormDll;
-using Investment2.Common;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using pubControl;
 
 namespace Investment2
 {

@@ -1,7 +1,6 @@
 using System;
 using ElbeMex;
 using TransStrategy;
-using CLPubXml;
 using pubField;
 
 namespace Investment2
@@ -24,8 +23,8 @@ namespace Investment2
         {
             base.MakePackage();
             // The listing query adds query type 1 and an empty agreement number at the end.
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._PDS_QRYTYPE, "1",OperClass.InsertModeType.AppendAtEnd);
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._PDS_AGREEMENTNO, "",OperClass.InsertModeType.AppendAtEnd);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._PDS_QRYTYPE, "1",OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._PDS_AGREEMENTNO, "",OperClass.InsertModeType.EnableDouble);
             return true; 
         }
         protected override void ClearCtrl()

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DalmeLia;
 using System.Collections.Concurrent;
-using CLPubXml;
 using OperClass;
 using pubField;
 using PubControl;
@@ -59,19 +58,19 @@ namespace LogicAcct
         protected override bool MakePackage()
         {
             base.MakePackage();
-            OperXmlObj.insertXmlNode(pubGlobDef._AMT, edtAmt.Value.ToString(), OperClass.InsertModeType.ctAppend);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, edtDbAccNo.Text.Trim(), OperClass.InsertModeType.ctAppend);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBLOGACCNAME, edtDbLogAccName, OperClass.InsertModeType.ctAppend);
+            OperXmlObj.insertXmlNode(pubGlobDef._AMT, edtAmt.Value.ToString(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, edtDbAccNo.Text.Trim(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBLOGACCNAME, edtDbLogAccName, OperClass.InsertModeType.EnableDouble);
             // The credit side takes the account-level Prov, AccNo and Cur; only the book number
             // and name differ between debit and credit.
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, Prov, OperClass.InsertModeType.ctAppend);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, AccNo, OperClass.InsertModeType.ctAppend);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRLOGACCNO, edtCrAccNo.Text.Trim(), OperClass.InsertModeType.ctAppend);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRLOGACCNAME, edtCrLogAccName, OperClass.InsertModeType.ctAppend);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, Cur, OperClass.InsertModeType.ctAppend);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, edtMemo.Text.Trim(), OperClass.InsertModeType.ctAppend);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, Prov, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, AccNo, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRLOGACCNO, edtCrAccNo.Text.Trim(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRLOGACCNAME, edtCrLogAccName, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, Cur, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, edtMemo.Text.Trim(), OperClass.InsertModeType.EnableDouble);
             // Sent as eight digits, year then month then day, with the time of day dropped.
-            OperXmlObj.insertXmlNode(pubGlobDef._CHANNEL_ORGDATE, dtpDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.ctAppend);
+            OperXmlObj.insertXmlNode(pubGlobDef._CHANNEL_ORGDATE, dtpDate.Value.ToString("yyyyMMdd"), OperClass.InsertModeType.EnableDouble);
             return true;
         }
         protected override bool CheckData()

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using CLPubMtd;
 using ElbeMex;
 using pubField;
 using ZenbeNor;
-using ProgList;
-using CLPubXml;
 
 namespace LogicAcct
 {

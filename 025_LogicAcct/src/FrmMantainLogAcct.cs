@@ -355,7 +355,7 @@ namespace LogicAcct
             // The DB account and the sub-ledger number travel in one node, joined by ten spaces.
             // MakePackageFor2202 builds the same value, so both must use the same padding.
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, str+ "          "+LogAccNo,
-                                      OperClass.InsertModeType.TreeNodes);
+                                      OperClass.InsertModeType.EnableDouble);
 
             return true;
         }
@@ -490,15 +490,15 @@ namespace LogicAcct
             LogAccNo = CsDataImportObj.GetFieldByNames("DbLogAccNo", iSelectedNo);
             string str = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.DBAccNo);
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, str+ "          "+LogAccNo,
-                                      OperClass.InsertModeType.TreeNodes);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_LMTIND1, "6", OperClass.InsertModeType.TreeNodes);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_SGLPAYLMT, dSingle.ToString(), OperClass.InsertModeType.TreeNodes);
-            OperXmlObj.insertXmlNode(pubGlobDef._ACC_VALDAYLMT, dDay.ToString(), OperClass.InsertModeType.TreeNodes);
-            OperXmlObj.insertXmlNode(pubGlobDef._ACC_VALMONTHLMT, dMonth.ToString(), OperClass.InsertModeType.TreeNodes);
-            OperXmlObj.insertXmlNode(pubGlobDef._ACC_VALUDLMT, dDate.ToString(), OperClass.InsertModeType.TreeNodes);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_JUNPAYIND, sAddFlag, OperClass.InsertModeType.TreeNodes);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, sStartDate, OperClass.InsertModeType.TreeNodes);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_ENDDATE, sEndDate, OperClass.InsertModeType.TreeNodes);
+                                      OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_LMTIND1, "6", OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_SGLPAYLMT, dSingle.ToString(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._ACC_VALDAYLMT, dDay.ToString(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._ACC_VALMONTHLMT, dMonth.ToString(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._ACC_VALUDLMT, dDate.ToString(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_JUNPAYIND, sAddFlag, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, sStartDate, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_ENDDATE, sEndDate, OperClass.InsertModeType.EnableDouble);
             return true;
         }
 

@@ -496,11 +496,11 @@ namespace LogicAcct
             // its children.
             base.MakePackage();
 
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, sDBProv, OperClass.InsertModeType.AfterChild);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, sDBCur, OperClass.InsertModeType.AfterChild);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, sDBProv, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, sDBCur, OperClass.InsertModeType.EnableDouble);
             // The account field joins the opening-counter value and the selected sub-ledger number
             // with a fixed run of ten spaces, so changing the padding changes the request content.
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, sDBAcctNo + "          " + LogAccNo, OperClass.InsertModeType.AfterChild);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, sDBAcctNo + "          " + LogAccNo, OperClass.InsertModeType.EnableDouble);
             return true;
         }
 

@@ -413,8 +413,8 @@ namespace LogicAcct
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CORP_STARTDATE, this.dtpStartDate.Value.ToString("yyyyMMdd"));
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CORP_ENDDATE, this.dtpEndDate.Value.ToString("yyyyMMdd"));
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_STARTTIME, "");
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBLOGACCNO, LogAcctNo, OperClass.InsertModeType.insert_after);
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_ENDLOGACCNO, LogAcctNo, OperClass.InsertModeType.insert_after);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBLOGACCNO, LogAcctNo, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_ENDLOGACCNO, LogAcctNo, OperClass.InsertModeType.EnableDouble);
             return true;
         }
 

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Rendering;
-using PublicClass;
 namespace MenuClass
 {
     /// <summary>

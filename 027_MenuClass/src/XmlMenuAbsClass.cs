@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PublicClass;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using MenuClass;

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using CSPubFunctionDll;
-using CSLog;
 using DevComponents.DotNetBar.Controls; 
 using pubField;
 using DalmeLia;
@@ -80,7 +78,7 @@ namespace OperManage
 			//插入交易码
 			OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE,"CMLO04");
 			//基础数据
-			OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO,CSPubFuntionObj.UnPackDict(this.cmbOpInfo.Text,0),OperClass.InsertModeType.insertChild );
+			OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO,CSPubFuntionObj.UnPackDict(this.cmbOpInfo.Text,0),OperClass.InsertModeType.EnableDouble );
 			return true;
 		}
 

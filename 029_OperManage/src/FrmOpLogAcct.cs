@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using CSPubFunctionDll;
-using CSLog;
 using DevComponents.DotNetBar.Controls; 
 using pubField;
 using DalmeLia;
@@ -88,15 +86,15 @@ namespace OperManage
 			OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE,"CMLO03");
 
 			//基础数据
-			OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO,"",OperClass.InsertModeType.insertChild );
+			OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO,"",OperClass.InsertModeType.EnableDouble );
 			// FileFlag is fixed to "1"; the operator number, total count, account, currency,
 			// province and batch file name nodes are added empty.
-			OperXmlObj.insertXmlNode(pubGlobDef._FileFlag,"1",OperClass.InsertModeType.insertChild );
-			OperXmlObj.insertXmlNode(pubGlobDef._CMP_TOTALCOUNT,"",OperClass.InsertModeType.insertChild );
-			OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO,"",OperClass.InsertModeType.insertChild );
-			OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR,"",OperClass.InsertModeType.insertChild );
-			OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV ,"",OperClass.InsertModeType.insertChild );
-			OperXmlObj.insertXmlNode(pubGlobDef._CMP_BATCHFILENAME ,"",OperClass.InsertModeType.insertChild );
+			OperXmlObj.insertXmlNode(pubGlobDef._FileFlag,"1",OperClass.InsertModeType.EnableDouble );
+			OperXmlObj.insertXmlNode(pubGlobDef._CMP_TOTALCOUNT,"",OperClass.InsertModeType.EnableDouble );
+			OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO,"",OperClass.InsertModeType.EnableDouble );
+			OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR,"",OperClass.InsertModeType.EnableDouble );
+			OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV ,"",OperClass.InsertModeType.EnableDouble );
+			OperXmlObj.insertXmlNode(pubGlobDef._CMP_BATCHFILENAME ,"",OperClass.InsertModeType.EnableDouble );
 
 
 			return true;

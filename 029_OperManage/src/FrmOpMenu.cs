@@ -2,7 +2,6 @@ namespace OperManage
 {
     using ElbeMex;
     using OperClass;
-    using pubControl;
     using pubField;
     using System;
     using System.Drawing;
@@ -86,7 +85,7 @@ namespace OperManage
             base.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQLO01");
             // The operator number node is inserted as a child with an empty value; nothing shown
             // here fills it.
-            base.OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, "", InsertModeType.Child);
+            base.OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, "", InsertModeType.EnableDouble);
             return true;
         }
 

@@ -12,13 +12,9 @@ using System.Text;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using TriStateTreeView;
 using ZenbeNor;
-using CLPubXml;
 using MenuClass;
 using pubField;
-using PubControl.PubDialog;
-using PubControl.PubOperClass;
 using DataPool;
 namespace OperManage
 {
@@ -91,7 +87,7 @@ namespace OperManage
         {
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQLO01");
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
             return true;
         }
         private bool SubmitQryOpMenu()
@@ -112,7 +108,7 @@ namespace OperManage
         {
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQLO06");
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
             return true;
         }
         private bool SubmitQryTrans()
@@ -357,7 +353,7 @@ namespace OperManage
         {
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQLO02");
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
             return true;
         }
         private bool SubmitQryOpAcct()
@@ -497,7 +493,7 @@ namespace OperManage
         {
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQLO03");
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
             return true;
         }
         private bool SubmitQryLogAcct()
@@ -603,11 +599,11 @@ namespace OperManage
         {
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMLO01");
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
             // The menu rights string is the '|'-list produced by MakeStr from the checked tree
             // nodes.
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPRIGHTS, SetOpMenuAuth(), OperClass.InsertModeType.AppendNew);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_MANAGERFLAG, "A",OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPRIGHTS, SetOpMenuAuth(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_MANAGERFLAG, "A",OperClass.InsertModeType.EnableDouble);
             return true;
         }
         private bool SubmitSetOpMenu()
@@ -635,11 +631,11 @@ namespace OperManage
                 transctrl = "0";
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMLO07");
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.AppendNew);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_RESPPRVDATA, SetOpTransCheck(), OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_RESPPRVDATA, SetOpTransCheck(), OperClass.InsertModeType.EnableDouble);
             //账户控制标志 和 业务控制标志
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_TRANSCTRL, transctrl, OperClass.InsertModeType.AppendNew);
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_ACCTCTRL, acctctrl, OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_TRANSCTRL, transctrl, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_ACCTCTRL, acctctrl, OperClass.InsertModeType.EnableDouble);
             return true;
         }
 
@@ -658,12 +654,12 @@ namespace OperManage
         {
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMLO02");
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.AppendNew);
-            OperXmlObj.insertXmlNode(pubGlobDef._FileFlag, "1", OperClass.InsertModeType.AppendNew);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_MANAGERFLAG, "A", OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._FileFlag, "1", OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_MANAGERFLAG, "A", OperClass.InsertModeType.EnableDouble);
             // The account list is sent as a file. BATCHFILENAME names the file that SetOpAcctAuth
             // has just written.
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_BATCHFILENAME, SetOpAcctAuth(), OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_BATCHFILENAME, SetOpAcctAuth(), OperClass.InsertModeType.EnableDouble);
             return true;
         }
 
@@ -681,19 +677,19 @@ namespace OperManage
         {
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMLO03");
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.AppendNew);
-            OperXmlObj.insertXmlNode(pubGlobDef._FileFlag, "1", OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._FileFlag, "1", OperClass.InsertModeType.EnableDouble);
             string FileName = cmbDbAcct.Text;
             // The combo text "ProvName-AccNo-CurName,AccName" is cut at ',' and then at '-',
             // giving province, account number and currency.
             string[] AcctNo = FileName.Split(',')[0].Split('-');
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, AcctNo[1], OperClass.InsertModeType.AppendNew);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, DictObj.GetSubID(41, AcctNo[2]), OperClass.InsertModeType.AppendNew);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, DictObj.GetSubID(40, AcctNo[0]), OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, AcctNo[1], OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, DictObj.GetSubID(41, AcctNo[2]), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, DictObj.GetSubID(40, AcctNo[0]), OperClass.InsertModeType.EnableDouble);
             // The ledger list is sent as a file, alongside the debit account's number, currency
             // and province.
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_BATCHFILENAME, SetOpLogAcctAuth(), OperClass.InsertModeType.AppendNew);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_MANAGERFLAG, "A", OperClass.InsertModeType.AppendNew);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_BATCHFILENAME, SetOpLogAcctAuth(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_MANAGERFLAG, "A", OperClass.InsertModeType.EnableDouble);
             return true;
         }
 

@@ -82,18 +82,18 @@ namespace OtherQuery
 			// empty notice id. Otherwise it resumes from the last stored date and journal number.
 			if(DataBaseObj.isDbNull("")==true)
             {
-				TQry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, "19000000", InsertModeType.insBefore);
-				TQry.OperXmlObj.insertXmlNode(pubGlobDef._CME_NOTICEID,"",InsertModeType.insBefore);
+				TQry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, "19000000", InsertModeType.EnableDouble);
+				TQry.OperXmlObj.insertXmlNode(pubGlobDef._CME_NOTICEID,"",InsertModeType.EnableDouble);
             }
 			else
             {
                 string tt = DataBaseObj.GetLastDate("");
 				TQry.OperXmlObj.updateXmlNode(pubGlobDef._CORP_STARTDATE,tt);
-				TQry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE,DataBaseObj.GetLastDate(""),InsertModeType.insBefore);
-				TQry.OperXmlObj.insertXmlNode(pubGlobDef._CME_NOTICEID,DataBaseObj.GetLastJrn(""),InsertModeType.insBefore);
+				TQry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE,DataBaseObj.GetLastDate(""),InsertModeType.EnableDouble);
+				TQry.OperXmlObj.insertXmlNode(pubGlobDef._CME_NOTICEID,DataBaseObj.GetLastJrn(""),InsertModeType.EnableDouble);
 				
             }
-			TQry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_ENDDATE,System.DateTime.Now.ToString("yyyyMMdd"),InsertModeType.insBefore);
+			TQry.OperXmlObj.insertXmlNode(pubGlobDef._CORP_ENDDATE,System.DateTime.Now.ToString("yyyyMMdd"),InsertModeType.EnableDouble);
 			return true;
 		}
 		/// <summary>

@@ -165,7 +165,7 @@ namespace OtherQuery
             // 
             this.UcStartCredit.DictIndex = -1;
             this.UcStartCredit.DisplayMember = "Text";
-            this.UcStartCredit.DispMode = PubControl.UCcombox.eDispMode.VALUEMember;
+            this.UcStartCredit.DispMode = 0;
             this.UcStartCredit.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.UcStartCredit.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.UcStartCredit.FormattingEnabled = true;

@@ -60,9 +60,9 @@ namespace OtherQuery
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_ENDDATE, dtpEnd.Value.ToString("yyyyMMdd"));
 			//45.交易的上笔交易流水号，第一笔交易可以不输入，交易流水号最大 14 位 
 			OperXmlObj.updateXmlNode(pubGlobDef._CORP_LASTJRNNO,"");
-			OperXmlObj.insertXmlNode(pubGlobDef._CMP_FEECOD,"9999",InsertModeType.insBefore);
-			OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONTFLAG,"0",InsertModeType.insBefore);
-			OperXmlObj.insertXmlNode(pubGlobDef._CMP_RECIND,"9",InsertModeType.insBefore);
+			OperXmlObj.insertXmlNode(pubGlobDef._CMP_FEECOD,"9999",InsertModeType.EnableDouble);
+			OperXmlObj.insertXmlNode(pubGlobDef._CMP_CONTFLAG,"0",InsertModeType.EnableDouble);
+			OperXmlObj.insertXmlNode(pubGlobDef._CMP_RECIND,"9",InsertModeType.EnableDouble);
 			return true;
 		}
 

@@ -1,5 +1,4 @@
 using System;
-using PublicControl.TransCommon;
 namespace pubField
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Net.Sockets;
 using System.Windows.Forms;
 using DalmeLia;
-using ScrPubFun;
 
 
 

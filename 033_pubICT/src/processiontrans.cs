@@ -12,6 +12,7 @@ using OperClass;
 using DataPool;
 using pubSockType;
 using pubXMLType;
+using pubField;
 
 namespace pubICT
 {
@@ -247,7 +248,7 @@ namespace pubICT
                     string sSendStr = "";
                     Boolean bRet;
                     // 接收外界请求报文
-                    bRet = pubSocketTypeObj.pubRecvSocket(ClientSocket, ClientDataObj.BTIMEOUT, ClientDataObj.EINSOCKET, ref sRecvStr);
+                    bRet = pubSocketTypeObj.pubRecvSocket(ClientSocket, ClientDataObj.BTIMEOUT, ClientDataObj.EINSOCKET, out sRecvStr);
                     if (!bRet)
                     {
                         string sMsgInfo = "接收请求报文失败 - " + pubSocketTypeObj.SockErrMsg;
@@ -261,7 +262,7 @@ namespace pubICT
                     // 转换为内部请求报文
                     string sInStr = sRecvStr;
                     string sOutStr = "";
-                    bRet = pubXMLTypeObj.pubRecvXML(sInStr, ref sOutStr, ClientDataObj.EINXML);
+                    bRet = pubXMLTypeObj.pubRecvXML(sInStr, out sOutStr, ClientDataObj.EINXML);
                     if (!bRet)
                     {
                         string sMsgInfo = "请求报文格式转换失败 - " + pubXMLTypeObj.ErrMsg;
@@ -284,7 +285,7 @@ namespace pubICT
                     // 转换为 ERP 应答报文
                     SendTransMsg("返回 ERP 应答报文，长度 = [ " + Convert.ToString(sSendStr.Length) + " ]");
                     sInStr = sSendStr;
-                    bRet = pubXMLTypeObj.pubSendXML(sInStr, ref sOutStr, ClientDataObj.EOUTXML);
+                    bRet = pubXMLTypeObj.pubSendXML(sInStr, out sOutStr, ClientDataObj.EOUTXML);
                     if (!bRet)
                     {
                         string sMsgInfo = "应答报文格式转换失败 - " + pubXMLTypeObj.ErrMsg;

@@ -3,6 +3,7 @@ using System.Text;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using OperClass;
+using pubField;
 
 namespace pubICT
 {
@@ -66,25 +67,25 @@ namespace pubICT
                 operXml.createXmlDoc("ap");
                 // Nodes are appended in call order, so moving an insert changes the element order
                 // of the serialized header.
-                operXml.insertXmlNode(pubGlobDef._TRANSCODE, "", InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._CCTRANSCODE, "", InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._CORPNO, ClientDataObj.CORPNO, InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._OPNO, ClientDataObj.OPNO, InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._AUTHNO, ClientDataObj.AUTHNO, InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._CHANNELTYPE, "1", InsertModeType.imAsLast);
+                operXml.insertXmlNode(pubGlobDef._TRANSCODE, "", InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._CCTRANSCODE, "", InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._CORPNO, ClientDataObj.CORPNO, InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._OPNO, ClientDataObj.OPNO, InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._AUTHNO, ClientDataObj.AUTHNO, InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._CHANNELTYPE, "1", InsertModeType.EnableDouble);
                 // Date and time come from two separate reads of the clock. A call just before
                 // midnight can pair the old date with a time from the new day.
                 var regDate = DateTime.Now.ToString("yyyyMMdd");
                 var regTime = DateTime.Now.ToString("HHmmss");
-                operXml.insertXmlNode(pubGlobDef._REQDATE, regDate, InsertModeType.imAsLast);//营业日期
-                operXml.insertXmlNode(pubGlobDef._REQTIME, regTime, InsertModeType.imAsLast);//营业时间
-                operXml.insertXmlNode(pubGlobDef._SIGN, "", InsertModeType.imAsLast);//签名结果
-                operXml.insertXmlNode(pubGlobDef._REQID, "", InsertModeType.imAsLast);//用户请求代码(交易模板号)
-                operXml.insertXmlNode(pubGlobDef._REQTYPE, "", InsertModeType.imAsLast);//请求类型
-                operXml.insertXmlNode(pubGlobDef._VERSION_CCVERSION, "2", InsertModeType.imAsLast);//ccVersion
-                operXml.insertXmlNode(pubGlobDef._FileFlag, "0", InsertModeType.imAsLast);//文件传输标志
-                operXml.insertXmlNode(pubGlobDef._REQSEQNO, "0", InsertModeType.imAsLast);//请求序列号
-                operXml.insertXmlNode(pubGlobDef._MACADDRESS, GetLocalMacValue(), InsertModeType.imAsLast);
+                operXml.insertXmlNode(pubGlobDef._REQDATE, regDate, InsertModeType.EnableDouble);//营业日期
+                operXml.insertXmlNode(pubGlobDef._REQTIME, regTime, InsertModeType.EnableDouble);//营业时间
+                operXml.insertXmlNode(pubGlobDef._SIGN, "", InsertModeType.EnableDouble);//签名结果
+                operXml.insertXmlNode(pubGlobDef._REQID, "", InsertModeType.EnableDouble);//用户请求代码(交易模板号)
+                operXml.insertXmlNode(pubGlobDef._REQTYPE, "", InsertModeType.EnableDouble);//请求类型
+                operXml.insertXmlNode(pubGlobDef._VERSION_CCVERSION, "2", InsertModeType.EnableDouble);//ccVersion
+                operXml.insertXmlNode(pubGlobDef._FileFlag, "0", InsertModeType.EnableDouble);//文件传输标志
+                operXml.insertXmlNode(pubGlobDef._REQSEQNO, "0", InsertModeType.EnableDouble);//请求序列号
+                operXml.insertXmlNode(pubGlobDef._MACADDRESS, GetLocalMacValue(), InsertModeType.EnableDouble);
                 return operXml.XmlToString();
             }
             finally
@@ -105,38 +106,38 @@ namespace pubICT
             try
             {
                 operXml.createXmlDoc("ap");
-                operXml.insertXmlNode(pubGlobDef._TRANSCODE, "", InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._CCTRANSCODE, "", InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._CORPNO, ClientDataObj.CORPNO, InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._OPNO, ClientDataObj.OPNO, InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._CHANNELTYPE, "1", InsertModeType.imAsLast);
-                operXml.insertXmlNode(pubGlobDef._SIGN, "", InsertModeType.imAsLast); //签名结果
-                operXml.insertXmlNode(pubGlobDef._REQID, "", InsertModeType.imAsLast); //用户请求代码(交易模板号)
-                operXml.insertXmlNode(pubGlobDef._REQTYPE, "", InsertModeType.imAsLast); //请求类型
-                operXml.insertXmlNode(pubGlobDef._AREA, "", InsertModeType.imAsLast);//地区号
-                operXml.insertXmlNode(pubGlobDef._MSGTYPE, "", InsertModeType.imAsLast);//报文类型
-                operXml.insertXmlNode(pubGlobDef._REQSEQNO, "0", InsertModeType.imAsLast);//请求序列号
+                operXml.insertXmlNode(pubGlobDef._TRANSCODE, "", InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._CCTRANSCODE, "", InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._CORPNO, ClientDataObj.CORPNO, InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._OPNO, ClientDataObj.OPNO, InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._CHANNELTYPE, "1", InsertModeType.EnableDouble);
+                operXml.insertXmlNode(pubGlobDef._SIGN, "", InsertModeType.EnableDouble); //签名结果
+                operXml.insertXmlNode(pubGlobDef._REQID, "", InsertModeType.EnableDouble); //用户请求代码(交易模板号)
+                operXml.insertXmlNode(pubGlobDef._REQTYPE, "", InsertModeType.EnableDouble); //请求类型
+                operXml.insertXmlNode(pubGlobDef._AREA, "", InsertModeType.EnableDouble);//地区号
+                operXml.insertXmlNode(pubGlobDef._MSGTYPE, "", InsertModeType.EnableDouble);//报文类型
+                operXml.insertXmlNode(pubGlobDef._REQSEQNO, "0", InsertModeType.EnableDouble);//请求序列号
 
-                operXml.insertXmlNode(pubGlobDef._CORP_CUSTOMNO, "", InsertModeType.imAsLast);//客户号
-                operXml.insertXmlNode(pubGlobDef._VERSION_CCVERSION, "2", InsertModeType.imAsLast);//ccVersion
-                operXml.insertXmlNode(pubGlobDef._FileFlag, "0", InsertModeType.imAsLast);//文件传输标志
+                operXml.insertXmlNode(pubGlobDef._CORP_CUSTOMNO, "", InsertModeType.EnableDouble);//客户号
+                operXml.insertXmlNode(pubGlobDef._VERSION_CCVERSION, "2", InsertModeType.EnableDouble);//ccVersion
+                operXml.insertXmlNode(pubGlobDef._FileFlag, "0", InsertModeType.EnableDouble);//文件传输标志
 
-                operXml.insertXmlNode(pubGlobDef._RESPSOURCE, "0", InsertModeType.imAsLast);//响应源
-                operXml.insertXmlNode(pubGlobDef._RESPSEQNO, "", InsertModeType.imAsLast);//响应序列号
-                operXml.insertXmlNode(pubGlobDef._RESPCODE, "0000", InsertModeType.imAsLast);//响应信息代码0000 为正常处理其他为错误
-                operXml.insertXmlNode(pubGlobDef._RESPINFO, "交易成功", InsertModeType.imAsLast);//响应信息
-                operXml.insertXmlNode(pubGlobDef._RXTINFO, "", InsertModeType.imAsLast);//扩充字段由具体的交易响应决定
+                operXml.insertXmlNode(pubGlobDef._RESPSOURCE, "0", InsertModeType.EnableDouble);//响应源
+                operXml.insertXmlNode(pubGlobDef._RESPSEQNO, "", InsertModeType.EnableDouble);//响应序列号
+                operXml.insertXmlNode(pubGlobDef._RESPCODE, "0000", InsertModeType.EnableDouble);//响应信息代码0000 为正常处理其他为错误
+                operXml.insertXmlNode(pubGlobDef._RESPINFO, "交易成功", InsertModeType.EnableDouble);//响应信息
+                operXml.insertXmlNode(pubGlobDef._RXTINFO, "", InsertModeType.EnableDouble);//扩充字段由具体的交易响应决定
                 
                 var regDate = DateTime.Now.ToString("yyyyMMdd"); //收报日期
                 var regTime = DateTime.Now.ToString("HHmmss");//收报时间
-                operXml.insertXmlNode(pubGlobDef._RESPDATE, regDate, InsertModeType.imAsLast);//营业日期
+                operXml.insertXmlNode(pubGlobDef._RESPDATE, regDate, InsertModeType.EnableDouble);//营业日期
                 // The response header stores its send time under the request-time key.
-                operXml.insertXmlNode(pubGlobDef._REQTIME, regTime, InsertModeType.imAsLast);//报文发送时间
-                operXml.insertXmlNode(pubGlobDef._CMP_BATCHFILENAME, "", InsertModeType.imAsLast);//批量文件下载名
+                operXml.insertXmlNode(pubGlobDef._REQTIME, regTime, InsertModeType.EnableDouble);//报文发送时间
+                operXml.insertXmlNode(pubGlobDef._CMP_BATCHFILENAME, "", InsertModeType.EnableDouble);//批量文件下载名
                 // This is a second FileFlag node; the same flag is already appended a few lines
                 // above.
-                operXml.insertXmlNode(pubGlobDef._FileFlag, "0", InsertModeType.imAsLast);//批量文件标志
-                operXml.insertXmlNode(pubGlobDef._MACADDRESS, GetLocalMacValue(), InsertModeType.imAsLast);
+                operXml.insertXmlNode(pubGlobDef._FileFlag, "0", InsertModeType.EnableDouble);//批量文件标志
+                operXml.insertXmlNode(pubGlobDef._MACADDRESS, GetLocalMacValue(), InsertModeType.EnableDouble);
                 return operXml.XmlToString();
             }
             finally

@@ -42,11 +42,11 @@ namespace SerialQuery
             //开始时间
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_STARTDATE, 
                 txtStartDate.Value.ToString("yyyyMMdd"), 
-                OperClass.InsertModeType.EndSon);
+                OperClass.InsertModeType.EnableDouble);
             //截止时间
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_ENDDATE, 
                 txtEndDate.Value.ToString("yyyyMMdd"), 
-                OperClass.InsertModeType.EndSon); 
+                OperClass.InsertModeType.EnableDouble); 
 
 
 
@@ -103,7 +103,7 @@ namespace SerialQuery
 
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CMESEQNO,
                 DataImportDefault.GetFieldByNames("交易流水号", index),
-                OperClass.InsertModeType.EndSon);
+                OperClass.InsertModeType.EnableDouble);
             
             return true;
         }
@@ -202,19 +202,19 @@ namespace SerialQuery
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CCTRANSCODE, "CQRT04");
             //金额
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._AMT,
-                 strAmt, OperClass.InsertModeType.EndSon);
+                 strAmt, OperClass.InsertModeType.EnableDouble);
             //代理机构号
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBPROV,
-                 strAgtNo, OperClass.InsertModeType.EndSon);
+                 strAgtNo, OperClass.InsertModeType.EnableDouble);
             //帐户号
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBACCNO,
-                 strBalAccNo, OperClass.InsertModeType.EndSon);
+                 strBalAccNo, OperClass.InsertModeType.EnableDouble);
             //币种
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBCUR,
-                 strCur, OperClass.InsertModeType.EndSon);
+                 strCur, OperClass.InsertModeType.EnableDouble);
             //流水号
             OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CMESEQNO,
-                 strCmesSeqNo, OperClass.InsertModeType.EndSon);
+                 strCmesSeqNo, OperClass.InsertModeType.EnableDouble);
       
             return true;
         

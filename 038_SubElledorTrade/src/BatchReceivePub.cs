@@ -406,16 +406,16 @@ namespace SubElledorTrade
 
             // These payee nodes are inserted rather than updated, so they come from the selected
             // account in cmbDbAcct and are the same for every row.
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRACCNO, sCrDepAccNo, OperClass.InsertModeType.NEXTSIBLING);//本方帐号
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRCUR, sCur, OperClass.InsertModeType.NEXTSIBLING);
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRPROV, sBankNode, OperClass.InsertModeType.NEXTSIBLING);
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRACCNAME, sScace, OperClass.InsertModeType.NEXTSIBLING);//本方户名
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRLOGACCNO, TxtLogAcct.Text.Trim(), OperClass.InsertModeType.NEXTSIBLING);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRACCNO, sCrDepAccNo, OperClass.InsertModeType.EnableDouble);//本方帐号
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRCUR, sCur, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRPROV, sBankNode, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRACCNAME, sScace, OperClass.InsertModeType.EnableDouble);//本方户名
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRLOGACCNO, TxtLogAcct.Text.Trim(), OperClass.InsertModeType.EnableDouble);
 
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._AMT, importData.GetFieldByName("Amt"));
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CORP_POSTSCRIPT, importData.GetFieldByName("PostScript"));
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CORP_EXCHANGETYPE, "000000");
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_SPACCIND, "1", OperClass.InsertModeType.NEXTSIBLING);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_SPACCIND, "1", OperClass.InsertModeType.EnableDouble);
             return OperXmlObj.XmlToString();
         }
 
@@ -648,9 +648,9 @@ namespace SubElledorTrade
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CCTRANSCODE, this.TransCode);
             // The total amount and record count come from the last MakeBatchFile run, so this
             // package must be built after that run.
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._AMT, SumAmt.ToString(), OperClass.InsertModeType.NEXTSIBLING);
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_BATCHFILENAME, sBatchFileName, OperClass.InsertModeType.NEXTSIBLING);
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_TOTALNUM, importData.iRecordCounts.ToString(), OperClass.InsertModeType.NEXTSIBLING);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._AMT, SumAmt.ToString(), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_BATCHFILENAME, sBatchFileName, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_TOTALNUM, importData.iRecordCounts.ToString(), OperClass.InsertModeType.EnableDouble);
             return true;
         }
         #endregion

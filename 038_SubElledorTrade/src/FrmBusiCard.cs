@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using PublicClass;
 using TransStrategy;
 using ZenbeNor;
 using pubField;
@@ -38,7 +37,7 @@ namespace SubElledorTrade
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CreProCode, str94Prov);
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CreAccNo, str94Acct);
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CRCUR, strCur);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, tbxFY.Text.Trim(),OperClass.InsertModeType.InsertAfter);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, tbxFY.Text.Trim(),OperClass.InsertModeType.EnableDouble);
             // The batch amount and _AMT both carry nTotalCount, and the batch count is nrow.
             OperXmlObj.updateXmlNode(pubGlobDef._TULIP_BATCH_BATCHAMT, nTotalCount.ToString());
             OperXmlObj.updateXmlNode(pubGlobDef._TULIP_BATCH_BATCHCOUNT, nrow.ToString());
@@ -46,7 +45,7 @@ namespace SubElledorTrade
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_BATCHFILENAME, BatchInputFileName);
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_DBACCNAME, "");
             OperXmlObj.updateXmlNode(pubGlobDef._AMT, nTotalCount.ToString());
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_INTERBUSFLAG,"3", OperClass.InsertModeType.InsertAfter);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_INTERBUSFLAG,"3", OperClass.InsertModeType.EnableDouble);
             return true;
         }
 

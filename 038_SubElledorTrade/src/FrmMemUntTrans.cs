@@ -3,13 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ElbeMex;
-using PublicClass;
 using TransStrategy;
 using ZenbeNor;
 using MenuClass;
 using DalmeLia;
 
-using systemClass;
 
 namespace SubElledorTrade
 {
@@ -356,7 +354,7 @@ namespace SubElledorTrade
             // ucbCcy
             // 
             this.ucbCcy.DictIndex = 41;
-            this.ucbCcy.DispMode = PubControl.UCcombox.DispModeType.OnlyText;
+            this.ucbCcy.DispMode = 1;
             this.ucbCcy.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucbCcy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucbCcy.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -372,7 +370,7 @@ namespace SubElledorTrade
             // ucbProCode
             // 
             this.ucbProCode.DictIndex = 40;
-            this.ucbProCode.DispMode = PubControl.UCcombox.DispModeType.OnlyText;
+            this.ucbProCode.DispMode = 1;
             this.ucbProCode.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucbProCode.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.ucbProCode.InitValue = "";
@@ -1065,23 +1063,23 @@ namespace SubElledorTrade
 			// their order follows the order of these calls.
 			this.OperXmlObj.updateXmlNode(pubField.pubGlobDef._FileFlag, "0");		
 			this.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CCTRANSCODE, this.TransCode);													//交易代码
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._AMT,this.txtAmt.Text,OperClass.InsertModeType.AddLast);															//交易金额
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBACCNO,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.ACCOUNT),OperClass.InsertModeType.AddLast);	//付款方账号
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBCUR,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.CURNAME),OperClass.InsertModeType.AddLast);		//付款方币种
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBPROV,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.PROV),OperClass.InsertModeType.AddLast);			//付款方省市代码
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRACCNO,this.txtCrAcctNo.Text.Trim(),OperClass.InsertModeType.AddLast);										//收款方账号
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRCUR,this.ucbCcy.GetDictKey(),OperClass.InsertModeType.AddLast);									//收款方币种
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRPROV,this.ucbProCode.GetDictKey(),OperClass.InsertModeType.AddLast);												//收款方省市代码
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBLOGACCNO,TxtLogAcct.Text,OperClass.InsertModeType.AddLast);													//	付款方登记簿账号
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRLOGACCNO,"",OperClass.InsertModeType.AddLast);
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._AMT,this.txtAmt.Text,OperClass.InsertModeType.EnableDouble);															//交易金额
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBACCNO,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.ACCOUNT),OperClass.InsertModeType.EnableDouble);	//付款方账号
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBCUR,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.CURNAME),OperClass.InsertModeType.EnableDouble);		//付款方币种
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBPROV,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.PROV),OperClass.InsertModeType.EnableDouble);			//付款方省市代码
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRACCNO,this.txtCrAcctNo.Text.Trim(),OperClass.InsertModeType.EnableDouble);										//收款方账号
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRCUR,this.ucbCcy.GetDictKey(),OperClass.InsertModeType.EnableDouble);									//收款方币种
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRPROV,this.ucbProCode.GetDictKey(),OperClass.InsertModeType.EnableDouble);												//收款方省市代码
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBLOGACCNO,TxtLogAcct.Text,OperClass.InsertModeType.EnableDouble);													//	付款方登记簿账号
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRLOGACCNO,"",OperClass.InsertModeType.EnableDouble);
 			
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_PSFLAG,"",OperClass.InsertModeType.AddLast);
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_PSFLAG,"",OperClass.InsertModeType.EnableDouble);
 			string strUgencyFlag="0";
 			if(chkUgency.Checked)
 			{
 				strUgencyFlag="1";
 			}	
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_URGENCYFLAG,strUgencyFlag,OperClass.InsertModeType.AddLast); //加急标志
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_URGENCYFLAG,strUgencyFlag,OperClass.InsertModeType.EnableDouble); //加急标志
 			
 			string strOtherCrFlag="0";	//是否他行帐户标志
 			// Only QT payees count as another bank's account, and any other sAccountType sends 0.
@@ -1089,20 +1087,20 @@ namespace SubElledorTrade
 			{
 				strOtherCrFlag="1";
 			}
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_OTHBANKFLAG,strOtherCrFlag,OperClass.InsertModeType.AddLast); //可转他行帐户标志
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRACCNAME,txtAcctName.Text,OperClass.InsertModeType.AddLast);	//收款方帐户名
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRBANKNAME,txtBankName.Text,OperClass.InsertModeType.AddLast);	//收款方开户行名称
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_DBACCNAME,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.ACCNAME),OperClass.InsertModeType.AddLast);		//付款方户名
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRBANKNO,this.txtBandNo.Text,OperClass.InsertModeType.AddLast);			//收款方开户行行号
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRBANKTYPE,"",OperClass.InsertModeType.AddLast);
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_WHYUSE,txtUse.Text,OperClass.InsertModeType.AddLast);				//支付用途	
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_POSTSCRIPT,tbxPostScrp.Text,OperClass.InsertModeType.AddLast);			//附言
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_OTHBANKFLAG,strOtherCrFlag,OperClass.InsertModeType.EnableDouble); //可转他行帐户标志
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRACCNAME,txtAcctName.Text,OperClass.InsertModeType.EnableDouble);	//收款方帐户名
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRBANKNAME,txtBankName.Text,OperClass.InsertModeType.EnableDouble);	//收款方开户行名称
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_DBACCNAME,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.ACCNAME),OperClass.InsertModeType.EnableDouble);		//付款方户名
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRBANKNO,this.txtBandNo.Text,OperClass.InsertModeType.EnableDouble);			//收款方开户行行号
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRBANKTYPE,"",OperClass.InsertModeType.EnableDouble);
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_WHYUSE,txtUse.Text,OperClass.InsertModeType.EnableDouble);				//支付用途	
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_POSTSCRIPT,tbxPostScrp.Text,OperClass.InsertModeType.EnableDouble);			//附言
 			// The bound member unit is sent with flag 1, and its currency is taken from the paying
 			// account, not entered separately.
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBIND,"1",OperClass.InsertModeType.AddLast);//绑定标志，值为1（转账）
-	    	this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBACTNO,this.txtMemUntAcctNo.Text,OperClass.InsertModeType.AddLast);//第三方代理转账时绑定账号
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBNAM,txtMemUntAcctName.Text,OperClass.InsertModeType.AddLast);   //第三方代理转账时绑定账号名称
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBCUR,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.CURNAME),OperClass.InsertModeType.AddLast);   //付款方币种
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBIND,"1",OperClass.InsertModeType.EnableDouble);//绑定标志，值为1（转账）
+	    	this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBACTNO,this.txtMemUntAcctNo.Text,OperClass.InsertModeType.EnableDouble);//第三方代理转账时绑定账号
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBNAM,txtMemUntAcctName.Text,OperClass.InsertModeType.EnableDouble);   //第三方代理转账时绑定账号名称
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBCUR,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.CURNAME),OperClass.InsertModeType.EnableDouble);   //付款方币种
 
 			return true;
 		}
@@ -1287,7 +1285,7 @@ namespace SubElledorTrade
 			Trans2.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_DBPROV,ucbProCode.GetDictKey());
 			Trans2.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_DBACCNO,this.txtCrAcctNo.Text.Trim());
 			Trans2.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_DBCUR,ucbCcy.GetDictKey());
-			Trans2.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CSHDRAFLAG,"0",OperClass.InsertModeType.AddLast);
+			Trans2.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CSHDRAFLAG,"0",OperClass.InsertModeType.EnableDouble);
 			return true;
 		}
 		

@@ -6,9 +6,7 @@ using System.Text;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using pubField;
-using PublicClass;
 using ElbeMex;
-using CLPubXml;
 using MenuClass;
 using DalmeLia;
 using ZenbeNor;
@@ -97,9 +95,9 @@ namespace SubElledorTrade
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.enumAccName));
             OperXmlObj.updateXmlNode(pubGlobDef._AMT, nTotalCount.ToString());
 
-            OperXmlObj.insertXmlNode(pubGlobDef._CME_INTERBUSFLAG, "3", InsertModeType.Child);
+            OperXmlObj.insertXmlNode(pubGlobDef._CME_INTERBUSFLAG, "3", InsertModeType.EnableDouble);
             // The memo is trimmed. The text box allows at most 4 characters.
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, tbxFY.Text.Trim(), InsertModeType.Child);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, tbxFY.Text.Trim(), InsertModeType.EnableDouble);
             //插入现金标志
             if (chkCashFlagYes.Checked)
             {

@@ -1,19 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using pubControl;
-using PubTransaction;
-using PubQueryForm;
-using CsbReportPrint;
 using System.Security.Cryptography;
-using pubDataPool;
-using pubClass;
-using pubBaseFormInherit;
-using CsbReportWebForm;
-using pubXml;
 using BaseFormDll;
-using pubForm;
-using pubTable;
 
 namespace SubElledorTrade
 {

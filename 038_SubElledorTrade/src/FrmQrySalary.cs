@@ -1,16 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using pubControl;
-using PubTransaction;
-using PubQueryForm;
-using CsbReportPrint;
 using System.Security.Cryptography;
-using pubDataPool;
-using pubClass;
-using pubBaseFormInherit;
-using CsbReportWebForm;
-using pubXml;
 namespace SubElledorTrade
 {
     public partial class FrmQrySalary : FrmQryExpenseInherit

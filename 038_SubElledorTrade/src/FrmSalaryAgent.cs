@@ -7,7 +7,6 @@ using DalmeLia;
 using ElbeMex;
 using System.IO;
 using System.Text;
-using CLPubXml;
 using DataPool;
 using pubField;
 
@@ -60,7 +59,7 @@ namespace SubElledorTrade
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_CreProCode, str94Prov);
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_CreAccNo, str94Acct);
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_CRCUR, strCur);
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_POSTSCRIPT, tbxFY.Text.Trim(), OperClass.InsertModeType.factOverWrite);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_POSTSCRIPT, tbxFY.Text.Trim(), OperClass.InsertModeType.SingleNode_Modification);
             // nTotalCount also goes into _AMT, and nrow is the batch count.
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._TULIP_BATCH_BATCHAMT, this.nTotalCount.ToString());
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._TULIP_BATCH_BATCHCOUNT, this.nrow.ToString());
@@ -68,7 +67,7 @@ namespace SubElledorTrade
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_BATCHFILENAME, BatchInputFileName);
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CORP_DBACCNAME, "");
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._AMT, this.nTotalCount.ToString());
-            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CME_INTERBUSFLAG, "1", OperClass.InsertModeType.factOverWrite);
+            OperXmlObj.insertXmlNode(pubField.pubGlobDef._CME_INTERBUSFLAG, "1", OperClass.InsertModeType.SingleNode_Modification);
             return true;
         }
 

@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DalmeLia;
 using pubField;
-using PublicClass;
-using PublicClass.CarrierStrans;
 
 using ZenbeNor;
 
-using DalmeLia.CarrierStrans;
 
 
 using OperClass;
@@ -652,18 +649,18 @@ namespace SubElledorTrade
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_DBACCNAME, txtAcctName.Text);
             // Credit-side nodes are inserted after or appended to existing nodes rather than
             // updated, so their order in the package follows the order of these calls.
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, CrAcctNo, OperClass.InsertModeType.AfterOrAppendNode);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, Cur, OperClass.InsertModeType.AfterOrAppendNode);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, CrProv, OperClass.InsertModeType.AfterOrAppendNode);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRACCNAME, CrAcctName, OperClass.InsertModeType.AfterOrAppendNode);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRLOGACCNO, TxtLogAcct.Text.Trim(), OperClass.InsertModeType.AfterOrAppendNode);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, CrAcctNo, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, Cur, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, CrProv, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRACCNAME, CrAcctName, OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRLOGACCNO, TxtLogAcct.Text.Trim(), OperClass.InsertModeType.EnableDouble);
             OperXmlObj.updateXmlNode(pubGlobDef._AMT, txtAmt.Value.ToString());
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_POSTSCRIPT, txtPostsript.Text);
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CONFLAG, "1");
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_EXCHANGETYPE, "000000");
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_CSHDRAFLAG, "0");
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CONFLAG, "1");
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_SPACCIND, "1", OperClass.InsertModeType.AfterOrAppendNode);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_SPACCIND, "1", OperClass.InsertModeType.EnableDouble);
 
             return true;
         }

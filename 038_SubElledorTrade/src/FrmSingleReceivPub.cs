@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using DalmeLia;
-using CLPubXml;
 using ZenbeNor;
 
 namespace SubElledorTrade

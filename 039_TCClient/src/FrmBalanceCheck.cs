@@ -68,7 +68,7 @@ namespace TCClient
         {
             base.MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, TransCode);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORPNO, ClientInfo.GetFieldByName("CorpNo"), InsertModeType.Insert_Update);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORPNO, ClientInfo.GetFieldByName("CorpNo"), InsertModeType.SingleNode_Modification);
             return true;
         }
 
@@ -94,7 +94,7 @@ namespace TCClient
         {
             Trans1.MakePackage();
             Trans1.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, Trans1.TransCode);
-            Trans1.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_BILLSERIAL, CsDataImportObj.GetFieldByNames("BillSerial", ucShowDetail1.SelectedIndex), InsertModeType.Insert_Update);
+            Trans1.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_BILLSERIAL, CsDataImportObj.GetFieldByNames("BillSerial", ucShowDetail1.SelectedIndex), InsertModeType.SingleNode_Modification);
             return true;
         }
 
@@ -173,8 +173,8 @@ namespace TCClient
             DataProcess();
 
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, Trans2.TransCode);
-            Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_BILLSERIAL, CsDataImportObj.GetFieldByNames("BillSerial", ucShowDetail1.SelectedIndex), InsertModeType.Insert_Update);
-            Trans2.OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, CsDataImportObj.GetFieldByNames("BillDate", ucShowDetail1.SelectedIndex), InsertModeType.Insert_Update);
+            Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_BILLSERIAL, CsDataImportObj.GetFieldByNames("BillSerial", ucShowDetail1.SelectedIndex), InsertModeType.SingleNode_Modification);
+            Trans2.OperXmlObj.insertXmlNode(pubGlobDef._CORP_STARTDATE, CsDataImportObj.GetFieldByNames("BillDate", ucShowDetail1.SelectedIndex), InsertModeType.SingleNode_Modification);
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._FileFlag, "1");
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_BATCHFILENAME, BatchInputFileName);
 
@@ -182,19 +182,19 @@ namespace TCClient
             // and Y, and checking 1 sends N and N. With no rows at all, both flags are Y.
             if (GetCheckedItem().Count == Trans1.CsDataImportObj.dtIccData.Rows.Count)
             {
-                Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_AllTRUE, "Y", InsertModeType.Insert_Update);
+                Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_AllTRUE, "Y", InsertModeType.SingleNode_Modification);
             }
             else
             {
-                Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_AllTRUE, "N", InsertModeType.Insert_Update);
+                Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_AllTRUE, "N", InsertModeType.SingleNode_Modification);
             }
             if (GetCheckedItem().Count == 0)
             {
-                Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_AllFALSE, "Y", InsertModeType.Insert_Update);
+                Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_AllFALSE, "Y", InsertModeType.SingleNode_Modification);
             }
             else
             {
-                Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_AllFALSE, "N", InsertModeType.Insert_Update);
+                Trans2.OperXmlObj.insertXmlNode(pubGlobDef._TCAS_AllFALSE, "N", InsertModeType.SingleNode_Modification);
             }
 
             return true;

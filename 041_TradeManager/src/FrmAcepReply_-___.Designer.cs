@@ -1041,7 +1041,7 @@ namespace TradeManager
             // 
             this.ucResType.DictIndex = 214;
             this.ucResType.DisplayMember = "Text";
-            this.ucResType.DispMode = PubControl.UCcombox.DispType.ShowKey;
+            this.ucResType.DispMode = 0;
             this.ucResType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResType.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.ucResType.FormattingEnabled = true;
@@ -1057,7 +1057,7 @@ namespace TradeManager
             // 
             this.ucResProv.DictIndex = 40;
             this.ucResProv.DisplayMember = "Text";
-            this.ucResProv.DispMode = PubControl.UCcombox.DispType.ShowKey;
+            this.ucResProv.DispMode = 0;
             this.ucResProv.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResProv.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.ucResProv.FormattingEnabled = true;
@@ -1354,7 +1354,7 @@ namespace TradeManager
             // 
             this.ucResFlag.DictIndex = 213;
             this.ucResFlag.DisplayMember = "Text";
-            this.ucResFlag.DispMode = PubControl.UCcombox.DispType.ShowKey;
+            this.ucResFlag.DispMode = 0;
             this.ucResFlag.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResFlag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResFlag.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;

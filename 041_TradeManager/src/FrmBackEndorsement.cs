@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using pubSaveXML;
 using ZenbeNor;
-using pubDBCA;
-using pubLogPrint;
-using CLPubXml;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using TransStrategy;

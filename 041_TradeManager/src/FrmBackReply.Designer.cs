@@ -374,7 +374,7 @@ namespace TradeManager
             // 
             this.ucEsrTyp.DictIndex = 214;
             this.ucEsrTyp.DisplayMember = "Text";
-            this.ucEsrTyp.DispMode = PubControl.DispType.ValueText;
+            this.ucEsrTyp.DispMode = 0;
             this.ucEsrTyp.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucEsrTyp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucEsrTyp.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -707,7 +707,7 @@ namespace TradeManager
             // 
             this.ucResType.DictIndex = 214;
             this.ucResType.DisplayMember = "Text";
-            this.ucResType.DispMode = PubControl.DispType.ValueText;
+            this.ucResType.DispMode = 0;
             this.ucResType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResType.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -724,7 +724,7 @@ namespace TradeManager
             // 
             this.ucResProv.DictIndex = 40;
             this.ucResProv.DisplayMember = "Text";
-            this.ucResProv.DispMode = PubControl.DispType.ValueText;
+            this.ucResProv.DispMode = 0;
             this.ucResProv.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResProv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResProv.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -994,7 +994,7 @@ namespace TradeManager
             // 
             this.ucResFlag.DictIndex = 213;
             this.ucResFlag.DisplayMember = "Text";
-            this.ucResFlag.DispMode = PubControl.DispType.ValueText;
+            this.ucResFlag.DispMode = 0;
             this.ucResFlag.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResFlag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResFlag.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -4,11 +4,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using PubControl;
-using PubPlugin;
-using Transunion;
-using Glob;
 using ElbeMex;
-using Service;
 using pubField;
 
 namespace TradeManager

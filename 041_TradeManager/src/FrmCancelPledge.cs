@@ -11,7 +11,6 @@ using PubControl;
 //加载pubField中的消息头等结构
 using pubField;
 using DalmeLia;
-using CLPubXml;
 
 using TransStrategy;
 using ZenbeNor;

@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DalmeLia;
-using CLPubXml;
 using DataPool;
 using pubField;
-using TradeManager.DAO;
 using BaseFormDll;
 using TransStrategy;
 using PubControl;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using pubField;
 using DataPool;
-using CLPubXml;
 using TransStrategy;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -436,7 +435,7 @@ namespace TradeManager
             // 
             this.ucFrTyp.DictIndex = 214;
             this.ucFrTyp.DisplayMember = "Text";
-            this.ucFrTyp.DispMode = PubControl.UCcombox.Mode.SAVE;
+            this.ucFrTyp.DispMode = 0;
             this.ucFrTyp.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucFrTyp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucFrTyp.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1010,7 +1009,7 @@ namespace TradeManager
             // 
             this.ucResFlag.DictIndex = 213;
             this.ucResFlag.DisplayMember = "Text";
-            this.ucResFlag.DispMode = PubControl.UCcombox.Mode.SAVE;
+            this.ucResFlag.DispMode = 0;
             this.ucResFlag.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResFlag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResFlag.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1098,7 +1097,7 @@ namespace TradeManager
             // 
             this.ucResType.DictIndex = 214;
             this.ucResType.DisplayMember = "Text";
-            this.ucResType.DispMode = PubControl.UCcombox.Mode.SAVE;
+            this.ucResType.DispMode = 0;
             this.ucResType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResType.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1115,7 +1114,7 @@ namespace TradeManager
             // 
             this.ucResProv.DictIndex = 40;
             this.ucResProv.DisplayMember = "Text";
-            this.ucResProv.DispMode = PubControl.UCcombox.Mode.SAVE;
+            this.ucResProv.DispMode = 0;
             this.ucResProv.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResProv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResProv.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -1,6 +1,5 @@
 #region namespace using
 
-using CCTransStrategy;
 using ElbeMex;
 using PubControl;
 using pubField;

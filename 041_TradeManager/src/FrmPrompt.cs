@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using DataPool;
-using pubControl;
 #region 提示付款
 namespace TradeManager
 {

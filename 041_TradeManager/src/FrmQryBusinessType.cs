@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using TransStrategy;
 using ZenbeNor;
-using CLPubXml;
 using DataPool;
 using ElbeMex;
 using pubField;

@@ -3,12 +3,9 @@ using PubData = System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DalmeLia;
-using CLPubXml;
 using pubField;
-using pubElbeMex;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DotNetBarInterface;
 using TransStrategy;
 
 namespace TradeManager

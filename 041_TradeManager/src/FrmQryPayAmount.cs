@@ -4,7 +4,6 @@ using System.Xml.Xsl;
 
 using pubField;
 using ElbeMex;
-using CLPubXml;
 using ZenbeNor;
 using DalmeLia;
 using PubControl;
@@ -258,7 +257,7 @@ namespace TradeManager
             // 
             this.ucType.DictIndex = 214;
             this.ucType.DisplayMember = "Text";
-            this.ucType.DispMode = PubControl.DisplayMode.Code;
+            this.ucType.DispMode = 0;
             this.ucType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucType.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -7,7 +7,6 @@ using TransStrategy;
 using ZenbeNor;
 using ICCPubFrom;
 using DevComponents.DotNetBar.Controls;
-using CLPubXml;
 using DalmeLia;
 using TradeManager.Properties;
 using pubField;
@@ -1339,7 +1338,7 @@ namespace TradeManager
             // 
             this.ucToType.DictIndex = 214;
             this.ucToType.DisplayMember = "Text";
-            this.ucToType.DispMode = PubControl.BillCommDisp.DDI;
+            this.ucToType.DispMode = 0;
             this.ucToType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucToType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucToType.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1381,7 +1380,7 @@ namespace TradeManager
             // 
             this.ucToProv.DictIndex = 40;
             this.ucToProv.DisplayMember = "Text";
-            this.ucToProv.DispMode = PubControl.BillCommDisp.DDI;
+            this.ucToProv.DispMode = 0;
             this.ucToProv.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucToProv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucToProv.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1461,7 +1460,7 @@ namespace TradeManager
             // 
             this.ucRcrsTyp.DictIndex = 216;
             this.ucRcrsTyp.DisplayMember = "Text";
-            this.ucRcrsTyp.DispMode = PubControl.BillCommDisp.DDI;
+            this.ucRcrsTyp.DispMode = 0;
             this.ucRcrsTyp.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucRcrsTyp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucRcrsTyp.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1515,7 +1514,7 @@ namespace TradeManager
             // 
             this.ucRcrsRsonCode.DictIndex = 230;
             this.ucRcrsRsonCode.DisplayMember = "Text";
-            this.ucRcrsRsonCode.DispMode = PubControl.BillCommDisp.DDI;
+            this.ucRcrsRsonCode.DispMode = 0;
             this.ucRcrsRsonCode.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucRcrsRsonCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucRcrsRsonCode.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -963,7 +963,7 @@ namespace TradeManager
             // 
             this.ucToTyp.DictIndex = 214;
             this.ucToTyp.DisplayMember = "Text";
-            this.ucToTyp.DispMode = PubControl.ComboDispMode.Both;
+            this.ucToTyp.DispMode = 0;
             this.ucToTyp.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucToTyp.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.ucToTyp.FormattingEnabled = true;
@@ -1069,7 +1069,7 @@ namespace TradeManager
             // 
             this.ucToProv.DictIndex = 40;
             this.ucToProv.DisplayMember = "Text";
-            this.ucToProv.DispMode = PubControl.ComboDispMode.Both;
+            this.ucToProv.DispMode = 0;
             this.ucToProv.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucToProv.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.ucToProv.FormattingEnabled = true;

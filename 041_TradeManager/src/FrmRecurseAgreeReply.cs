@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ElbeMex;
 using pubField;
-using CLPubXml;
 using DalmeLia;
 using PubControl;
 using DataPool;

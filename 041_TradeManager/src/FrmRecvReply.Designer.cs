@@ -844,7 +844,7 @@ namespace TradeManager
             // 
             this.ucResFlag.DictIndex = 213;
             this.ucResFlag.DisplayMember = "Text";
-            this.ucResFlag.DispMode = PubControl.emun_DispMode.edt_Screen;
+            this.ucResFlag.DispMode = 0;
             this.ucResFlag.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResFlag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResFlag.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -957,7 +957,7 @@ namespace TradeManager
             // 
             this.ucResType.DictIndex = 214;
             this.ucResType.DisplayMember = "Text";
-            this.ucResType.DispMode = PubControl.emun_DispMode.edt_Screen;
+            this.ucResType.DispMode = 0;
             this.ucResType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResType.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -974,7 +974,7 @@ namespace TradeManager
             // 
             this.ucResProv.DictIndex = 40;
             this.ucResProv.DisplayMember = "Text";
-            this.ucResProv.DispMode = PubControl.emun_DispMode.edt_Screen;
+            this.ucResProv.DispMode = 0;
             this.ucResProv.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucResProv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucResProv.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using CLPublic;
-using CLMethod;
-using CLTran;
 using ElbeMex;
 using PubControl;
-using pubStatic;
 using pubField;
 using DataPool;
 using TradeManager.Properties;

@@ -5,7 +5,6 @@ using ElbeMex;
 using pubField;
 using PubControl;
 using ZenbeNor;
-using DalmeLia.pubQuery;
 
 namespace TradeManager
 {

@@ -283,7 +283,7 @@ namespace TradeManager
             // 
             this.ucBillType.DictIndex = 215;
             this.ucBillType.DisplayMember = "Text";
-            this.ucBillType.DispMode = PubControl.DropDownMode.Code_Value;
+            this.ucBillType.DispMode = 0;
             this.ucBillType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.ucBillType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ucBillType.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;

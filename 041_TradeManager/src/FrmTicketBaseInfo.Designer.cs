@@ -271,7 +271,7 @@ namespace TradeManager
 		    // ucCrProv
 		    this.ucCrProv.DictIndex = 40;
 		    this.ucCrProv.DisplayMember = "Text";
-		    this.ucCrProv.DispMode = PubControl.UCcombox.DisplayMode.Both;
+		    this.ucCrProv.DispMode = 0;
 		    this.ucCrProv.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 		    this.ucCrProv.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDown;
 		    this.ucCrProv.FormattingEnabled = true;
@@ -375,7 +375,7 @@ namespace TradeManager
 		    // ucTyp
 		    this.ucTyp.DictIndex = 214;
 		    this.ucTyp.DisplayMember = "Text";
-		    this.ucTyp.DispMode = PubControl.UCcombox.DisplayMode.Both;
+		    this.ucTyp.DispMode = 0;
 		    this.ucTyp.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 		    this.ucTyp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		    this.ucTyp.DropDownStype = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using pubField;
-using PubFunction;
-using CLPubXml;
 using TransStrategy;
 using ZenbeNor;
 using PubControl;

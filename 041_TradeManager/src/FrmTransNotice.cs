@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using pubField;
-using CLPubXml;
 using DalmeLia;
 using ZenbeNor;
 using PubControl;

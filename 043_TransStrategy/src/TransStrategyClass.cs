@@ -691,7 +691,7 @@ namespace TransStrategy
                 {
                     SockObj = new FSocket();
                 }
-                SocketRet = SockObj.SendAndRecvData(bSend, bSend.Length, ref bRecv, IpAddr, IpPort, OutTime);
+                SocketRet = SockObj.SendAndRecvData(bSend, bSend.Length, out bRecv, IpAddr, IpPort, OutTime);
 
                 //如果发送接收失败则返回
                 if (SocketRet < 0)
@@ -898,7 +898,7 @@ namespace TransStrategy
             {
                 // The signature output replaces the whole message rather than being appended to
                 // it.
-                if (CSPubFuntionObj.Sign(tmpSrc, ref TmpMac, Software_Ver) == false)
+                if (CSPubFuntionObj.Sign(tmpSrc, out TmpMac, Software_Ver) == false)
                 {
                     tmpDes = "";
                     CSPubFuntionObj.ErrLog("TransStrategyclass", CSPubFuntionObj.CardMsg);

@@ -6,7 +6,6 @@ using ZenbeNor;
 using ElbeMex;
 using PubControl;
 using pubField;
-using CLPubXml;
 using System.IO;
 
 namespace VirFundPool

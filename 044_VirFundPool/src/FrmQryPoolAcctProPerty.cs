@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ElbeMex;
-using CLPubXml;
 using pubField;
 using ZenbeNor;
 using DalmeLia;

@@ -1,4 +1,4 @@
-namespace pubICT
+namespace pubField
 {
     /// <summary>
     /// Every path here comes from PublicClass.Globals. Callers append names directly to these
@@ -63,6 +63,15 @@ namespace pubICT
             get
             {
                 return PublicClass.Globals.DetailPath;
+            }
+        }
+
+        // 升级文件路径 (the updater's folder beside the bin folder)
+        public static string UpdatePath
+        {
+            get
+            {
+                return PublicClass.Globals.ProductPath + "UpDate" + System.IO.Path.DirectorySeparatorChar;
             }
         }
     }

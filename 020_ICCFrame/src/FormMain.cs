@@ -1,0 +1,137 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using MenuClass;
+using PublicClass;
+
+namespace ICCFrame
+{
+  /// <summary>
+  /// 主窗体: the MDI main window of the client. It holds the ribbon and the status label, fills
+  /// FormMainInfo and builds the menus when it loads, and is the place every unhandled error is
+  /// reported.
+  /// </summary>
+  public class FormMain : Form, IFormShowNotifier
+  {
+    private RibbonControl ribbon;
+    private Label lblStatus;
+
+    public FormMain()
+    {
+      IsMdiContainer = true;
+      Size = new Size(1024, 720);
+      StartPosition = FormStartPosition.CenterScreen;
+      ribbon = RibbonFactoryClass.Instance.CreateRibbonControl("ribbonMain", "", 150,
+          eOffice2007ColorScheme.Blue, eDotNetBarStyle.Office2007, false, false);
+      lblStatus = new Label();
+      lblStatus.Dock = DockStyle.Bottom;
+      lblStatus.Height = 20;
+      // The ribbon must sit in Controls before CreateMenu runs (its style code reads ribbon.Parent).
+      Controls.Add(lblStatus);
+      Controls.Add(ribbon);
+    }
+
+    /// <summary>状态栏 (the status label that screens write through FormMainInfo.linkLabelObj)</summary>
+    public Label StatusLabel
+    {
+      get { return lblStatus; }
+    }
+
+    protected override void OnLoad(EventArgs e)
+    {
+      base.OnLoad(e);
+      // The start work runs here, not in the constructor, so an error in it reaches
+      // ProcessUnhandledException and the window stays up.
+      new LoadDefaultDll.LoadDefaultDll().LoadDll();
+      FormMainInfo info = FormMainInfo.Instance;
+      info.MdiForm = this;
+      info.RibbonControl = ribbon;
+      info.linkLabelObj = lblStatus;
+      info.MenuFilePath = Globals.MenuPath;
+      info.DefaultMenuFileName = "Menu.xml";
+      info.MenuStyleFileName = Globals.EtcPath + "MenuStyle.xml";
+      XmlMenuAbsClass menu = XMLMenuClass.Instance.GetMenuClass();
+      if (menu == null)
+        throw new InvalidOperationException("菜单风格文件无效: " + info.MenuStyleFileName);
+      lblStatus.Text = menu.CreateSystemMenu("");
+      lblStatus.Text = menu.CreateMenu(MenuIDs());
+    }
+
+    /// <summary>
+    /// 菜单权限 (the menu ids shown): every menuid of the menu files.
+    /// </summary>
+    private static string MenuIDs()
+    {
+      System.Text.StringBuilder ids = new System.Text.StringBuilder();
+      foreach (string file in new FileClass().GetFileName(Globals.MenuPath))
+      {
+        if (!file.EndsWith(".xml", StringComparison.OrdinalIgnoreCase))
+          continue;
+        System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+        doc.Load(file);
+        foreach (System.Xml.XmlAttribute a in doc.SelectNodes("//@menuid"))
+          ids.Append(a.Value).Append('|');
+      }
+      return ids.ToString();
+    }
+
+    /// <summary>
+    /// 处理未捕获的异常: logs it and tells the user; the client keeps running. Called from any thread.
+    /// </summary>
+    public void ProcessUnhandledException(Exception ex)
+    {
+      while (ex is TargetInvocationException && ex.InnerException != null)
+        ex = ex.InnerException;
+      try
+      {
+        Logger.LogError("未处理的异常", ex.ToString());
+      }
+      catch (Exception)
+      {
+      }
+      if (IsHandleCreated && InvokeRequired)
+      {
+        BeginInvoke(new Action<Exception>(ShowError), ex);
+      }
+      else
+      {
+        ShowError(ex);
+      }
+    }
+
+    private void ShowError(Exception ex)
+    {
+      lblStatus.Text = ex.Message;
+      MessageBox.Show(IsDisposed ? null : this, ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+    }
+
+    public void BeforeShowForm(Form frm, string showMode)
+    {
+    }
+
+    public bool OnShowNotify(Form frm, string showMode)
+    {
+      return true;
+    }
+
+    /// <summary>
+    /// 菜单点击: the menu id of the clicked button goes to FormMainInfo.MenuID (FormShow puts it in
+    /// the form's Tag); a button without a Tag (the menu-style button) opens nothing.
+    /// </summary>
+    public void OnMenuItemClicked(object sender, MenuClickEventArgs e)
+    {
+      BaseItem item = sender as BaseItem;
+      string tag = item == null ? null : item.Tag as string;
+      if (tag == null)
+      {
+        e.Handled = true;
+        return;
+      }
+      string[] parts = tag.Split(',');
+      if (parts.Length > 1)
+        FormMainInfo.Instance.MenuID = parts[1];
+    }
+  }
+}

@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Builds the client and the tests, then runs the tests under Mono on a virtual display.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build ICC.sln -v q -nologo -clp:ErrorsOnly
+runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+cd out/bin
+set +e
+MONO_IOMAP=all xvfb-run -a mono "$runner" ClientTests.dll -parallel none -noshadow | tee ../test-output.txt
+rc=${PIPESTATUS[0]}
+set -e
+# The runner's summary line, said again as "N passed, N failed".
+grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' ../test-output.txt | tail -1 |
+  awk -F'[:,] *' '{ printf "%d passed, %d failed, %d skipped\n", $2-$4-$6-$8, $4+$6, $8 }'
+exit $rc
