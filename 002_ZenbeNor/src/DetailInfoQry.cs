@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using PublicClass;
-using DataPool;
 using DalmeLia;
 
 namespace ZenbeNor

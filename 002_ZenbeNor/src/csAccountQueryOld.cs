@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DataPool;
 using System.Data;
 using System.Collections.Specialized;
 

@@ -25,8 +25,8 @@ namespace DalmeLia
         /// 弹出对话框
         /// </summary>
         /// <param name="DlgText">文本</param>
-        /// <param name="DlgType">类型：S success I info Q Quest  E Error</param>
-        /// <param name="DlgFlag">0 确定    1 确定取消 </param>
+        /// <param name="DlgType">类型：S success I info Q Quest  E Error  W Warning</param>
+        /// <param name="DlgFlag">0 确定    3 确定取消（1 同 3） </param>
         ///  <param name="DlgExInfo">额外信息</param>
         public DialogResult ShowDlgForm(string DlgText, string DlgType, string DlgExInfo, int DlgFlag)
         {

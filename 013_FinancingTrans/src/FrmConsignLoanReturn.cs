@@ -53,7 +53,7 @@ namespace FinancingTrans
 
             this.T1.DegCheckData = checkRetunData;
             if (T1.Submit())
-                PubDialog.ShowDlgForm("提交成功", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("提交成功", pubDlgInfo.mt_Information, 0);
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace FinancingTrans
             }
             else
                 if ((CsDataImportObj.iRecordCounts == 0))
-                    PubDialog.ShowDlgForm("查询没有记录", pubDlgInfo.mt_Information);
+                    PubDialog.ShowDlgForm("查询没有记录", pubDlgInfo.mt_Information, 0);
             #endregion
             return true;
         }
@@ -211,7 +211,7 @@ namespace FinancingTrans
             // A failed query submission is reported to the clerk as "no records".
             if (!base.SubmitTrans())
             {
-                PubDialog.ShowDlgForm("查询没有记录", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("查询没有记录", pubDlgInfo.mt_Information, 0);
             }
         }
 
@@ -235,7 +235,7 @@ namespace FinancingTrans
             this.TtryCalRate.DegShowRecvMsg = showTryRateMessage;
             if (!this.TtryCalRate.Submit())
             {
-                PubDialog.ShowDlgForm("利息试算失败", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("利息试算失败", pubDlgInfo.mt_Information, 0);
             }
         }
 

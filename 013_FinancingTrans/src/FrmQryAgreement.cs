@@ -70,8 +70,7 @@ namespace FinancingTrans
             
             if (importData.iRecordCounts == 0)
             {
-                PubDialog.ShowDlgForm("没有查到合约号！", pubField.pubDlgInfo.mt_Information,
-                 PubDialog.DIALOGTYPE.DLGT_MESSAGE);
+                PubDialog.ShowDlgForm("没有查到合约号！", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
 

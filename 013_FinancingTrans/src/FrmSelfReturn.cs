@@ -127,7 +127,7 @@ namespace FinancingTrans
 
             if (index == "")
             {
-                PubDialog.ShowDlgForm("请选择一笔贷款", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请选择一笔贷款", pubDlgInfo.mt_Information, 0);
                 return false;
             }
 
@@ -172,7 +172,7 @@ namespace FinancingTrans
         {
             if (index == "")
             {
-                PubDialog.ShowDlgForm("请选择一笔贷款", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请选择一笔贷款", pubDlgInfo.mt_Information, 0);
                 return false;
             }
             return true;
@@ -203,7 +203,7 @@ namespace FinancingTrans
                 if (!this.Submit()) {
                     return;
                 }
-                PubDialog.ShowDlgForm("还款交易成功，请重新查询", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("还款交易成功，请重新查询", pubDlgInfo.mt_Information, 0);
                 // Clear the selection only after a successful repayment, so the user has to query
                 // again and pick a fresh row before another repayment.
                 index = "";

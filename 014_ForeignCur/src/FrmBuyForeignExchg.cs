@@ -61,7 +61,7 @@ namespace ForeignCur
                 return false;
             }
             // The dialog offers Yes, No and Cancel, and only a result of OK lets the check pass.
-            return (PubDialog.ShowDlgForm("确定要提交交易吗？", pubField.pubDlgInfo.mt_Confirmation, MessageBoxButtons.YesNoCancel) == DialogResult.OK);
+            return (PubDialog.ShowDlgForm("确定要提交交易吗？", pubField.pubDlgInfo.mt_Confirmation, 3) == DialogResult.OK);
         }
 
         protected override void Dispose(bool disposing)
@@ -360,7 +360,7 @@ namespace ForeignCur
             // The success message is shown only when SubmitTrans returns true.
             if (base.SubmitTrans())
             {
-                PubDialog.ShowDlgForm("交易成功！", pubField.pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("交易成功！", pubField.pubDlgInfo.mt_Information, 0);
             }
         }
 

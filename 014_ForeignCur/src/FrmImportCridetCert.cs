@@ -60,7 +60,7 @@ namespace ForeignCur
             // The transaction goes ahead only when the dialog returns OK. Any other result cancels
             // the submission.
             flag = PubDialog.ShowDlgForm("确定要提交交易吗？",
-                 pubDlgInfo.mt_Confirmation, MessageBoxButtons.YesNoCancel) == DialogResult.OK;
+                 pubDlgInfo.mt_Confirmation, 3) == DialogResult.OK;
             if (!flag)
             {
                 return false;
@@ -206,7 +206,7 @@ namespace ForeignCur
             {
                 // The success message appears only when SubmitTrans returns true. Nothing is shown
                 // here on failure.
-                PubDialog.ShowDlgForm("交易成功！", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("交易成功！", pubDlgInfo.mt_Information, 0);
             }
         }
 

@@ -194,12 +194,12 @@ namespace ForeignCur
             // Both a branch and a customer code must be chosen before anything is opened.
             if (cbTradeBank.SelectedIndex < 0)
             {
-                PubDialog.ShowDlgForm("请选择交易网点！", pubDlgInfo.mt_Information, (int)PubDialog.ePubButtonName.enmBtnOK);
+                PubDialog.ShowDlgForm("请选择交易网点！", pubDlgInfo.mt_Information, 0);
                 return;
             }
             if (cbCorpNo.SelectedIndex < 0)
             {
-                PubDialog.ShowDlgForm("请选择客户代码！", pubDlgInfo.mt_Information, (int)PubDialog.ePubButtonName.enmBtnOK);
+                PubDialog.ShowDlgForm("请选择客户代码！", pubDlgInfo.mt_Information, 0);
                 return;
             }
 

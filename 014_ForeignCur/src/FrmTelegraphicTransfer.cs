@@ -141,7 +141,7 @@ namespace ForeignCur
             }
             // Confirmation is part of the check: only a DialogResult.OK result lets the submission
             // go on, and every other result returns false.
-            if (PubDialog.ShowDlgForm("是否提交交易？", pubDlgInfo.mt_Confirmation, MessageBoxButtons.YesNoCancel) == DialogResult.OK)
+            if (PubDialog.ShowDlgForm("是否提交交易？", pubDlgInfo.mt_Confirmation, 3) == DialogResult.OK)
             {
                 return true;
             }
@@ -301,7 +301,7 @@ namespace ForeignCur
         {
             if (SubmitTrans())
             {
-                PubDialog.ShowDlgForm("交易成功！", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("交易成功！", pubDlgInfo.mt_Information, 0);
             }
         }
 

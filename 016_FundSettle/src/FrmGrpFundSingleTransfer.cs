@@ -70,7 +70,7 @@ namespace FundSettle
                 cmbDbAcct.FillData();
             }catch(System.Exception)
             {
-                PubDialog.ShowDlgForm("窗体初始化错误，请确认是否有可操作账户", pubDlgInfo.mt_Information, DialogButtonStyle.mb_OK);
+                PubDialog.ShowDlgForm("窗体初始化错误，请确认是否有可操作账户", pubDlgInfo.mt_Information, 0);
             }
             // Clearing the selection runs even when initialisation failed, so the form opens with
             // no paying account chosen and an empty receiving list until the user picks one.
@@ -131,7 +131,7 @@ namespace FundSettle
             string val = tbXMoney.Text;
             // The confirmation prompt is the last step, so it appears only after every field has
             // passed; choosing Cancel makes the check fail and nothing is submitted.
-            if(PubDialog.ShowDlgForm("是否提交！", pubDlgInfo.mt_Confirmation, DialogButtonStyle.mb_OK | DialogButtonStyle.mb_Cancel) ==System.Windows.Forms.DialogResult.Cancel)
+            if(PubDialog.ShowDlgForm("是否提交！", pubDlgInfo.mt_Confirmation, 3) ==System.Windows.Forms.DialogResult.Cancel)
                 return false;  
             return true;
         }
@@ -204,7 +204,7 @@ namespace FundSettle
             ResetEvent();
             if(this.Submit())
             {
-                PubDialog.ShowDlgForm("提交成功！", pubDlgInfo.mt_Confirmation, DialogButtonStyle.mb_OK);
+                PubDialog.ShowDlgForm("提交成功！", pubDlgInfo.mt_Confirmation, 0);
                 ClearControlValue();
             }
         }

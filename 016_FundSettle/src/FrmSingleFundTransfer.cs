@@ -49,7 +49,7 @@ namespace FundSettle
             
                
             // Going back discards what has been entered, so the operator must confirm first.
-            if (PubDialog.ShowDlgForm("确定要到上一页吗？当前页录入数据不能保存", pubDlgInfo.mt_Confirmation) != DialogResult.OK)
+            if (PubDialog.ShowDlgForm("确定要到上一页吗？当前页录入数据不能保存", pubDlgInfo.mt_Confirmation, 0) != DialogResult.OK)
             {
                 return;
             }
@@ -175,7 +175,7 @@ namespace FundSettle
             {
                 // Any failure during set-up is reported as a general error. The name-check
                 // strategy below is still created.
-                PubDialog.ShowDlgForm("窗体初始化错误，请确认是否有可操作账户", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("窗体初始化错误，请确认是否有可操作账户", pubDlgInfo.mt_Information, 0);
             }
             // Trans2 is created outside the try block, so it exists for name checks even if the
             // layout set-up failed.
@@ -286,7 +286,7 @@ namespace FundSettle
                 // go ahead.
                 if (txtBandNo.Text.Trim() == "" || txtBandNo.Text.Trim().Length != 12)
                 {
-                    if (PubDialog.ShowDlgForm("开户行行号未输或位数不正确，输入正确的开户行行号能够实时转账，此时提交会转到柜台手工处理，您确认提交吗", pubDlgInfo.mt_Confirmation) == DialogResult.Cancel)
+                    if (PubDialog.ShowDlgForm("开户行行号未输或位数不正确，输入正确的开户行行号能够实时转账，此时提交会转到柜台手工处理，您确认提交吗", pubDlgInfo.mt_Confirmation, 0) == DialogResult.Cancel)
                     {
                         return false;
 
@@ -335,7 +335,7 @@ namespace FundSettle
                      
             // The final confirmation comes after every field check. Cancelling it stops the
             // submit, the same as a failed check.
-            if (PubDialog.ShowDlgForm("是否提交?", pubDlgInfo.mt_Confirmation) == DialogResult.Cancel)
+            if (PubDialog.ShowDlgForm("是否提交?", pubDlgInfo.mt_Confirmation, 0) == DialogResult.Cancel)
                 return false;
             return true;
         }
@@ -484,7 +484,7 @@ namespace FundSettle
                 this.TQryOnly.Submit();
                 if (!showOnlyMessage())
                 {
-                    if (PubDialog.ShowDlgForm("当日已提交给银行的交易中存在一笔相同的收付款方账号及金额，提交这笔有可能会重复付款，您确认提交吗！", pubDlgInfo.mt_Confirmation) != DialogResult.OK)
+                    if (PubDialog.ShowDlgForm("当日已提交给银行的交易中存在一笔相同的收付款方账号及金额，提交这笔有可能会重复付款，您确认提交吗！", pubDlgInfo.mt_Confirmation, 0) != DialogResult.OK)
                     {
                         
                         return;
@@ -498,7 +498,7 @@ namespace FundSettle
             if (Submit())
             {
                 CloseBaloon();
-                PubDialog.ShowDlgForm("交易成功！", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("交易成功！", pubDlgInfo.mt_Information, 0);
                 // Saving the payee and the purpose happens only after a successful Submit, so
                 // failed payments add no entries to either list.
                 if (ChkSave.Checked)
@@ -823,7 +823,7 @@ namespace FundSettle
             }
             else
             {
-                PubDialog.ShowDlgForm("收款方户名与收款方账号相符", pubDlgInfo.mt_Information, "");
+                PubDialog.ShowDlgForm("收款方户名与收款方账号相符", pubDlgInfo.mt_Information, "", 0);
                 return true;
             }
         }
@@ -851,7 +851,7 @@ namespace FundSettle
             }
             else
             {
-                PubDialog.ShowDlgForm("收款方户名与收款方账号相符", pubDlgInfo.mt_Information, "");
+                PubDialog.ShowDlgForm("收款方户名与收款方账号相符", pubDlgInfo.mt_Information, "", 0);
                 return true;
             }
         }

@@ -143,6 +143,7 @@ namespace HelpClass
             // the label.
             ShowFormHelp("/help/formhelp", FormName);
         }
+        public void Refresh() { if (FormHelp != null && FormHelp.Parent != null && FormHelp.Parent.Parent != null) FormHelp.Parent.Parent.Refresh(); }
 
         /// <summary>
         /// 显示指定节点下的控件帮助信息

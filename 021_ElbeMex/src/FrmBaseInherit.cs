@@ -10,7 +10,6 @@ using DalmeLia;
 using System.Xml;
 using pubField;
 using HelpClass;
-using TransAttrib;
 using TransStrategy;
 using DevComponents.DotNetBar;
 using System.IO;
@@ -45,7 +44,7 @@ namespace ElbeMex
 
         protected csDataImport DataImportDefault = null;  //返回结果只有默认结果集的导入报文
 
-        protected CSPubDialog a = new CSPubDialog();
+        protected CSPubDialog PubDialog = new CSPubDialog();
 
         protected CSPubFuntion CSPubFuntionObj = null;  //公共功能类
 
@@ -609,7 +608,7 @@ namespace ElbeMex
             // piece. For example "ElbeMex.FrmQuery, Text: Query" yields "FrmQuery". A nested
             // namespace would make that piece a namespace segment instead.
             char[] ch = { '.', ',' };
-            HelpControl pHelp = (HelpControl)DataPoolObj.GetDatabyKey("help");
+            XmlHelpClass pHelp = (XmlHelpClass)DataPoolObj.GetDatabyKey("help");
             string[] s = sender.ToString().Split(ch);
             string sForm = s[1];
             if (sForm != "" && pHelp != null)
@@ -624,7 +623,7 @@ namespace ElbeMex
         /// </summary>
         private void FrmBaseInherit_FormClosed(object sender, FormClosedEventArgs e)
         {
-            HelpControl pHelp = (HelpControl)DataPoolObj.GetDatabyKey("help");
+            XmlHelpClass pHelp = (XmlHelpClass)DataPoolObj.GetDatabyKey("help");
             if (pHelp != null)
                 pHelp.Refresh();
 
@@ -909,7 +908,7 @@ namespace ElbeMex
             }
             else
             {
-                a.ShowDlgForm("没有要导出的数据");
+                PubDialog.ShowDlgForm("没有要导出的数据");
             }
         }
         protected void ExportTable(csDataImport dataImport, string transCode)

@@ -18,7 +18,7 @@ namespace ElbeMex
             get {return  this.strAcctFile;}
             set{this.strAcctFile=value;}
         }
-        private csAccountQuery.AcctFileType strAcctFile = csAccountQuery.AcctFileType.ActFileType_2;
+        private csAccountQuery.AcctFileType strAcctFile = csAccountQuery.AcctFileType.AcctAuth;
         /// <summary>报表对象名</summary>
         public string ReportName = "";
         /// <summary>导出数据文件名（EXCEL)</summary>
@@ -74,9 +74,9 @@ namespace ElbeMex
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE,this.TransCode); 
             // Account is read from the data pool in Init, so Init must run before this. The
             // number, province and currency are all looked up by the combo's display text.
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctUniqueId));  
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Prov));              //所在省市
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Currency));              //使用币种
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct));  
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));              //所在省市
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money));              //使用币种
             return true;
         }
         #endregion
@@ -85,7 +85,7 @@ namespace ElbeMex
         /// <summary>
         /// 账户选择查询按钮
         /// </summary> 
-        private void btnAcctSeck_Click(object sender, EventArgs e)
+        protected virtual void btnAcctSeck_Click(object sender, EventArgs e)
         {
             FrmPubDbAcct dlgResult = new FrmPubDbAcct();
             dlgResult.isMultiSelect = false;
@@ -113,14 +113,14 @@ namespace ElbeMex
                 tempbool = CsDataImportObj.iRecordCounts > 0;
                 if (!tempbool)
                 {
-                    MessageBox.ShowDlgForm("没有记录", pubDlgInfo.mt_Information, 0);
+                    PubDialog.ShowDlgForm("没有记录", pubDlgInfo.mt_Information, 0);
                 }
                 lstRecv.UcDataSource = CsDataImportObj.dtIccData;
                 lstRecv.BindDatatoGrid(TransCode);
             }
             else
             {
-                MessageBox.ShowDlgForm("没有记录", pubDlgInfo.mt_Information, 0);
+                PubDialog.ShowDlgForm("没有记录", pubDlgInfo.mt_Information, 0);
             }
             return true;
         }

@@ -13,7 +13,6 @@ using MenuClass;
 using DevComponents.DotNetBar.Controls;
 using PubControl;
 using TransStrategy;
-using TransAttrib;
 using DalmeLia;
 
 namespace ElbeMex

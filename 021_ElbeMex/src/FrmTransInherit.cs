@@ -9,7 +9,6 @@ using ZenbeNor;
 using ElbeMex;
 using BaseFormDll;
 using MenuClass;
-using HelpClass;
 using TransStrategy;
 
 namespace ElbeMex{

@@ -62,7 +62,7 @@ namespace Investment {
                     return false;
                 }
             }
-            if (PubDialog.ShowDlgForm("确定通知存款支取吗？", pubDlgInfo.mt_Confirmation) != DialogResult.OK) {
+            if (PubDialog.ShowDlgForm("确定通知存款支取吗？", pubDlgInfo.mt_Confirmation, 0) != DialogResult.OK) {
                 return false;
             }
             return true;
@@ -166,7 +166,7 @@ namespace Investment {
             DegMakePackage = new DegMethod(this.MakePreNoticeToDemPackage);
             DegShowRecvMsg = new DegMethod(this.ShowPreNoticeToDemRecvMsg);
             if (base.Submit()) {
-                PubDialog.ShowDlgForm("交易成功", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("交易成功", pubDlgInfo.mt_Information, 0);
             }
             }
             finally {
@@ -176,15 +176,15 @@ namespace Investment {
 
         private bool checkNoticeCharge() {
             if (this.txtSubNo.Text == "") {
-                PubDialog.ShowDlgForm("请选择通知子账户！", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请选择通知子账户！", pubDlgInfo.mt_Information, 0);
                 return false;
             }
             if (this.txtNoticeNo.Text == "") {
-                PubDialog.ShowDlgForm("请选择已建立通知！", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请选择已建立通知！", pubDlgInfo.mt_Information, 0);
                 return false;
             }
             if (edtAmt.Value == 0) {
-                PubDialog.ShowDlgForm("金额不能为0！", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("金额不能为0！", pubDlgInfo.mt_Information, 0);
                 return false;
             }
             return true;

@@ -68,7 +68,7 @@ namespace Investment2
             this.ProductNo = DataImportDefault.GetFieldByNames("ProductNo", lstRecv.SelectedIndex);
             if (ProductNo == "")
             {
-                PubDialog.ShowDlgForm("没有获取到产品代码！", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("没有获取到产品代码！", pubDlgInfo.mt_Information, 0);
                 return;
             }
             // Disabled while submitting; the finally block re-enables it even when Submit throws.
@@ -83,7 +83,7 @@ namespace Investment2
                 bool flag = base.Submit();
                 if (flag == true)
                 {
-                    PubDialog.ShowDlgForm("提交交易成功", pubDlgInfo.mt_Information);
+                    PubDialog.ShowDlgForm("提交交易成功", pubDlgInfo.mt_Information, 0);
                 }
             }
             catch (Exception ex)

@@ -103,10 +103,10 @@ namespace Investment2
                     this.lstRecv.BindDatatoGrid(this.TransCode);
                 }
                 else
-                    PubDialog.ShowDlgForm("没有即将发售的产品记录", pubDlgInfo.mt_Information);
+                    PubDialog.ShowDlgForm("没有即将发售的产品记录", pubDlgInfo.mt_Information, 0);
             }
             else
-                PubDialog.ShowDlgForm("没有即将发售的产品记录", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("没有即将发售的产品记录", pubDlgInfo.mt_Information, 0);
 
 
             return true;
@@ -175,10 +175,10 @@ namespace Investment2
                     this.ucShowDetail2.BindDatatoGrid(this.TransCode);
                 }
                 else
-                    PubDialog.ShowDlgForm("没有已上市产品信息记录", pubDlgInfo.mt_Information);
+                    PubDialog.ShowDlgForm("没有已上市产品信息记录", pubDlgInfo.mt_Information, 0);
             }
             else
-                PubDialog.ShowDlgForm("没有已上市产品信息记录", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("没有已上市产品信息记录", pubDlgInfo.mt_Information, 0);
 
 
             return true;
@@ -248,10 +248,10 @@ namespace Investment2
                     this.ucShowDetail1.BindDatatoGrid("CQRA69");
                 }
                 else
-                    PubDialog.ShowDlgForm("没有产品价格信息记录", pubDlgInfo.mt_Information);
+                    PubDialog.ShowDlgForm("没有产品价格信息记录", pubDlgInfo.mt_Information, 0);
             }
             else
-                PubDialog.ShowDlgForm("没有产品价格信息记录", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("没有产品价格信息记录", pubDlgInfo.mt_Information, 0);
 
 
             return true;
@@ -266,7 +266,7 @@ namespace Investment2
 
             if (ProductNo == "")
             {
-                PubDialog.ShowDlgForm("没有获取到产品编号！", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("没有获取到产品编号！", pubDlgInfo.mt_Information, 0);
                 return;
             }
 

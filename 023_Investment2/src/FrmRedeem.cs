@@ -560,7 +560,7 @@ namespace Investment2
                 balloon("提示", "赎回份额不能大于可赎回份额，请修改赎回份额!", UcAmt);
                 return false;
             }
-            if (PubDialog.ShowDlgForm("是否确认赎回这笔理财产品？", pubField.pubDlgInfo.mt_Confirmation, MessageBoxButtons.YesNoCancel) == DialogResult.Cancel)
+            if (PubDialog.ShowDlgForm("是否确认赎回这笔理财产品？", pubField.pubDlgInfo.mt_Confirmation, 3) == DialogResult.Cancel)
                 return false;
             return true;
         }
@@ -571,7 +571,7 @@ namespace Investment2
             // the form in query mode.
             if (ProductNo == "")
             {
-                PubDialog.ShowDlgForm("没有获取到产品编号！", pubField.pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("没有获取到产品编号！", pubField.pubDlgInfo.mt_Information, 0);
                 return;
             }
 
@@ -586,7 +586,7 @@ namespace Investment2
                 DegShowRecvMsg = ShowRecvMsgCancel;
                 if (Submit())
                 {
-                    PubDialog.ShowDlgForm("提交交易成功", pubField.pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("提交交易成功", pubField.pubDlgInfo.mt_Information, 0);
                     // Returns the form to full redemption. If chkAll was unchecked, its handler
                     // refills the amount from the selected row.
                     this.chkAll.Checked = true;

@@ -120,7 +120,7 @@ namespace Investment2
                 balloon("提示", "请选择产品信息!", lstRecv);
                 return false;
             }
-               bl = (PubDialog.ShowDlgForm("是否确认提交？", pubDlgInfo.mt_Confirmation, MessageBoxButtons.YesNoCancel) ==
+               bl = (PubDialog.ShowDlgForm("是否确认提交？", pubDlgInfo.mt_Confirmation, 3) ==
                         DialogResult.Cancel);
 
             if (bl) return false;
@@ -155,7 +155,7 @@ namespace Investment2
             ProductNo = DataImportDefault.GetFieldByNames("AgreementNo", lstRecv.SelectedIndex);
             if (ProductNo == "")
             {
-                PubDialog.ShowDlgForm("没有获取到产品编号！", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("没有获取到产品编号！", pubDlgInfo.mt_Information, 0);
                 return;
             }
             TransCode = TransCodeSubmit;
@@ -168,7 +168,7 @@ namespace Investment2
                 DegShowRecvMsg = ShowRecvMsgCancel;
                 if (Submit())
                 {
-                    PubDialog.ShowDlgForm("提交交易成功", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("提交交易成功", pubDlgInfo.mt_Information, 0);
                 }
             }
             catch{}

@@ -117,7 +117,7 @@ namespace Investment2
             }
             // Cancel at the confirmation dialog stops the whole flow before the risk check is
             // sent.
-            bShow = (PubDialog.ShowDlgForm("是否确认提交？", pubDlgInfo.mt_Confirmation, DevComponents.DotNetBar.eDotNetBarStyle.VS2005) == System.Windows.Forms.DialogResult.Cancel);
+            bShow = (PubDialog.ShowDlgForm("是否确认提交？", pubDlgInfo.mt_Confirmation, 3) == System.Windows.Forms.DialogResult.Cancel);
             if (bShow)
                 return false;
 
@@ -192,7 +192,7 @@ namespace Investment2
             ProductNo = DataImportDefault.GetFieldByNames("ProductNo", lstRecv.SelectedIndex);
             if (ProductNo == "")
             {
-                PubDialog.ShowDlgForm("没有获取到产品编号！", pubDlgInfo.mt_Information, DevComponents.DotNetBar.eDotNetBarStyle.Office2000);
+                PubDialog.ShowDlgForm("没有获取到产品编号！", pubDlgInfo.mt_Information, 0);
                 return;
             }
 
@@ -219,7 +219,7 @@ namespace Investment2
                 DegShowRecvMsg = ShowRecvMsgRG;
                 if (Submit() == true)
                 {
-                    PubDialog.ShowDlgForm("提交交易成功", pubDlgInfo.mt_Information, DevComponents.DotNetBar.eDotNetBarStyle.Office2000);
+                    PubDialog.ShowDlgForm("提交交易成功", pubDlgInfo.mt_Information, 0);
                 }
             }
             catch
@@ -260,7 +260,7 @@ namespace Investment2
                 // straight on.
                 if ((Trans3107.OperXmlObj.getXmlNodeText(pubGlobDef._PDS_RSKFLAG) == "1"))
                 {
-                    if (PubDialog.ShowDlgForm("所购产品风险等级高于贵单位的风险承受能力，请确认是否继续购买？", pubDlgInfo.mt_Confirmation, DevComponents.DotNetBar.eDotNetBarStyle.VS2005) == System.Windows.Forms.DialogResult.Cancel)
+                    if (PubDialog.ShowDlgForm("所购产品风险等级高于贵单位的风险承受能力，请确认是否继续购买？", pubDlgInfo.mt_Confirmation, 3) == System.Windows.Forms.DialogResult.Cancel)
                     {
                         
                             return false;

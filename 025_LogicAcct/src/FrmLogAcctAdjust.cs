@@ -114,7 +114,7 @@ namespace LogicAcct
             }
             // Asked last, so the dialog shows only once every check has passed; Cancel returns
             // false just like a failed check.
-            bRet = PubDialog.ShowDlgForm("确定要做余额调整？", pubDlgInfo.mt_Confirmation, DialogButtonType.btnOK | DialogButtonType.btnCancel) == DialogResult.OK;
+            bRet = PubDialog.ShowDlgForm("确定要做余额调整？", pubDlgInfo.mt_Confirmation, 3) == DialogResult.OK;
             if (!bRet)
             {
                 return false;
@@ -125,7 +125,7 @@ namespace LogicAcct
         {
             if (SubmitTrans())
             {
-                PubDialog.ShowDlgForm("提交成功", pubDlgInfo.mt_Information, DialogButtonType.btnOK);
+                PubDialog.ShowDlgForm("提交成功", pubDlgInfo.mt_Information, 0);
                 // Only the amount is reset after success; the books, date and memo stay for the
                 // next entry.
                 edtAmt.Text = "0.00";

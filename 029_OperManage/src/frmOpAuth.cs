@@ -244,7 +244,7 @@ namespace OperManage
             }
             catch (System.Exception)
             {
-                PubDialog.ShowDlgForm("菜单文件格式有错误!", pubDlgInfo.mt_Error, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("菜单文件格式有错误!", pubDlgInfo.mt_Error, 0);
             }
         }
         private void IsExistMenuID(string sFunc, StringCollection FuncList, System.Windows.Forms.TreeNode TNChild)
@@ -710,7 +710,7 @@ namespace OperManage
         {
             if (cmbOpInfo.Text == "")
             {
-                PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Error, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Error, 0);
                 return;
             }
             // The operator number is the first field of the combo text "OpNo-OpName".
@@ -806,24 +806,24 @@ namespace OperManage
             {
                 if (cmbOpInfo.Text == "")
                 {
-                    PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Information, 0);
                     return;
                 }
                 // An empty tree means no query has run for the current operator, so there is
                 // nothing to save.
                 if (tvMenu.Nodes.Count == 0)
                 {
-                    PubDialog.ShowDlgForm("请先查询操作员权限", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("请先查询操作员权限", pubDlgInfo.mt_Information, 0);
                     return;
                 }
-                if (PubDialog.ShowDlgForm("确定要设置该操作员菜单权限吗？", pubDlgInfo.mt_Confirmation, MessageBoxButtons.YesNoCancel) == System.Windows.Forms.DialogResult.OK)
+                if (PubDialog.ShowDlgForm("确定要设置该操作员菜单权限吗？", pubDlgInfo.mt_Confirmation, 3) == System.Windows.Forms.DialogResult.OK)
                 {
                     if (!SubmitSetOpMenu())
                     {
                         PubDialog.ShowDlgForm(ResponseInfo);
                         return;
                     }
-                    PubDialog.ShowDlgForm("操作员菜单设置成功", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("操作员菜单设置成功", pubDlgInfo.mt_Information, 0);
                 }
             }
             finally
@@ -837,22 +837,22 @@ namespace OperManage
             {
                 if (cmbOpInfo.Text == "")
                 {
-                    PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Information, 0);
                     return;
                 }
                 if (tvAcct.Nodes.Count == 0)
                 {
-                    PubDialog.ShowDlgForm("请先查询操作员权限", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("请先查询操作员权限", pubDlgInfo.mt_Information, 0);
                     return;
                 }
-                if (PubDialog.ShowDlgForm("确定要设置该操作员账户权限吗？", pubDlgInfo.mt_Confirmation, MessageBoxButtons.YesNoCancel) == System.Windows.Forms.DialogResult.OK)
+                if (PubDialog.ShowDlgForm("确定要设置该操作员账户权限吗？", pubDlgInfo.mt_Confirmation, 3) == System.Windows.Forms.DialogResult.OK)
                 {
                     if (!SubmitSetOpAcct())
                     {
                         PubDialog.ShowDlgForm(ResponseInfo);
                         return;
                     }
-                    PubDialog.ShowDlgForm("操作员账户设置成功", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("操作员账户设置成功", pubDlgInfo.mt_Information, 0);
                     // After a successful account save, the ledger account list is rebuilt from the
                     // accounts now checked.
                     tvLogAcct.Nodes.Clear();
@@ -880,22 +880,22 @@ namespace OperManage
             {
                 if (cmbOpInfo.Text == "")
                 {
-                    PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Information, 0);
                     return;
                 }
                 if (tvLogAcct.Nodes.Count == 0)
                 {
-                    PubDialog.ShowDlgForm("请先查询操作员账簿权限", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("请先查询操作员账簿权限", pubDlgInfo.mt_Information, 0);
                     return;
                 }
-                if (PubDialog.ShowDlgForm("确定要设置该操作员账簿权限吗？", pubDlgInfo.mt_Confirmation, MessageBoxButtons.YesNoCancel) == System.Windows.Forms.DialogResult.OK)
+                if (PubDialog.ShowDlgForm("确定要设置该操作员账簿权限吗？", pubDlgInfo.mt_Confirmation, 3) == System.Windows.Forms.DialogResult.OK)
                 {
                     if (!SubmitSetOpLogAcct())
                     {
                         PubDialog.ShowDlgForm(ResponseInfo);
                         return;
                     }
-                    PubDialog.ShowDlgForm("操作员账簿设置成功", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("操作员账簿设置成功", pubDlgInfo.mt_Information, 0);
                 }
             }
             finally
@@ -907,13 +907,13 @@ namespace OperManage
         {
             if (cmbOpInfo.Text == "")
             {
-                PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Error, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("请选择操作员", pubDlgInfo.mt_Error, 0);
                 return;
             }
             OpNo = CSPubFuntionObj.UnPackDict(cmbOpInfo.Text, 0);
             if (cmbDbAcct.Text == "")
             {
-                PubDialog.ShowDlgForm("请选择账户", pubDlgInfo.mt_Error, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("请选择账户", pubDlgInfo.mt_Error, 0);
                 return;
             }
             SubmitQryLogAcct();
@@ -940,22 +940,22 @@ namespace OperManage
                 // type, or both.
                 if (cbxAcct.Checked == false && cbxTrans.Checked == false)
                 {
-                    PubDialog.ShowDlgForm("账号约束与业务种类约束必须至少选择一个", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("账号约束与业务种类约束必须至少选择一个", pubDlgInfo.mt_Information, 0);
                     return;
                 }
                 if (tvTrans.Nodes.Count < 1)
                 {
-                    PubDialog.ShowDlgForm("业务种类为空", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("业务种类为空", pubDlgInfo.mt_Information, 0);
                     return;
                 }
-                if (PubDialog.ShowDlgForm("确定要设置该操作员的复核设置吗？", pubDlgInfo.mt_Confirmation, MessageBoxButtons.YesNoCancel) == System.Windows.Forms.DialogResult.OK)
+                if (PubDialog.ShowDlgForm("确定要设置该操作员的复核设置吗？", pubDlgInfo.mt_Confirmation, 3) == System.Windows.Forms.DialogResult.OK)
                 {
                     if (!SubmitSetOpTransCheck())
                     {
                         PubDialog.ShowDlgForm(ResponseInfo);
                         return;
                     }
-                    PubDialog.ShowDlgForm("操作员复核设置成功", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                    PubDialog.ShowDlgForm("操作员复核设置成功", pubDlgInfo.mt_Information, 0);
                 }
             }
             finally

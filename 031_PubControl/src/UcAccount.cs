@@ -85,9 +85,9 @@ namespace PubControl
             // This fill does no null check, unlike FillData; a missing "AcctObj" entry in the pool
             // throws here.
             ZenbeNor.csAccountQuery pAcctObj = (ZenbeNor.csAccountQuery)DataPool.DataPool.Instance.GetDatabyKey("AcctObj");
-            // ProductId is set on the shared pooled object, so it stays "01" for every later user
+            // ProductId is set on the shared pooled object, so it stays 1 for every later user
             // of "AcctObj", including FillData.
-            pAcctObj.ProductId = "01";
+            pAcctObj.ProductId = 1;
             this.Items.Clear();
             StringCollection pAcctList = new StringCollection();
             // Only the returned list is shown; pAcctList is passed by ref and the value it comes

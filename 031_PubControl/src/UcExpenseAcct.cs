@@ -14,9 +14,9 @@ namespace PubControl
         private string strAcctType = "";
         private string strCurType = "";
         /// <summary>
-        /// Defaults to PAYROLL, so FillData lists payroll accounts unless ElledorAcctType is set first.
+        /// Defaults to SubstiMoney (payroll), so FillData lists payroll accounts unless ElledorAcctType is set first.
         /// </summary>
-        private ZenbeNor.csAccountQuery.SubElledorAcctType strElledorAcctType = ZenbeNor.csAccountQuery.SubElledorAcctType.PAYROLL;
+        private ZenbeNor.csAccountQuery.SubElledorAcctType strElledorAcctType = ZenbeNor.csAccountQuery.SubElledorAcctType.SubstiMoney;
         private System.ComponentModel.IContainer components = null;
 
         public UcExpenseAcct()

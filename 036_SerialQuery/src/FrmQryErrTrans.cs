@@ -165,7 +165,7 @@ namespace SerialQuery
             // query do not stay on screen.
             if (ErrDetail.iRecordCounts == 0)
             {
-                PubDialog.ShowDlgForm("查询没有数据!", pubField.pubDlgInfo.mt_Information);               
+                PubDialog.ShowDlgForm("查询没有数据!", pubField.pubDlgInfo.mt_Information, 0);               
             }
 
             showDetailError.UcDataSource = ErrDetail.dtIccData;
@@ -184,7 +184,7 @@ namespace SerialQuery
             int rqIndex = lstRecv.SelectedIndex;
             if (rqIndex < 0)
             {
-                PubDialog.ShowDlgForm("请选择异常交易!", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请选择异常交易!", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
              

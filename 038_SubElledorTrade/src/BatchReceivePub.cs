@@ -306,7 +306,7 @@ namespace SubElledorTrade
                 // totals cleared; on failure they stay so the user can resubmit.
                 if (base.SubmitTrans())
                 {
-                    PubDialog.ShowDlgForm("交易成功！", pubField.pubDlgInfo.mt_Information);
+                    PubDialog.ShowDlgForm("交易成功！", pubField.pubDlgInfo.mt_Information, 0);
                     importData.dtIccData.Clear();
                     this.listViewMain.Items.Clear();
                     this.lxAmt.Text = "0.00";
@@ -315,7 +315,7 @@ namespace SubElledorTrade
             }
             else
             {
-                PubDialog.ShowDlgForm("错误:请检查输入字段中的金额等字段，例如：金额不能为空", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("错误:请检查输入字段中的金额等字段，例如：金额不能为空", pubField.pubDlgInfo.mt_Information, 0);
             }
         }
         /// <summary>
@@ -366,7 +366,7 @@ namespace SubElledorTrade
             // the batch line as an empty message.
             if (RowNum < 0)
             {
-                PubDialog.ShowDlgForm("没有要提交的数据！", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("没有要提交的数据！", pubField.pubDlgInfo.mt_Information, 0);
                 return "";
             }
 
@@ -429,7 +429,7 @@ namespace SubElledorTrade
 
             if (currentListview.Items.Count <= 0)
             {
-                PubDialog.ShowDlgForm("请导入付款方信息", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请导入付款方信息", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
 
@@ -451,7 +451,7 @@ namespace SubElledorTrade
             // imported again.
             if (errRow > 0)
             {
-                PubDialog.ShowDlgForm("导入数据中共有"+errRow.ToString()+"行金额格式错误，请检查后将所有数据重新导入！", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("导入数据中共有"+errRow.ToString()+"行金额格式错误，请检查后将所有数据重新导入！", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
             return true;
@@ -519,7 +519,7 @@ namespace SubElledorTrade
                 thisDataSet = thisImportDlg.OutData;
                 if (thisImportDlg.OutData.Tables.Count <= 0)
                 {
-                    PubDialog.ShowDlgForm("数据模板格式不正确，请检查导入文件！", pubField.pubDlgInfo.mt_Information);
+                    PubDialog.ShowDlgForm("数据模板格式不正确，请检查导入文件！", pubField.pubDlgInfo.mt_Information, 0);
                     return;
                 }
                 else
@@ -618,7 +618,7 @@ namespace SubElledorTrade
             }
             else
             {
-                PubDialog.ShowDlgForm("导入的字段数不对", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("导入的字段数不对", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
         }
@@ -679,7 +679,7 @@ namespace SubElledorTrade
                 }
                 catch (Exception)
                 {
-                    PubDialog.ShowDlgForm("下载模板失败", pubField.pubDlgInfo.mt_Information);
+                    PubDialog.ShowDlgForm("下载模板失败", pubField.pubDlgInfo.mt_Information, 0);
                 }
             }
             Directory.SetCurrentDirectory(ClientInfo.GetFieldByName("CurrentFold"));

@@ -933,7 +933,7 @@ namespace SubElledorTrade
 			
 			// The confirmation is the last step, so it appears only after every field check has
 			// passed.
-			if(PubDialog.ShowDlgForm("是否提交?", pubField.pubDlgInfo.mt_Confirmation, DialogType.mdt_OkCancel) == DialogResult.Cancel)
+			if(PubDialog.ShowDlgForm("是否提交?", pubField.pubDlgInfo.mt_Confirmation, 3) == DialogResult.Cancel)
 				return false;	
 			
 			return true;
@@ -1036,7 +1036,7 @@ namespace SubElledorTrade
 
 			if(base.SubmitTrans())
 			{
-				PubDialog.ShowDlgForm("交易成功", pubField.pubDlgInfo.mt_Information, DialogType.mdt_OkOnly);
+				PubDialog.ShowDlgForm("交易成功", pubField.pubDlgInfo.mt_Information, 0);
 				// The form is cleared only after a successful submission, so a failed one keeps
 				// the entered values.
 				this.ClearControlValue();

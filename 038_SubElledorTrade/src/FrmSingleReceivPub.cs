@@ -95,32 +95,32 @@ namespace SubElledorTrade
             }
             if (txtAmt.Text == "")
             {
-                PubDialog.ShowDlgForm("请输入金额！", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请输入金额！", pubField.pubDlgInfo.mt_Information, 0);
                 return false; ;
             }
             if (txtAmt.Text.Contains("-"))
             {
-                PubDialog.ShowDlgForm("输入金额不能为负！", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("输入金额不能为负！", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
             if (tbxProv.Text == "")
             {
-                PubDialog.ShowDlgForm("请选择付款方省市代码！", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请选择付款方省市代码！", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
             if (cmbAcctNo.Text == "")
             {
-                PubDialog.ShowDlgForm("请选择付款方账号！", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请选择付款方账号！", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
             if (txtAcctName.Text == "")
             {
-                PubDialog.ShowDlgForm("付款方户名不能为空！", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("付款方户名不能为空！", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
             if (txtPostsript.Text == "")
             {
-                PubDialog.ShowDlgForm("请输入附言！", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请输入附言！", pubField.pubDlgInfo.mt_Information, 0);
                 return false;
             }
             if (PubDialog.ShowDlgForm("确定要提交单笔代理收款吗？", pubField.pubDlgInfo.mt_Confirmation, "", 3) != DialogResult.OK)
@@ -170,7 +170,7 @@ namespace SubElledorTrade
             btnSubmit.Enabled = false;
             if (base.SubmitTrans())
             {
-                PubDialog.ShowDlgForm("提交交易成功！", pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("提交交易成功！", pubField.pubDlgInfo.mt_Information, 0);
             }
             btnSubmit.Enabled = true;
             txtAmt.Text = "0.00";

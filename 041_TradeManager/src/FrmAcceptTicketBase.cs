@@ -1630,7 +1630,7 @@ namespace TradeManager
         {
             if (lstRecv.SelectedIndex < 0)
             {
-                PubDialog.ShowDlgForm(Resources.SelectOneRecord, pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm(Resources.SelectOneRecord, pubDlgInfo.mt_Information, 0);
                 return false;
             }
             return true;
@@ -1676,7 +1676,7 @@ namespace TradeManager
             ConfimTrans.DegMakePackage = MakePackageSubmitTrans;
             if (ConfimTrans.Submit())
             {
-                PubDialog.ShowDlgForm(Resources.TransSucceeded, pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm(Resources.TransSucceeded, pubDlgInfo.mt_Information, 0);
                 // Disabled so the same bill is not confirmed twice; a later successful row click
                 // enables it again.
                 buttonX1.Enabled = false;

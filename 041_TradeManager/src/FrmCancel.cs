@@ -158,7 +158,7 @@ namespace TradeManager
             // MakePackageCFRT57 would use that index.
             if (lstRecv.SelectedIndex == -1)
             {
-                PubDialog.ShowDlgForm("请选择一笔需要撤销的交易", pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm("请选择一笔需要撤销的交易", pubDlgInfo.mt_Information, 0);
                 return false;
             }
             return true;
@@ -277,7 +277,7 @@ namespace TradeManager
             TCFRT57.DegMakePackage = new TransStrategyClass.DegTransMethod(MakePackageCFRT57);
             TCFRT57.DegCheckData = new TransStrategyClass.DegTransMethod(CheckDataCFRT57);
             if (TCFRT57.Submit())
-                PubDialog.ShowDlgForm(Resources.TransSucceeded, pubDlgInfo.mt_Information, MessageBoxButtons.OK);
+                PubDialog.ShowDlgForm(Resources.TransSucceeded, pubDlgInfo.mt_Information, 0);
         }
 
 

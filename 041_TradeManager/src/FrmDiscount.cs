@@ -169,7 +169,7 @@ namespace TradeManager
             if (lstRecv.SelectedIndex < 0)
             {
                 PubDialog.ShowDlgForm(Properties.Resources.SelectOneRecord
-                    , pubDlgInfo.mt_Information);
+                    , pubDlgInfo.mt_Information, 0);
                 return false;
             }
             if (txtRate.Text.Trim() == "")
@@ -422,7 +422,7 @@ namespace TradeManager
             if (listRowSel == null || listRowSel.Count == 0)
             {
                 PubDialog.ShowDlgForm(Properties.Resources.SelectAtLeastOnRecord
-                    , pubDlgInfo.mt_Warning);
+                    , pubDlgInfo.mt_Warning, 0);
                 return;
             }
             // A trial adds one amount per bill that succeeded. Fewer amounts than selected rows
@@ -430,7 +430,7 @@ namespace TradeManager
             if (SingleAmt.Count < listRowSel.Count)
             {
                 PubDialog.ShowDlgForm("请先点击试算，再提交"
-                    , pubDlgInfo.mt_Warning);
+                    , pubDlgInfo.mt_Warning, 0);
                 return;
             }
             bool iSub = true;
@@ -481,7 +481,7 @@ namespace TradeManager
             if (iSub)
             {
                 PubDialog.ShowDlgForm(Properties.Resources.TransSucceeded
-                    , pubDlgInfo.mt_Information);
+                    , pubDlgInfo.mt_Information, 0);
                 // Clearing the total makes CheckDateCFRT56 reject another submit until a new trial
                 // is run. The payout account fields are also cleared and must be entered again.
                 txtTotalPayAmt.Clear();
@@ -558,7 +558,7 @@ namespace TradeManager
                         if (lstRecv.dgvSimeple.Rows.Count <= ucIDNB.SelectedIndex)
                         {
                             PubDialog.ShowDlgForm("数据不正确，请重新操作"
-                                , pubDlgInfo.mt_Information);
+                                , pubDlgInfo.mt_Information, 0);
                             return;
                         }
                         // The two columns are added only on the first click. Later clicks write

@@ -831,7 +831,7 @@ namespace TradeManager
 		{
 			if( this.lstRecv.SelectedIndex < 0 )
 			{
-				PubDialog.ShowDlgForm(Resources.SelectOneRecord, pubDlgInfo.mt_Information);	
+				PubDialog.ShowDlgForm(Resources.SelectOneRecord, pubDlgInfo.mt_Information, 0);	
 				return false;
 			}
 			return true;
@@ -895,7 +895,7 @@ namespace TradeManager
 			// pledgor lookup via the query button must be run for the chosen bill first.
 			if(this.CPSRNAM!= this.txtCbNam.Text.Trim())
 			{
-				PubDialog.ShowDlgForm("请点击查询结果框右下方“查询”按钮查出并填写出质人信息。",pubDlgInfo.mt_Information);
+				PubDialog.ShowDlgForm("请点击查询结果框右下方“查询”按钮查出并填写出质人信息。",pubDlgInfo.mt_Information, 0);
 				return false;
 			}
 			return true;

@@ -232,8 +232,7 @@ namespace TradeManager
             {
                 PubDialog.ShowDlgForm(
                     Properties.Resources.TransSucceeded,
-                    pubDlgInfo.mt_Information,
-                    MessageBoxButtons.OK);
+                    pubDlgInfo.mt_Information, 0);
                 // Setting OK lets the caller tell a completed reply from a cancel, which returns
                 // Cancel through the button's DialogResult.
                 this.DialogResult = DialogResult.OK;

@@ -67,7 +67,7 @@ namespace TradeManager
         {
             if (lstRecv.SelectedIndex < 0)
             {
-                PubDialog.ShowDlgForm(Properties.Resources.SelectOneRecord, pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm(Properties.Resources.SelectOneRecord, pubDlgInfo.mt_Information, 0);
                 return false;
             }
 

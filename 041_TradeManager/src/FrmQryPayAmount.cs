@@ -1242,7 +1242,7 @@ namespace TradeManager
             TCQRT16.DegMakePackage = new TransStrategyClass.DegTransMethod(MakePackageCQRT16);
 
             if (TCQRT16.Submit())
-                PubDialog.ShowDlgForm("查询指令发送成功，请输入被查询人信息", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("查询指令发送成功，请输入被查询人信息", pubDlgInfo.mt_Information, 0);
         }
         #endregion
 

@@ -377,7 +377,7 @@ namespace TradeManager
         {
             // The success dialog appears only when SubmitTrans returns true.
             if (SubmitTrans())
-                PubDialog.ShowDlgForm(TradeManager.Properties.Resources.TransSucceeded, pubField.pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm(TradeManager.Properties.Resources.TransSucceeded, pubField.pubDlgInfo.mt_Information, 0);
         }
     }
 }

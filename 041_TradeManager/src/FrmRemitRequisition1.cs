@@ -194,20 +194,20 @@ namespace TradeManager
             TimeSpan ts=DTEndDate.Value.Date-DTStartDate.Value.Date;
             if (ts.Days > 186)
             {
-                PubDialog.ShowDlgForm("电子票据期限不能大于六个月", pubDlgInfo.mt_Information, DialogButtonIndex.mb_Default);
+                PubDialog.ShowDlgForm("电子票据期限不能大于六个月", pubDlgInfo.mt_Information, 0);
                 return false;
             }
             // Compares full date-time values, so the time of day counts here, unlike in the span
             // check above.
             if (DTEndDate.Value < DTStartDate.Value)
             {
-                PubDialog.ShowDlgForm("出票日期不能大于到期日", pubDlgInfo.mt_Information, DialogButtonIndex.mb_Default);
+                PubDialog.ShowDlgForm("出票日期不能大于到期日", pubDlgInfo.mt_Information, 0);
                 return false;
             }
             // Only zero is rejected at this point.
             if (uCmoney.Value == 0)
             {
-                PubDialog.ShowDlgForm("票据金额不能为0", pubDlgInfo.mt_Information, DialogButtonIndex.mb_Default);
+                PubDialog.ShowDlgForm("票据金额不能为0", pubDlgInfo.mt_Information, 0);
                 return false;
             }
             return true;
@@ -258,7 +258,7 @@ namespace TradeManager
         {
             //提交交易
             if (SubmitTrans())
-                PubDialog.ShowDlgForm(Properties.Resources.TransSucceeded, pubDlgInfo.mt_Information, DialogButtonIndex.mb_Default);
+                PubDialog.ShowDlgForm(Properties.Resources.TransSucceeded, pubDlgInfo.mt_Information, 0);
         }
     }
 }

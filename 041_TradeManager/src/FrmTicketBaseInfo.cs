@@ -162,7 +162,7 @@ namespace TradeManager
             selectRows = lstRecv.GetSelectedRowNum();
             if(selectRows == null || selectRows.Count == 0)
             {
-                PubDialog.ShowDlgForm(Properties.Resources.SelectAtLeastOnRecord, pubDlgInfo .mt_Warning ,pubButtonStyle .mb_OK  );
+                PubDialog.ShowDlgForm(Properties.Resources.SelectAtLeastOnRecord, pubDlgInfo .mt_Warning , 0);
                 return;
             }
             bool bFailed = false;
@@ -191,7 +191,7 @@ namespace TradeManager
             }
             if (!bFailed)
             {
-                PubDialog.ShowDlgForm(Properties.Resources.TransSucceeded, pubDlgInfo.mt_Information  , pubButtonStyle .mb_OK  );
+                PubDialog.ShowDlgForm(Properties.Resources.TransSucceeded, pubDlgInfo.mt_Information  , 0);
             }
 		}  
 		#endregion

@@ -231,7 +231,7 @@ namespace TradeManager
             // btnRepiy_Click loops over.
             if (lstRecv.SelectedIndex < 0)
             {
-                PubDialog.ShowDlgForm(Properties.Resources.SelectOneRecord, pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm(Properties.Resources.SelectOneRecord, pubDlgInfo.mt_Information, 0);
                 return false;
             }
             return true;
@@ -280,9 +280,9 @@ namespace TradeManager
                 TCFRT59.DegMakePackage = MakePackageCFRT59;
                 // A failed row only shows a message and the loop carries on, so the later success
                 // message appears even when some rows failed.
-                if (!TCFRT59.Submit()) PubDialog.ShowDlgForm("此笔交易未成功",pubDlgInfo.mt_Information);
+                if (!TCFRT59.Submit()) PubDialog.ShowDlgForm("此笔交易未成功",pubDlgInfo.mt_Information, 0);
             }
-            PubDialog.ShowDlgForm(Properties.Resources.TransSucceeded, pubDlgInfo.mt_Information);
+            PubDialog.ShowDlgForm(Properties.Resources.TransSucceeded, pubDlgInfo.mt_Information, 0);
         }
 
        /// <summary>

@@ -1,6 +1,5 @@
 using ZenbeNor;
 using DalmeLia;
-using DataPool;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -228,7 +227,7 @@ namespace TransAttrib
             int i;
             // A failed select returns null rather than the source data, so callers must handle
             // null.
-            if (sourceTablerows.select(ref sourceTableData, true, "", "", feildname))
+            if (sourceTablerows.select(out sourceTableData, true, "", "", feildname))
             {
                 
                 for (i = 0; i < dictNo.Count; i++)

@@ -184,6 +184,13 @@ namespace DevComponents.DotNetBar.Controls
         /// <summary>When set, choosing a node closes the drop-down.</summary>
         public bool SelectionClosesPopup { get; set; } = true;
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            // A layout put off while the designer code had layout suspended is done now.
+            PerformLayout();
+        }
+
         public void CloseDropDown()
         {
             if (m_DropDown != null && m_DropDown.Visible)

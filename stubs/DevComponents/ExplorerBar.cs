@@ -41,6 +41,13 @@ namespace DevComponents.DotNetBar
 
         public void EndInit() { m_Rebuilder.Request(); }
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            // A layout put off while the designer code had layout suspended is done now.
+            PerformLayout();
+        }
+
         void IItemHost.ItemsChanged()
         {
             m_Rebuilder.Request();

@@ -87,6 +87,13 @@ namespace DevComponents.DotNetBar
             m_Rebuilder.Request();
         }
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            // A layout put off while the designer code had layout suspended is done now.
+            PerformLayout();
+        }
+
         void IItemHost.ItemsChanged()
         {
             m_Rebuilder.Request();
@@ -215,6 +222,13 @@ namespace DevComponents.DotNetBar
         {
             get { return m_LayoutOrientation; }
             set { m_LayoutOrientation = value; m_Rebuilder.Request(); }
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            // A layout put off while the designer code had layout suspended is done now.
+            PerformLayout();
         }
 
         void IItemHost.ItemsChanged()

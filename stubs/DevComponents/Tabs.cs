@@ -1,7 +1,7 @@
 // Stand-in for DevComponents DotNetBar (a stand-in written from the project's callers):
 // tab strips. TabStrip and TabControl show a row of tab headers; each TabItem's AttachedControl (a
 // TabControlPanel added to the strip's Controls) is shown while its tab is selected. TabStrip also has a
-// close button that closes the selected tab (TabItemClose can cancel).
+// close button that closes the selected tab and the form shown in it (TabItemClose can cancel).
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -130,6 +130,13 @@ namespace DevComponents.DotNetBar
         /// <summary>Raised before the selected tab is closed by the close button; set Cancel to keep it.</summary>
         public event EventHandler<TabStripActionEventArgs> TabItemClose;
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            // A layout put off while the designer code had layout suspended is done now.
+            PerformLayout();
+        }
+
         internal virtual bool ShowsCloseButton { get { return true; } }
 
         public TabItem SelectedTab
@@ -224,11 +231,25 @@ namespace DevComponents.DotNetBar
                 h(this, args);
             if (args.Cancel)
                 return;
+            Control page = tab.AttachedControl;
+            // A form shown in the page is closed first; if it refuses (FormClosing cancelled) the tab stays.
+            if (page != null)
+            {
+                foreach (Control c in page.Controls)
+                {
+                    Form form = c as Form;
+                    if (form == null)
+                        continue;
+                    form.Close();
+                    if (!form.IsDisposed && form.Visible)
+                        return;
+                    break;
+                }
+            }
             int index = m_Tabs.IndexOf(tab);
             m_Tabs.Remove(tab);
             if (m_Tabs.Count > 0)
                 SelectTab(m_Tabs[Math.Min(index, m_Tabs.Count - 1)]);
-            Control page = tab.AttachedControl;
             if (page != null && Controls.Contains(page))
             {
                 Controls.Remove(page);

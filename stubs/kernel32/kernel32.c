@@ -27,8 +27,8 @@ static char *unix_path(const char *path)
     return p;
 }
 
-/* The whole file, NUL-terminated, without a UTF-8 BOM; NULL if it cannot be read. */
-static char *read_file(const char *path, size_t *len)
+/* The whole file, NUL-terminated, without a UTF-8 BOM (*bom tells if it had one); NULL if it cannot be read. */
+static char *read_file(const char *path, size_t *len, int *bom)
 {
     char *p = unix_path(path), *buf;
     FILE *f = fopen(p, "rb");
@@ -43,7 +43,8 @@ static char *read_file(const char *path, size_t *len)
     n = (long)fread(buf, 1, n, f);
     fclose(f);
     buf[n] = 0;
-    if (n >= 3 && memcmp(buf, "\xEF\xBB\xBF", 3) == 0)
+    *bom = n >= 3 && memcmp(buf, "\xEF\xBB\xBF", 3) == 0;
+    if (*bom)
         memmove(buf, buf + 3, (n -= 3) + 1);
     *len = (size_t)n;
     return buf;
@@ -131,7 +132,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
     char *text;
     const char *p, *d, *de;
     line_t l;
-    int in_section = 0, n;
+    int in_section = 0, n, bom;
 
     if (!ret || size == 0)
         return 0;
@@ -139,7 +140,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
         def = "";
     d = def;
     de = trim_end(def, def + strlen(def));
-    text = (section && key && file) ? read_file(file, &len) : NULL;
+    text = (section && key && file) ? read_file(file, &len, &bom) : NULL;
     for (p = text; p && *p; p = l.next) {
         parse_line(p, &l);
         if (l.is_section)
@@ -167,12 +168,12 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
     char *text, *path;
     const char *p, *nl, *insert_after = NULL, *key_line = NULL;
     line_t l;
-    int in_section = 0, found_section = 0;
+    int in_section = 0, found_section = 0, bom = 0;
     FILE *f;
 
     if (!section || !file)
         return 0;
-    text = read_file(file, &len);
+    text = read_file(file, &len, &bom);
     if (!text)
         text = strdup("");
     nl = strstr(text, "\r\n") ? "\r\n" : "\n";
@@ -195,13 +196,15 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
         free(text);
         return 0;
     }
-    in_section = 0;
+    if (bom)
+        fputs("\xEF\xBB\xBF", f);
+    in_section = found_section = 0;
     for (p = text; *p; p = l.next) {
         parse_line(p, &l);
         if (l.is_section)
-            in_section = l.start == (found_section ? insert_after : NULL) || (in_section && !l.is_section);
-        if (l.is_section)
-            in_section = 0;
+            found_section |= in_section = !found_section && name_is(&l, section);
+        if (in_section && !key)
+            continue;                           /* the section is removed */
         if (l.start == key_line) {
             if (value)
                 fprintf(f, "%s=%s%s", key, value, nl);
