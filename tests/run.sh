@@ -4,6 +4,11 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build ICC.sln -v q -nologo -clp:ErrorsOnly
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The bank-server stand-in, for the tests that send transactions; stopped when the run ends.
+mono out/server/BankServer.exe > out/server.log 2>&1 &
+server=$!
+trap 'kill $server 2>/dev/null' EXIT
+for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/18801) 2>/dev/null && break; sleep 0.2; done
 cd out/bin
 set +e
 MONO_IOMAP=all xvfb-run -a mono "$runner" ClientTests.dll -parallel none -noshadow | tee ../test-output.txt

@@ -14,7 +14,7 @@ namespace FinanceDataManage
     public partial class FrmAcctGathSet : FrmQryInherit
     {
         private ButtonX btnQuery;
-        private Controls.GroupPanel groupPanel3;
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel3;
         private ButtonX btnModiLowLimit;
         private ButtonX btnModiHighLimit;
         private ButtonX btnModiUpRate;
@@ -26,7 +26,7 @@ namespace FinanceDataManage
         private LabelX labelX28;
         private DevComponents.DotNetBar.Controls.TextBoxX tbxUpRate;
         private DevComponents.DotNetBar.Controls.TextBoxX tbxDownRate;
-        private Controls.GroupPanel groupPanel2;
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel2;
         private ButtonX buttonX1;
         private DevComponents.DotNetBar.Controls.TextBoxX tbxReverseGathFlag;
         private DevComponents.DotNetBar.Controls.TextBoxX tbxUpPayOverCustomFlag;
@@ -118,10 +118,10 @@ namespace FinanceDataManage
             // Re-read on each call, so the package always reflects the account selected at the
             // moment of sending.
             AcctStr = cmbDbAcct.Text;
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Account), InsertModeType.SingleNode_OutErr);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Cur), InsertModeType.SingleNode_OutErr);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Prov), InsertModeType.SingleNode_OutErr);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(AcctStr, csAccountQuery.dataID.ActName), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Acct), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Money), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.prov), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(AcctStr, csAccountQuery.dataID.AcctName), InsertModeType.SingleNode_OutErr);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_LOWLIMIT, tbxTopNum.Text, InsertModeType.SingleNode_OutErr);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_HIGHLIMIT, tbxButtomNum.Text, InsertModeType.SingleNode_OutErr);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_UPRATE, tbxUpRate.Text, InsertModeType.SingleNode_OutErr);
@@ -146,9 +146,9 @@ namespace FinanceDataManage
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA05");
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_OPCOD, "Q", InsertModeType.SingleNode_OutErr);
             AcctStr = cmbDbAcct.Text;
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Account), InsertModeType.SingleNode_OutErr);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Cur), InsertModeType.SingleNode_OutErr);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Prov), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Acct), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Money), InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.prov), InsertModeType.SingleNode_OutErr);
             return true;
         }
         /// <summary>

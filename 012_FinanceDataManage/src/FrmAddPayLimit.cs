@@ -51,9 +51,9 @@ namespace FinanceDataManage
         protected override bool MakePackage()
         {
             // Account number, currency and province are parsed out of the combo text.
-            var no = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.accno);
-            var cur = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.cur);
-            var prov = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Prov);
+            var no = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            var cur = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Money);
+            var prov = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.prov);
             return base.MakePackage();
         }
 

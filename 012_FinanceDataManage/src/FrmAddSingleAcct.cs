@@ -206,9 +206,9 @@ namespace FinanceDataManage
             OperXmlObj.updateXmlNode(pubGlobDef._CME_ACCTYPE, strAcctNo);   //收款方账户类型
             // The payer fields come from the account string given to the constructor, not from the
             // form.
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.AccountNo));     //扣款账户账号
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Prov));           //扣款账户地区
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Cur));             //扣款账户币种
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Acct));     //扣款账户账号
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.prov));           //扣款账户地区
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Money));             //扣款账户币种
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CRACCNO, this.txtAcctNo.Text.Trim());            //收款方账户账号
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CRPROV, this.txtProv.GetDictKey().Trim());                 //收款方账户地区
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_CRCUR, this.txtCur.GetDictKey().Trim());                   //收款方账户币种
@@ -232,9 +232,9 @@ namespace FinanceDataManage
             // rows before the insert means index 4.
             CrAccSet.Insert();
             CrAccSet.SetFieldByNames("CorpNo", ClientInfo.GetFieldByName("CorpNo"), CrAccSet.iRecordCounts - 1);
-            CrAccSet.SetFieldByNames("Prov", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Prov), CrAccSet.iRecordCounts - 1);
-            CrAccSet.SetFieldByNames("AccNo", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.AccountNo), CrAccSet.iRecordCounts - 1);
-            CrAccSet.SetFieldByNames("Cur", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Cur), CrAccSet.iRecordCounts - 1);
+            CrAccSet.SetFieldByNames("Prov", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.prov), CrAccSet.iRecordCounts - 1);
+            CrAccSet.SetFieldByNames("AccNo", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Acct), CrAccSet.iRecordCounts - 1);
+            CrAccSet.SetFieldByNames("Cur", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Money), CrAccSet.iRecordCounts - 1);
             CrAccSet.SetFieldByNames("CrAccType", strAcctNo, CrAccSet.iRecordCounts - 1);
             CrAccSet.SetFieldByNames("CrProv", this.txtProv.GetDictKey().Trim(), CrAccSet.iRecordCounts - 1);
             CrAccSet.SetFieldByNames("CrAccNo", this.txtAcctNo.Text.Trim(), CrAccSet.iRecordCounts - 1);
@@ -243,7 +243,7 @@ namespace FinanceDataManage
             CrAccSet.SetFieldByNames("CrBkNo", this.txtBankNo.Text.Trim(), CrAccSet.iRecordCounts - 1);
             CrAccSet.SetFieldByNames("CrBkName", this.txtBankName.Text.Trim(), CrAccSet.iRecordCounts - 1);
             CrAccSet.SetFieldByNames("PostScript", "", CrAccSet.iRecordCounts - 1);
-            CrAccSet.SaveToFile(CrAccSet.LocalFileName, true);
+            CrAccSet.SaveToFile(CrAccSet.LocalFileName, false);
             return true;
         }
 
@@ -255,9 +255,9 @@ namespace FinanceDataManage
             ZenbeNor.csAccountQuery m_Acct = (ZenbeNor.csAccountQuery)DataPoolObj.GetDatabyKey("AcctObj");
 
             CrAccSet.SetFieldByNames("CorpNo", ClientInfo.GetFieldByName("CorpNo"), Index);
-            CrAccSet.SetFieldByNames("Prov", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Prov), Index);
-            CrAccSet.SetFieldByNames("AccNo", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.AccountNo), Index);
-            CrAccSet.SetFieldByNames("Cur", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Cur), Index);
+            CrAccSet.SetFieldByNames("Prov", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.prov), Index);
+            CrAccSet.SetFieldByNames("AccNo", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Acct), Index);
+            CrAccSet.SetFieldByNames("Cur", m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Money), Index);
             CrAccSet.SetFieldByNames("CrAccType", strAcctNo, Index);
             CrAccSet.SetFieldByNames("CrProv", this.txtProv.GetDictKey().Trim(), Index);
             CrAccSet.SetFieldByNames("CrAccNo", this.txtAcctNo.Text.Trim(), Index);
@@ -279,9 +279,9 @@ namespace FinanceDataManage
             // the record. Changing a matched field means the filter looks for a row with the new
             // values.
             sWhere = "CorpNo='" + ClientInfo.GetFieldByName("CorpNo") + "' AND ";
-            sWhere = sWhere + "Prov='" + m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Prov) + "' AND ";
-            sWhere = sWhere + "AccNo='" + m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.AccountNo) + "' AND ";
-            sWhere = sWhere + "Cur='" + m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Cur) + "' AND ";
+            sWhere = sWhere + "Prov='" + m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.prov) + "' AND ";
+            sWhere = sWhere + "AccNo='" + m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Acct) + "' AND ";
+            sWhere = sWhere + "Cur='" + m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Money) + "' AND ";
             sWhere = sWhere + "CrAccType='" + strAcctNo + "' AND ";
             sWhere = sWhere + "CrProv='" + this.txtProv.GetDictKey().Trim() + "' AND ";
             sWhere = sWhere + "CrAccNo='" + this.txtAcctNo.Text.Trim() + "' AND ";
@@ -296,7 +296,7 @@ namespace FinanceDataManage
             this.btnSubmit.Enabled = false;
             if (bAddOrEdit)  //true表示增加，false为修改.
             {
-                if (PubDialog.ShowDlgForm("确定要增加该指定账户?", pubDlgInfo.mt_Confirmation, "", 0) == DialogResult.Cancel)
+                if (PubDialog.ShowDlgForm("确定要增加该指定账户?", pubDlgInfo.mt_Confirmation, "", 3) == DialogResult.Cancel)
                 {
                     this.btnSubmit.Enabled = true;
                     return;
@@ -306,7 +306,7 @@ namespace FinanceDataManage
             }
             else
             {
-                if (PubDialog.ShowDlgForm("确定要修改指定账户信息?", pubDlgInfo.mt_Confirmation, "", 0) == DialogResult.Cancel)
+                if (PubDialog.ShowDlgForm("确定要修改指定账户信息?", pubDlgInfo.mt_Confirmation, "", 3) == DialogResult.Cancel)
                 {
                     this.btnSubmit.Enabled = true;
                     return;

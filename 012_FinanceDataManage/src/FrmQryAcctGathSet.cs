@@ -85,9 +85,9 @@ namespace FinanceDataManage
             // split out of this one string.
             AcctStr = cmbDbAcct.Text;
 
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Acct_ID), OperClass.InsertModeType.EnableDouble);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.CurType), OperClass.InsertModeType.EnableDouble);
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.InsChnCode), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Acct), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Money), OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.prov), OperClass.InsertModeType.EnableDouble);
 
             return true;
 

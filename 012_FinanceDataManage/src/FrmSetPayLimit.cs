@@ -560,9 +560,9 @@ namespace FinanceDataManage
         {
             // Province, account number and currency are taken from the combo's composite text, so
             // the text must be in the format Account.GetSubItem expects.
-            string subItem = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Prov);
-            string str2 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.ID);
-            string str3 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Cur);
+            string subItem = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            string str2 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            string str3 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Money);
             base.MakePackage();
             base.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA03");
             base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, subItem, InsertModeType.SingleNode_OutErr);
@@ -578,9 +578,9 @@ namespace FinanceDataManage
         protected override bool MakePackage()
         {
             base.MakePackage();
-            string subItem = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Prov);
-            string str2 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.ID);
-            string str3 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Cur);
+            string subItem = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            string str2 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            string str3 = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Money);
             base.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMRA00");
             base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, subItem, InsertModeType.SingleNode_OutErr);
             base.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, str2, InsertModeType.SingleNode_OutErr);

@@ -724,9 +724,9 @@ namespace FinancingTrans
 
         private bool MakeQryAgreeNoPackage()
         {
-            string dbProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CltPool);
-            string dbacc = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.BankAcct);
-            string dbcur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Cur);
+            string dbProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            string dbacc = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            string dbcur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
 
             // MakePackage must run before the nodes below are set, since they overwrite values in
             // the freshly built package.
@@ -778,7 +778,7 @@ namespace FinancingTrans
         {
             base.MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA51");
-            string dbprov = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CltPool);
+            string dbprov = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
             
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_CONTRACTNO, dbprov + ucAgreeNo.Text);
             return true;
@@ -788,7 +788,7 @@ namespace FinancingTrans
         {
             // This check compares against the bare bank account, without the pool code, unlike
             // show8540Data.
-            if (OperXmlObj.getXmlNodeText(pubGlobDef._CMP_DBACCNO).Trim() != Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.BankAcct).Trim())
+            if (OperXmlObj.getXmlNodeText(pubGlobDef._CMP_DBACCNO).Trim() != Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct).Trim())
             {
                 PubDialog.ShowDlgForm("此合约的放款账号与当前所选帐户不符，请选择正确的放款帐户", pubDlgInfo.mt_Information, 0);
                 return false;
@@ -833,7 +833,7 @@ namespace FinancingTrans
         {
             t8540.MakePackage();
             t8540.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA60");
-            string dbprov = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CltPool);
+            string dbprov = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
 
             // The 15-digit contract number is sent prefixed with the pool code of the selected
             // account, so the same number entered under another pool finds a different contract.
@@ -847,8 +847,8 @@ namespace FinancingTrans
             // code plus bank account. If it does not match, the lookup is rejected and none of the
             // fields are filled, so stale or foreign contract data is never shown.
             if (t8540.OperXmlObj.getXmlNodeText(pubGlobDef._CMP_DBACCNO).Trim()
-                != Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CltPool).Trim()
-                + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.BankAcct).Trim())
+                != Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov).Trim()
+                + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct).Trim())
             {
                 PubDialog.ShowDlgForm("此合约的放款账号与当前所选帐户不符，请选择正确的放款帐户", pubDlgInfo.mt_Information, 0);
                 return false;
@@ -944,11 +944,11 @@ namespace FinancingTrans
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_CONTRACTNO, ucAgreeNo.Text);
             // The amount is always sent with two decimals, for example 1234.5 becomes "1234.50".
             OperXmlObj.updateXmlNode(pubGlobDef._AMT, this.uCmoneySet.Value.ToString("F2"));
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.BankAcct));
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CltPool));
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Cur));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money));
             // The pool code is written both to the debit pool node and to /ap/Prov.
-            OperXmlObj.updateXmlNode("/ap/Prov", Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CltPool));
+            OperXmlObj.updateXmlNode("/ap/Prov", Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_PAYMTD, "9");
             // Dates are sent as yyyyMMdd, for example the 3rd of March 2024 becomes "20240303".
             // The start date is not checked against the end date here.

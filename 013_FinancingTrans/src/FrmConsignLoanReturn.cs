@@ -89,9 +89,9 @@ namespace FinancingTrans
         private bool MakeReturnPackage()
         {
             this.T1.MakePackage();
-            DbAcctPro = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctPro); 
-            DbAcctNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctNo); 
-            DbAcctCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.mt_subAcctCur);
+            DbAcctPro = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov); 
+            DbAcctNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct); 
+            DbAcctCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
 
             string sAcct = DbAcctPro.Trim() + DbAcctNo.Trim();
             // Keeps only the last 17 characters of province plus account number. A 20-character
@@ -153,9 +153,9 @@ namespace FinancingTrans
         protected override bool MakePackage()
         {
             base.MakePackage();
-            DbAcctPro = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctPro);
-            DbAcctNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctNo);
-            DbAcctCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.mt_subAcctCur);
+            DbAcctPro = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            DbAcctNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            DbAcctCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
             
             // Same 17-character rule as the repayment package. Here the trimmed result is the
             // debit account the query sends.
@@ -188,7 +188,7 @@ namespace FinancingTrans
                 // Only records with TrType '02' are kept. ResultData holds exactly the rows that
                 // lstRecv shows, so later lookups by SelectedIndex line up with the list.
                 CondStr = "TrType = '02'";
-                if (CsDataImportObj.select(ref ResultData, CondStr))
+                if (CsDataImportObj.select(out ResultData, CondStr))
                 {
                     lstRecv.UcDataSource = ResultData.dtIccData;
                     lstRecv.BindDatatoGrid("CQRA57");

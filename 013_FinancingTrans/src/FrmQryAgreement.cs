@@ -103,9 +103,9 @@ namespace FinancingTrans
 
         protected override bool MakePackage()
         {
-            string strProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCEPTANCEBRANCH);
-            string strAcNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCOUNTNO);
-            string strCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CURTYPE);
+            string strProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            string strAcNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            string strCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
             // The three account fields are read before the base package is built; the nodes below
             // are then added to that package.
             base.MakePackage();

@@ -82,9 +82,9 @@ namespace FinancingTrans
 
         protected override bool MakePackage()
         {
-            string bankid = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.BANKID);
-            string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCNO);
-            string accCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CURCODE);
+            string bankid = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            string accCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
 
             // Account parts are read before the base package is built; the transaction code is
             // then reset to CQRA58 and the extra nodes appended after it.
@@ -167,7 +167,7 @@ namespace FinancingTrans
             // CQRA60 after MakePackage.
             t8540.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA60");
             //增加所需的其他节点
-            string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCNO);
+            string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
             // The contract key sent is the account number followed by the 15 typed digits, so the
             // same digits under another account name a different contract.
             t8540.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, accno + ucAgreeNo.Text, OperClass.InsertModeType.EnableDouble);
@@ -178,7 +178,7 @@ namespace FinancingTrans
             tAgree.MakePackage();
             tAgree.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA51");
             //增加所需的其他节点
-            string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCNO);
+            string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
             tAgree.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, accno + ucAgreeNo.Text, OperClass.InsertModeType.EnableDouble);
 
             return true;
@@ -190,7 +190,7 @@ namespace FinancingTrans
             // id + account number of the selected account, built the same way MakePackage builds
             // the debit account, or nothing is shown.
             if (t8540.OperXmlObj.getXmlNodeText(pubGlobDef._CMP_DBACCNO).Trim()!=
-                (Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.BANKID).Trim()+Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCNO).Trim())
+                (Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov).Trim()+Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct).Trim())
                 )
             {
                 PubDialog.ShowDlgForm("此合约的放款账号与当前所选帐户不符，请选择正确的放款帐户",pubDlgInfo.mt_Information,0);

@@ -77,9 +77,9 @@ namespace FinancingTrans
              //添加查询列表的查询字段
 
 
-             BorrowAccNo = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.AccountNo0);
-             CurCode = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.CCY);
-             Memo = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.AccountName);
+             BorrowAccNo = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.Acct);
+             CurCode = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.Money);
+             Memo = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.AcctName);
              string oriAccNo = BorrowAccNo.Trim() + CurCode.Trim();
              string accNo;
 

@@ -546,8 +546,8 @@ namespace FinancingTrans {
             this.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, this.TransCode);
             // Account number, currency and province are all parsed out of the combo box's display
             // text, so changing how cmbDbAcct formats its items changes what is sent.
-            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.cifNO));
-            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.cur));
+            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Acct));
+            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Money));
             this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.prov));
             // The credit code and end credit code are both fixed to "2502", so the query covers
             // that one credit type only; they are inserted as new child nodes, while the account
@@ -569,10 +569,10 @@ namespace FinancingTrans {
             this.tbxStateUseLimit.Text = this.OperXmlObj.getXmlNodeText(pubGlobDef._CMP_AUTHAMT);
             // Transfer flag, credit type and parent-line flag are shown through dictionary
             // lookups; the limit amounts are shown as the raw text of their reply nodes.
-            this.tbxTransferFlag.Text = this.DictObj.GetValue(pubDict._WebTable_ID.SHIFTTYPE, this.OperXmlObj.getXmlNodeText(pubGlobDef._CORP_LMTSHIFTFLAG));
-            this.tbxType.Text = this.DictObj.GetValue(pubDict._WebTable_ID.PRODUCTTYPECODE, this.OperXmlObj.getXmlNodeText(pubGlobDef._CORP_CRDCODE));
+            this.tbxTransferFlag.Text = this.DictObj.GetValue(540, this.OperXmlObj.getXmlNodeText(pubGlobDef._CORP_LMTSHIFTFLAG));//额度转移标志字典
+            this.tbxType.Text = this.DictObj.GetValue(543, this.OperXmlObj.getXmlNodeText(pubGlobDef._CORP_CRDCODE));//额度品种字典
             this.tbxUseUpCount.Text = this.OperXmlObj.getXmlNodeText(pubGlobDef._CORP_USEDSUPLMT);
-            this.tbxuseUpFlag.Text = this.DictObj.GetValue(pubDict._WebTable_ID.OCCAUTHFLAG, this.OperXmlObj.getXmlNodeText(pubGlobDef._CORP_OCCAUTHFLAG));
+            this.tbxuseUpFlag.Text = this.DictObj.GetValue(546, this.OperXmlObj.getXmlNodeText(pubGlobDef._CORP_OCCAUTHFLAG));//可占用上级额度标志字典
             this.tbxUseUpLimit.Text = this.OperXmlObj.getXmlNodeText(pubGlobDef._CORP_AVASUPLMT);
 
             // Always returns true, whatever nodes the reply holds.

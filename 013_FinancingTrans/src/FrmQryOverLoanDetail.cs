@@ -82,9 +82,9 @@ namespace FinancingTrans
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, TransCode);
             // The account number, currency and province are each picked out of the combo box's
             // display text, so the text must stay in the format Account.GetSubItem expects.
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CURRENTACCNO));
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CURRENCY));
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCPROVINCE));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));
             // Dates go out as yyyyMMdd strings; for example 5 March 2024 becomes "20240305".
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_STARTDATE, dtpStart.Value.ToString("yyyyMMdd"));
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_ENDDATE, dtpEnd.Value.ToString("yyyyMMdd"));

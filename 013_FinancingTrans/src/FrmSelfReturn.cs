@@ -25,7 +25,7 @@ namespace FinancingTrans
         public FrmSelfReturn()
         {
             InitializeComponent();
-            ResetRightBottomMargin(groupPanel2, 20);
+            ResetRightBottomMargin(groupPanel2, 20, -1);
         }
         private void FrmSelfReturn_Load(object sender, EventArgs e)
         {
@@ -46,8 +46,8 @@ namespace FinancingTrans
         protected bool MakeQryLoanPackage()
         {
             string DBProv, DBAccNo;
-            DBProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Prov);
-            DBAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo);
+            DBProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            DBAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
             Tqry.MakePackage();
             Tqry.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA53");
             Tqry.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, DBProv, InsertModeType.EnableDouble);
@@ -100,8 +100,8 @@ namespace FinancingTrans
         {
             string DBProv, DBAccNo;
 
-            DBProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Prov);
-            DBAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo);
+            DBProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            DBAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
             MakeBasePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CFRT33");
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, DBProv, InsertModeType.EnableDouble);
@@ -144,9 +144,9 @@ namespace FinancingTrans
         {
             string DBProv, DBAccNo, DbCur;
            
-            DBProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Prov);
-            DBAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo);
-            DbCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Currency);
+            DBProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            DBAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            DbCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
             MakeBasePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CFRT26");
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, DBProv, InsertModeType.EnableDouble);

@@ -323,11 +323,11 @@ namespace ForeignCur
             base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CCTRANSCODE, "CARF13");
             base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_DBACCNO, Account.GetSubItem(base.cmbDbAcct.Text, csAccountQuery.dataID.Acct));
             base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_CRACCNO, Account.GetSubItem(this.ucAccRecv.Text, csAccountQuery.dataID.Acct));
-            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CORP_CRACCNAME, Account.GetSubItem(this.ucAccRecv.Text, csAccountQuery.dataID.name));
-            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_DBCUR, Account.GetSubItem(base.cmbDbAcct.Text, csAccountQuery.dataID.cur));
-            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_DBPROV, Account.GetSubItem(base.cmbDbAcct.Text, csAccountQuery.dataID.openBr));
-            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_CRCUR, Account.GetSubItem(this.ucAccRecv.Text, csAccountQuery.dataID.cur));
-            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_CRPROV, Account.GetSubItem(this.ucAccRecv.Text, csAccountQuery.dataID.openBr));
+            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CORP_CRACCNAME, Account.GetSubItem(this.ucAccRecv.Text, csAccountQuery.dataID.AcctName));
+            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_DBCUR, Account.GetSubItem(base.cmbDbAcct.Text, csAccountQuery.dataID.Money));
+            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_DBPROV, Account.GetSubItem(base.cmbDbAcct.Text, csAccountQuery.dataID.prov));
+            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_CRCUR, Account.GetSubItem(this.ucAccRecv.Text, csAccountQuery.dataID.Money));
+            base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_CRPROV, Account.GetSubItem(this.ucAccRecv.Text, csAccountQuery.dataID.prov));
             // _AMT holds the local debit amount and _ORGAMT the foreign amount bought, both with
             // two decimal places.
             base.OperXmlObj.updateXmlNode(pubField.pubGlobDef._AMT, this.AmtOut.Value.ToString("F2"));
@@ -351,7 +351,7 @@ namespace ForeignCur
             // The combo is enabled only while its value is set from the account, then locked again
             // so the currency cannot be picked by hand.
             this.uCcmbCur.Enabled = true;
-            this.uCcmbCur.SetDictTextByKey(Account.GetSubItem(this.ucAccRecv.Text, csAccountQuery.dataID.cur));
+            this.uCcmbCur.SetDictTextByKey(Account.GetSubItem(this.ucAccRecv.Text, csAccountQuery.dataID.Money));
             this.uCcmbCur.Enabled = false;
         }
 

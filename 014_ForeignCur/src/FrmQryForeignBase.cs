@@ -143,11 +143,11 @@ namespace ForeignCur
                 btnQryDetail.Enabled = false;
             }
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_CORPNO, cbCorpNo.Text);
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.dataAccNo));
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.dataProvNo));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));
             // This deliberately overwrites the currency set at 124 with the debit account's own
             // currency, so the account's currency is what gets sent. Keep this line after 124.
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.dataCur));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money));
             return true;
         }
 
@@ -163,9 +163,9 @@ namespace ForeignCur
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CORP_OPCOD, opcod);
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, DetailTransCode);
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_BANKNO, cbTradeBank.Text.Substring(0, cbTradeBank.Text.IndexOf("-")));
-            Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.dataAccNo));
-            Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.dataProvNo));
-            Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.dataCur));
+            Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct));
+            Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));
+            Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money));
             return true;
         }
 

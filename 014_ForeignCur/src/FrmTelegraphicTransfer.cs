@@ -161,8 +161,8 @@ namespace ForeignCur
             OperXmlObj.updateXmlNode(pubGlobDef._AMT, uCmoney1.Text);//汇款金额
             // Account number and province are looked up from the selected account text, which
             // CheckData has already required to be non-empty.
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acctno));// 现汇账号
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Prov));// 省代码
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct));// 现汇账号
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));// 省代码
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_DBACCNAME, "");// 付款人名称
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_AGTCRBANKRNAME, textBoxX6.Text);//汇款银行名称
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_AGTBANKADD, textBoxX1.Text);//汇款银行地址

@@ -523,7 +523,7 @@ namespace ZenroNor
                         fileLen = System.Convert.ToInt32(tempLen);
                         //取出文件夹
 
-                        string dirName = localFileName.Remove(localFileName.LastIndexOf('\\'));
+                        string dirName = Path.GetDirectoryName(localFileName);
                         if (!Directory.Exists(dirName))
                         {
                             Directory.CreateDirectory(dirName);

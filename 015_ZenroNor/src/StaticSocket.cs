@@ -585,7 +585,7 @@ namespace ZenroNor
                             File.SetAttributes(sLocalFileName, FileAttributes.Normal);
                         }
 
-                        string sFileTempDir = sLocalFileName.Remove(sLocalFileName.LastIndexOf('\\')); ;
+                        string sFileTempDir = Path.GetDirectoryName(sLocalFileName); ;
                         if (!Directory.Exists(sFileTempDir))       //文件夹路径判断
                         {
                             Directory.CreateDirectory(sFileTempDir);
@@ -778,7 +778,7 @@ namespace ZenroNor
                     sRemoveResStr = SocketEnCodeType.GetString(recvbytesstr, 3, i - 3);
                     recvedRemoteFileTotalSize = Convert.ToInt32(sRemoveResStr);
                     
-                    string sFileTempDir = sLocalFileName.Remove(sLocalFileName.LastIndexOf('\\')); ;
+                    string sFileTempDir = Path.GetDirectoryName(sLocalFileName); ;
                     if (!Directory.Exists(sFileTempDir))       //文件夹路径判断
                     {
                         Directory.CreateDirectory(sFileTempDir);

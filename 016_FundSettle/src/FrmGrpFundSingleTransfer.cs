@@ -90,7 +90,7 @@ namespace FundSettle
             // The list is rebuilt from scratch on every paying-account change, so a receiving
             // account picked earlier is lost and must be chosen again. Entries equal to the paying
             // account text, compared after trimming, are skipped so an account cannot pay itself.
-            StringCollection strList1 = Account.getGroupAcctList(ref strList, TransCode, AcctType, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.PvAgentCd), Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctNo), CurType);
+            StringCollection strList1 = Account.getGroupAcctList(ref strList, TransCode, AcctType, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov), Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct), CurType);
             foreach (string s in strList1)
             {
                 if(cmbDbAcct.Text.Trim() == s.Trim())
@@ -112,13 +112,13 @@ namespace FundSettle
                 balloon("输入提示", "请选择一个付款方账户", cmbDbAcct);
                 return false;
             }
-            string pvAgent = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctNo);
+            string pvAgent = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
             if(cmbXRecieveNo.Text.Trim()=="")
             {
                 balloon("输入提示", "请选择一个收款方账号", cmbXRecieveNo);
                 return false;
             }
-            string recAcct = Account.GetSubItem(cmbXRecieveNo.Text, csAccountQuery.dataID.AcctNo); 
+            string recAcct = Account.GetSubItem(cmbXRecieveNo.Text, csAccountQuery.dataID.Acct); 
             // A zero amount is refused, but there is no upper bound here and nothing else rejects
             // a negative or malformed value; the amount box only filters keystrokes to digits, '.'
             // and backspace.
@@ -157,11 +157,11 @@ namespace FundSettle
             // spaces into one field; the sub-ledger box is capped at 10 characters, so the
             // combined value is at most the account number plus 20 characters.
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRACCNO, Account.GetSubItem(this.cmbXRecieveNo.Text.Trim(), 
-                csAccountQuery.dataID.AcctNo) + "          " + this.ucCrLogAccNo.Text.Trim(), InsertModeType.EnableDouble);
+                csAccountQuery.dataID.Acct) + "          " + this.ucCrLogAccNo.Text.Trim(), InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRCUR, Account.GetSubItem(this.cmbXRecieveNo.Text.Trim(),
-                csAccountQuery.dataID.CurType), InsertModeType.EnableDouble);
+                csAccountQuery.dataID.Money), InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, Account.GetSubItem(this.cmbXRecieveNo.Text.Trim(),
-                csAccountQuery.dataID.PvAgentCd), InsertModeType.EnableDouble);
+                csAccountQuery.dataID.prov), InsertModeType.EnableDouble);
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_CRACCNAME, Account.GetSubItem(this.cmbXRecieveNo.Text.Trim(),
                 csAccountQuery.dataID.AcctName));
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_POSTSCRIPT, tbXPostScript.Text, InsertModeType.EnableDouble);

@@ -600,7 +600,7 @@ namespace FundSettle
                 // chosen province and 0 when they match.
                 if (txtCrAcctNo.Text.Length<12)
                 {
-                    if (Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.PROVCODE).Trim() != ucbProCode.GetDictKey())
+                    if (Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.prov).Trim() != ucbProCode.GetDictKey())
                     {
                         OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHCENTERFLAG, "1", InsertModeType.EnableDouble);
                     }
@@ -613,7 +613,7 @@ namespace FundSettle
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_OTHBANKFLAG, strTemp, InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRACCNAME, txtAcctName.Text, InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRBANKNAME,txtBankName.Text, InsertModeType.EnableDouble);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.ACCTNAME), InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.AcctName), InsertModeType.EnableDouble);
 
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_CRBANKNO, txtBandNo.Text, InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_WHYUSE,txtUse.Text, InsertModeType.EnableDouble);
@@ -670,9 +670,9 @@ namespace FundSettle
         public override void cmbDbAcct_SelectedIndexChanged(object sender, EventArgs e)
         {
             base.cmbDbAcct_SelectedIndexChanged(sender, e);
-            CurrentAcctNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCTNO);
-            Prov = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.PROVCODE);
-            Cur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CURRENCY);
+            CurrentAcctNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            Prov = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            Cur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
             CrAcctObj.AccNo = CurrentAcctNo;
             CrAcctObj.Prov = Prov;
             CrAcctObj.Cur = Cur;
@@ -1013,11 +1013,11 @@ namespace FundSettle
             TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_CRPROV, ucbProCode.GetDictKey(), InsertModeType.EnableDouble);
             TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, TxtLogAcct.Text, InsertModeType.EnableDouble);
 
-            TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCTNO) + "          " + TxtLogAcct.Text.Trim());
+            TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct) + "          " + TxtLogAcct.Text.Trim());
             TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO, TxtLogAcct.Text.Trim(), InsertModeType.EnableDouble);
-            TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.PROVCODE));
-            TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.CURRENCY));
-            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.ACCTNAME), InsertModeType.EnableDouble);
+            TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));
+            TQryOnly.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money));
+            TQryOnly.OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctName), InsertModeType.EnableDouble);
             
             return true;
 

@@ -59,6 +59,14 @@ namespace ICCFrame
       lblStatus.Text = menu.CreateMenu(MenuIDs());
     }
 
+    protected override void OnShown(EventArgs e)
+    {
+      base.OnShown(e);
+      // 登录: the operator logs on before any screen opens; the login rebuilds the menus with the
+      // operator's rights.
+      Login.FrmLogin.ShowLogin();
+    }
+
     /// <summary>
     /// 菜单权限 (the menu ids shown): every menuid of the menu files.
     /// </summary>

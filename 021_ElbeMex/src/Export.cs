@@ -242,7 +242,7 @@ namespace ElbeMex
 		{
 			if (FOutHead.Count == 0)
 			{
-				PubDialog.ShowDlgForm("没有字段，请添加字段", pubDlgInfo.mt_Information);
+				PubDialog.ShowDlgForm("没有字段，请添加字段", pubDlgInfo.mt_Information, 0);
 				return;
 			}
 			int HeadColCount = FOutHead.Count;
@@ -316,7 +316,7 @@ namespace ElbeMex
                 sw.WriteLine(sStrLine);
 				System.Windows.Forms.Application.DoEvents();
 				Gauge.Value = Gauge.Maximum;
-				PubDialog.ShowDlgForm("导出完成", pubDlgInfo.mt_Information);
+				PubDialog.ShowDlgForm("导出完成", pubDlgInfo.mt_Information, 0);
 			}
 			finally
 			{
@@ -341,7 +341,7 @@ namespace ElbeMex
 			int AddRow;
 			if (FOutHead.Count==0)
 			{
-				PubDialog.ShowDlgForm("没有字段，请添加字段",pubDlgInfo.mt_Information);
+				PubDialog.ShowDlgForm("没有字段，请添加字段",pubDlgInfo.mt_Information,0);
 				return;
 			}
 
@@ -352,7 +352,7 @@ namespace ElbeMex
 			}
 			catch
 			{
-				PubDialog.ShowDlgForm("您尚未安装MicroSoft Excel",pubDlgInfo.mt_Information);
+				PubDialog.ShowDlgForm("您尚未安装MicroSoft Excel",pubDlgInfo.mt_Information,0);
 				return;
 			}
 			try
@@ -432,7 +432,7 @@ namespace ElbeMex
 				DrawLine(WorkSheet,StartRow,1,LastRow,HeadColCount);
 				if (File.Exists(AFileName)) File.Delete(AFileName);			
 				WorkBook.SaveAs(AFileName,m_objOpt,m_objOpt,m_objOpt,m_objOpt,m_objOpt,excel.XlSaveAsAccessMode.xlNoChange,m_objOpt,m_objOpt,m_objOpt,m_objOpt,m_objOpt);
-				if(PubDialog.ShowDlgForm("导出完成，是否要查看该文件",pubDlgInfo.mt_Information,System.Windows.Forms.MessageBoxButtons.YesNoCancel)==System.Windows.Forms.DialogResult.OK)
+				if(PubDialog.ShowDlgForm("导出完成，是否要查看该文件",pubDlgInfo.mt_Information,3)==System.Windows.Forms.DialogResult.OK)
 				{
                     // Excel is left running and visible for the user, and its COM objects are not
                     // released here.
@@ -463,9 +463,10 @@ namespace ElbeMex
 			EclApp.Workbooks.Close(); 			
 			EclApp.Application.Quit();
 			EclApp.Quit();
-            Marshal.ReleaseComObject(WorkSheet1);
-			Marshal.ReleaseComObject(WorkBook);
-			Marshal.ReleaseComObject(EclApp);
+            // Only a real Excel (COM) object is released; the stand-in in stubs/ExcelInterop is a plain object.
+            if (Marshal.IsComObject(WorkSheet1)) Marshal.ReleaseComObject(WorkSheet1);
+			if (Marshal.IsComObject(WorkBook)) Marshal.ReleaseComObject(WorkBook);
+			if (Marshal.IsComObject(EclApp)) Marshal.ReleaseComObject(EclApp);
 			WorkSheet1 = null;
 			WorkBook = null;
 			EclApp = null;

@@ -422,9 +422,10 @@ namespace ElbeMex
             EclApp.Workbooks.Close();
             EclApp.Application.Quit();
             EclApp.Quit();
-            Marshal.ReleaseComObject(WorkSheet1);
-            Marshal.ReleaseComObject(WorkBook);
-            Marshal.ReleaseComObject(EclApp);
+            // Only a real Excel (COM) object is released; the stand-in in stubs/ExcelInterop is a plain object.
+            if (Marshal.IsComObject(WorkSheet1)) Marshal.ReleaseComObject(WorkSheet1);
+            if (Marshal.IsComObject(WorkBook)) Marshal.ReleaseComObject(WorkBook);
+            if (Marshal.IsComObject(EclApp)) Marshal.ReleaseComObject(EclApp);
             WorkSheet1 = null;
             WorkBook = null;
             EclApp = null;

@@ -114,13 +114,13 @@ namespace ElbeMex
             // nothing.
             if (lvLogAcct.Items.Count == 0)
             {
-                PubDialog.ShowDlgForm("无记录", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("无记录", pubDlgInfo.mt_Information, 0);
                 return;
             }
 
             if (lvLogAcct.SelectedItems.Count == 0)
             {
-                PubDialog.ShowDlgForm("请选择账簿", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请选择账簿", pubDlgInfo.mt_Information, 0);
                 return;
             }
 
@@ -146,7 +146,7 @@ namespace ElbeMex
         {
             if (cmbLogAcct.Text.Trim() == "")
             {
-                PubDialog.ShowDlgForm("请选择账簿组", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("请选择账簿组", pubDlgInfo.mt_Information, 0);
                 return;
             }
 
@@ -199,7 +199,7 @@ namespace ElbeMex
 
             if (lvLogAcct.Items.Count == 0)
             {
-                PubDialog.ShowDlgForm("无记录", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("无记录", pubDlgInfo.mt_Information, 0);
                 return;
             }
         }
@@ -225,7 +225,7 @@ namespace ElbeMex
 
             if (lvLogAcct.Items.Count == 0)
             {
-                PubDialog.ShowDlgForm("无记录", pubDlgInfo.mt_Information);
+                PubDialog.ShowDlgForm("无记录", pubDlgInfo.mt_Information, 0);
                 return;
             }
         }

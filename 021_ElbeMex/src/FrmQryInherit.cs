@@ -22,7 +22,7 @@ namespace ElbeMex
         public ZenbeNor.csAccountQuery Account = null;
         public string ReportName = "";
         public string DataObjectName = "";
-        private ZenbeNor.csAccountQuery.AcctFileType strAcctFile = ZenbeNor.csAccountQuery.AcctFileType.Transaction;
+        private ZenbeNor.csAccountQuery.AcctFileType strAcctFile = ZenbeNor.csAccountQuery.AcctFileType.AcctAuth;
 
         public FrmQryInherit()
         {

@@ -36,7 +36,7 @@ namespace ElbeMex{
         
         //选择账簿权限对象
         public csAccountQuery Account=null;
-        private csAccountQuery.AcctFileType strAcctFile=csAccountQuery.AcctFileType.acctOubound;
+        private csAccountQuery.AcctFileType strAcctFile=csAccountQuery.AcctFileType.AcctAuth;
         public csAccountQuery.AcctFileType AcctFile {
             get { return strAcctFile; }
             set { strAcctFile = value; }
@@ -65,9 +65,9 @@ namespace ElbeMex{
                 return;
             }
             FrmPubLogAcct myDialog=new FrmPubLogAcct();
-            myDialog.Prov=Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.setFlag);
-            myDialog.AccNo=Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.accNo);
-            myDialog.Cur=Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.curType);
+            myDialog.Prov=Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            myDialog.AccNo=Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.Acct);
+            myDialog.Cur=Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.Money);
             if(myDialog.ShowDialog(this)==DialogResult.OK){
                 this.TxtLogAcct.Text=myDialog.OutLogAccNo;
                 this.TxtLogAcctName.Text=myDialog.OutLogAccName;
@@ -139,19 +139,19 @@ namespace ElbeMex{
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE,TransCode);    //交易代码<CCTRANSCODE>
 
             //付方账号
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.accNo)+"          "+TxtLogAcct.Text.Trim());
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.Acct)+"          "+TxtLogAcct.Text.Trim());
 
             //付方专用帐簿号
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBLOGACCNO,TxtLogAcct.Text.Trim(),OperClass.InsertModeType.EnableDouble);
 
             //付方省行行别
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.setFlag));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.prov));
 
             //付方币种
-            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.curType));
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.Money));
 
             //付方户名
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.accName),OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME,Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.AcctName),OperClass.InsertModeType.EnableDouble);
 
             //付方专用帐簿名称
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_DBLOGACCNAME,TxtLogAcctName.Text);

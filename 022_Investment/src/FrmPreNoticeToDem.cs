@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using pubField;
 using DalmeLia;
+using ZenbeNor;
 using BaseFormDll;
 using PubControl;
 using DevComponents.DotNetBar.Controls;
@@ -124,9 +125,9 @@ namespace Investment {
                     OperXmlObj.insertXmlNode(pubGlobDef._CORP_NOTICEFLAG, "0");
                 }
             }
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, dataID.AcctProv));
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, dataID.AcctNo));
-            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, dataID.Cur));          
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct));
+            OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money));          
             // base.MakePackage above skips this class's MakePackage override, so the account type
             // "02" is set again here.
             OperXmlObj.updateXmlNode(pubGlobDef._ACC_ACCTYPE, "02");

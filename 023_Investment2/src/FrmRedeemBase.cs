@@ -197,12 +197,12 @@ namespace Investment2
 
             // Match the account on province, account number and currency, all parsed from the
             // combo text.
-            string condition = "Prov = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Prov) +
-                               "' and AccNo = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo) +
-                               "' and Cur = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Cur) + "'";
-            AcctObj.select(ref tmpAcctObj, condition);
+            string condition = "Prov = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov) +
+                               "' and AccNo = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct) +
+                               "' and Cur = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money) + "'";
+            AcctObj.select(out tmpAcctObj, condition);
             BankName = tmpAcctObj.GetFieldByName("OpenBkName");
-            AccName = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccName);
+            AccName = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctName);
             
             // Listed products belong to the previous account, so they are cleared.
             lstRecv.ClearRows();

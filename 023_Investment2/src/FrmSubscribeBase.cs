@@ -39,12 +39,12 @@ namespace Investment2
             csDataImport retCsData;
             // Finds the account record by province, account number and currency, all three parsed
             // from the combo text. The bank name is then read from the matching record.
-            string strWhere = "Prov = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Province) + "' and " +
-                                            "AccNo = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo) + "' and " +
-                                            "Cur = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Currency) + "'";
+            string strWhere = "Prov = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov) + "' and " +
+                                            "AccNo = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct) + "' and " +
+                                            "Cur = '" + Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money) + "'";
             AcctObj.select(out retCsData, strWhere);
             txtBank.Text = retCsData.GetFieldByName("OpenBkName");
-            txtCur.Text = DictObj.GetValue((int)(DictLoader.DictId.did_CUR), Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Currency).ToString());
+            txtCur.Text = DictObj.GetValue(41, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money).ToString());
             txtCorpName.Text = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctName);
             // Changing the account clears the product list, disables the submit button and clears
             // the form. This keeps a product chosen for the old account from being subscribed with
@@ -146,7 +146,7 @@ namespace Investment2
             // Currency "01" sends the amount as cash (flag "0"). Every other currency sends it as
             // a draft (flag "1"). Only one of the two amount nodes is filled and the other is sent
             // empty.
-            if (Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Currency) == "01")
+            if (Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money) == "01")
             {
                 OperXmlObj.updateXmlNode(pubGlobDef._CORP_CSHDRAFLAG, "0");
                 OperXmlObj.updateXmlNode(pubGlobDef._PDS_CASHAMT, this.ucmAmt.Value.ToString());
@@ -236,9 +236,9 @@ namespace Investment2
             Trans3107.MakePackage();
             Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CFRT48");
             Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._PDS_CUSTYP, "0");
-            Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo));
-            Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Province));
-            Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Currency));
+            Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct));
+            Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));
+            Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money));
             // Sends only the first 15 characters of the product number. A product number shorter
             // than 15 characters makes Substring throw, and SubmitComp does not catch that
             // exception.

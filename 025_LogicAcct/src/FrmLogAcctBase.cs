@@ -61,9 +61,9 @@ namespace LogicAcct
             this.lvLogAcct.Items.Clear();
             // Prov, AccNo and Cur are set only when an account is chosen. AccNo must be set before
             // SetLogAcct, which filters on it.
-            this.Prov = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Provider);
-            this.AccNo = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo);
-            this.Cur = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.cur);
+            this.Prov = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            this.AccNo = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            this.Cur = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
             IS = this.SetLogAcct();
             if (!IS) PubDialog.ShowDlgForm("没有账簿信息", pubDlgInfo.mt_Information,0);
 
@@ -104,9 +104,9 @@ namespace LogicAcct
         private void cmbDbAcct_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.lvLogAcct.Items.Clear();
-            this.Prov = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Provider);
-            this.AccNo = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo);
-            this.Cur = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.cur);
+            this.Prov = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            this.AccNo = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            this.Cur = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
             bool IS = this.SetLogAcct();
             if (!IS) { PubDialog.ShowDlgForm("没有账簿信息", pubDlgInfo.mt_Information , 0); return; }
             this.lxCnt.Text = this.lvLogAcct.Items.Count.ToString() + "个";

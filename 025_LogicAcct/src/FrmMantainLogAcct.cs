@@ -350,7 +350,7 @@ namespace LogicAcct
         {
             base.MakePackage();
 
-            string str = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.DBAccNo);
+            string str = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
 
             // The DB account and the sub-ledger number travel in one node, joined by ten spaces.
             // MakePackageFor2202 builds the same value, so both must use the same padding.
@@ -488,7 +488,7 @@ namespace LogicAcct
 
             // The account comes from the selected grid row, not from the last account queried.
             LogAccNo = CsDataImportObj.GetFieldByNames("DbLogAccNo", iSelectedNo);
-            string str = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.DBAccNo);
+            string str = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBACCNO, str+ "          "+LogAccNo,
                                       OperClass.InsertModeType.EnableDouble);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_LMTIND1, "6", OperClass.InsertModeType.EnableDouble);

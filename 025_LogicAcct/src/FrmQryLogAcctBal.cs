@@ -488,9 +488,9 @@ namespace LogicAcct
         {
             //生成数据包
 
-            string sDBProv = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.OpenProv);
-            string sDBAcctNo = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.OpenCounter);
-            string sDBCur = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.LogCurType);
+            string sDBProv = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            string sDBAcctNo = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            string sDBCur = AcctAuthObj.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
 
             // The base package is built first, and the three nodes below are then inserted after
             // its children.

@@ -180,7 +180,7 @@ namespace OperManage
             StringCollection FuncList = new StringCollection();
             // MenuAuth is a '|'-separated list of menu ids. A node is pre-checked when its id
             // appears in this list exactly.
-            CSPubFuntionObj.ParseString('|', MenuAuth, ref FuncList, true);
+            CSPubFuntionObj.ParseString('|', MenuAuth, out FuncList, true);
             string FileName = pubDataPath.MenuPath + "\\Menu.xml";
             XmlDocument xd = new XmlDocument();
             xd.Load(FileName);
@@ -466,7 +466,7 @@ namespace OperManage
                     }
                 }
             }
-            srv.select(ref deldata, true, "", "", new string[] { "Prov", "AccNo", "Cur" });
+            srv.select(out deldata, true, "", "", new string[] { "Prov", "AccNo", "Cur" });
             // The upload file name uses the corp number and the logged-in operator from
             // ClientInfo, not the operator being edited.
             string FileName = "UpOperAccount." + ClientInfo.GetFieldByName("CorpNo") + "_" + ClientInfo.GetFieldByName("OpNo");
@@ -480,9 +480,9 @@ namespace OperManage
         private StringCollection GetAcctNo(string value)
         {
             StringCollection AcctNo = new StringCollection();
-            CSPubFuntionObj.ParseString('-', value, ref AcctNo, true);
+            CSPubFuntionObj.ParseString('-', value, out AcctNo, true);
             StringCollection CurNo = new StringCollection();
-            CSPubFuntionObj.ParseString(',', AcctNo[2], ref CurNo, true);
+            CSPubFuntionObj.ParseString(',', AcctNo[2], out CurNo, true);
             AcctNo[2] = CurNo[0];
             AcctNo.Add(CurNo[1]);
             return AcctNo;

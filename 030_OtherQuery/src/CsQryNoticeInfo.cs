@@ -49,7 +49,7 @@ namespace OtherQuery
 			ClientInfo = (csDataImport)DatapoolObj.GetDatabyKey("ClientInfo");
 			
 			DataBaseObj = new CSReadDetailDatabase();
-			DataBaseObj.init(CSReadDetailDatabase.DataBaseType.dbNotice);
+			DataBaseObj.init(CSReadDetailDatabase.DataBaseType.AccNoteInfo);
 			DictObj = (csDictQuery)DatapoolObj.GetDatabyKey("dict");
 			ShowForm = new FrmMsgInfo();
 			MsgInfoLink = new LinkMsgInfo();

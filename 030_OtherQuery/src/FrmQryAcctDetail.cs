@@ -1,4 +1,5 @@
 using ElbeMex;
+using OperClass;
 using pubField;
 using System;
 using DevComponents.DotNetBar;

@@ -373,10 +373,10 @@ namespace SubElledorTrade
             //在接下来的操作中，OperXmlObj 内部将处于打包状态
             base.MakePackage();
 
-            sBankNode = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.zoneNoName);
-            sCrDepAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.subAcctNo);
-            sCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.currency);
-            sScace = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.subAcctName);
+            sBankNode = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            sCrDepAccNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            sCur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
+            sScace = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctName);
             sCrDepDAccNo = "";
             sBankCode = "";
             // An account written as "prefix-number" is split: the part before the first "-" goes

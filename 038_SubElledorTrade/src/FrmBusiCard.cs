@@ -21,7 +21,7 @@ namespace SubElledorTrade
         public override void Init()
         {
             TransCode = "CFRT40";
-            strAcctType = csAccountQuery.SubElledorAcctType.BusinessCard;
+            strAcctType = csAccountQuery.SubElledorAcctType.BussinessCard;
             // TransCode and strAcctType are already set when base.Init runs.
             base.Init();
             BatchInputFileName = "BusiCard." + ClientInfo.GetFieldByName("CorpNo") + "_" + ClientInfo.GetFieldByName("OpNo") + DateTime.Now.Date.ToString("yyyyMMddhhmmss");
@@ -85,7 +85,7 @@ namespace SubElledorTrade
             }
 
             // The batch file is deleted and the list cleared whether or not submission succeeded.
-            File.Delete(BatchInputFileName);
+            File.Delete(pubDataPath.DetailPath + BatchInputFileName);
             //清空listView1
             for (int i = this.listViewEx1.RowCount - 1; i >= 0; i--)
             {
@@ -180,9 +180,9 @@ namespace SubElledorTrade
         private void Get94AcctNo()
         {
             csAccountQuery SubElledorAcct = (csAccountQuery)DataPoolObj.GetDatabyKey("substituteAcct");
-            strProv = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.ProvForBank);
-            strAccNo = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccForBank);
-            strCur = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.CurForBank);
+            strProv = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            strAccNo = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            strCur = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
 
             csDataImport Imp = new csDataImport();
             string strFilter;

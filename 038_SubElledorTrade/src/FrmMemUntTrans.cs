@@ -7,6 +7,7 @@ using TransStrategy;
 using ZenbeNor;
 using MenuClass;
 using DalmeLia;
+using FinanceDataManage;
 
 
 namespace SubElledorTrade
@@ -986,9 +987,9 @@ namespace SubElledorTrade
 		//收款方查询
 		private void btnCrAcct_Click(object sender, System.EventArgs e)
 		{
-			CurrentAcctNo = Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.ACCOUNT);		//记录所选卡号的账号
-			Prov = Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.PROV);		//记录所选卡号的省市代码
-			Cur = Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.CURNAME);	//记录所选卡号的币种
+			CurrentAcctNo = Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.Acct);		//记录所选卡号的账号
+			Prov = Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.prov);		//记录所选卡号的省市代码
+			Cur = Account.GetSubItem(cmbDbAcct.Text,csAccountQuery.dataID.Money);	//记录所选卡号的币种
 			CrAcctObj.AccNo = CurrentAcctNo;
 			CrAcctObj.Prov = Prov;
 			CrAcctObj.Cur = Cur;
@@ -1064,9 +1065,9 @@ namespace SubElledorTrade
 			this.OperXmlObj.updateXmlNode(pubField.pubGlobDef._FileFlag, "0");		
 			this.OperXmlObj.updateXmlNode(pubField.pubGlobDef._CCTRANSCODE, this.TransCode);													//交易代码
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._AMT,this.txtAmt.Text,OperClass.InsertModeType.EnableDouble);															//交易金额
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBACCNO,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.ACCOUNT),OperClass.InsertModeType.EnableDouble);	//付款方账号
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBCUR,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.CURNAME),OperClass.InsertModeType.EnableDouble);		//付款方币种
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBPROV,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.PROV),OperClass.InsertModeType.EnableDouble);			//付款方省市代码
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBACCNO,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.Acct),OperClass.InsertModeType.EnableDouble);	//付款方账号
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBCUR,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.Money),OperClass.InsertModeType.EnableDouble);		//付款方币种
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_DBPROV,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.prov),OperClass.InsertModeType.EnableDouble);			//付款方省市代码
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRACCNO,this.txtCrAcctNo.Text.Trim(),OperClass.InsertModeType.EnableDouble);										//收款方账号
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRCUR,this.ucbCcy.GetDictKey(),OperClass.InsertModeType.EnableDouble);									//收款方币种
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CMP_CRPROV,this.ucbProCode.GetDictKey(),OperClass.InsertModeType.EnableDouble);												//收款方省市代码
@@ -1090,7 +1091,7 @@ namespace SubElledorTrade
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_OTHBANKFLAG,strOtherCrFlag,OperClass.InsertModeType.EnableDouble); //可转他行帐户标志
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRACCNAME,txtAcctName.Text,OperClass.InsertModeType.EnableDouble);	//收款方帐户名
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRBANKNAME,txtBankName.Text,OperClass.InsertModeType.EnableDouble);	//收款方开户行名称
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_DBACCNAME,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.ACCNAME),OperClass.InsertModeType.EnableDouble);		//付款方户名
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_DBACCNAME,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.AcctName),OperClass.InsertModeType.EnableDouble);		//付款方户名
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRBANKNO,this.txtBandNo.Text,OperClass.InsertModeType.EnableDouble);			//收款方开户行行号
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_CRBANKTYPE,"",OperClass.InsertModeType.EnableDouble);
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_WHYUSE,txtUse.Text,OperClass.InsertModeType.EnableDouble);				//支付用途	
@@ -1100,7 +1101,7 @@ namespace SubElledorTrade
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBIND,"1",OperClass.InsertModeType.EnableDouble);//绑定标志，值为1（转账）
 	    	this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBACTNO,this.txtMemUntAcctNo.Text,OperClass.InsertModeType.EnableDouble);//第三方代理转账时绑定账号
 			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBNAM,txtMemUntAcctName.Text,OperClass.InsertModeType.EnableDouble);   //第三方代理转账时绑定账号名称
-			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBCUR,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.CURNAME),OperClass.InsertModeType.EnableDouble);   //付款方币种
+			this.OperXmlObj.insertXmlNode(pubField.pubGlobDef._CORP_AGTDBCUR,Account.GetSubItem(cmbDbAcct.Text.Trim(), csAccountQuery.dataID.Money),OperClass.InsertModeType.EnableDouble);   //付款方币种
 
 			return true;
 		}
@@ -1161,7 +1162,7 @@ namespace SubElledorTrade
 			}
 			else
 			{
-				(frmTemp as FrmMemUntTrans).Init();
+				(frmTemp as FrmSetMember).Init();
 			}
 		}
 

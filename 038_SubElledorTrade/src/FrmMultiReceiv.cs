@@ -49,7 +49,7 @@ namespace SubElledorTrade
             //设置下拉式账号列表的帐户分类
             cmbDbAcct.AcctType = "3";
             //设置帐户类型Code
-            strAcctType = csAccountQuery.SubElledorAcctType.subTrade;
+            strAcctType = csAccountQuery.SubElledorAcctType.SubElledorRecv;
 
             base.Init();
 
@@ -92,7 +92,7 @@ namespace SubElledorTrade
             OperXmlObj.updateXmlNode(pubGlobDef._TULIP_BATCH_BATCHCOUNT, nrow.ToString());
             OperXmlObj.updateXmlNode(pubGlobDef._FileFlag, "1");
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_BATCHFILENAME, BatchInputFileName);
-            OperXmlObj.updateXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.enumAccName));
+            OperXmlObj.updateXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctName));
             OperXmlObj.updateXmlNode(pubGlobDef._AMT, nTotalCount.ToString());
 
             OperXmlObj.insertXmlNode(pubGlobDef._CME_INTERBUSFLAG, "3", InsertModeType.EnableDouble);
@@ -117,7 +117,7 @@ namespace SubElledorTrade
                 PubDialog.ShowDlgForm("提交交易成功！", pubDlgInfo.mt_Information, "", 0);
             }
             // The file is deleted and the form cleared whether or not the submit succeeded.
-            File.Delete(BatchInputFileName);
+            File.Delete(pubDataPath.DetailPath + BatchInputFileName);
             int i;
             // Rows are removed from last to first so the remaining indices stay valid.
             for (i = listViewEx1.RowCount - 1; i >= 0; i--)
@@ -212,9 +212,9 @@ namespace SubElledorTrade
         private void Get94AcctNo()
         {
             csAccountQuery act = (csAccountQuery)DataPoolObj.GetDatabyKey("substituteAcct");
-            strProv = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.enumProv);
-            strAccNo = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.enumAccNo);
-            strCur = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.enumCur);
+            strProv = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            strAccNo = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            strCur = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
 
             csDataImport dataImport = new csDataImport();
             string filterStr = "Prov = '" + strProv + "' and AccNo = '" + strAccNo + "' and Cur = '" + strCur + "'";

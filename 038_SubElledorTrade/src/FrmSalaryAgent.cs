@@ -25,7 +25,7 @@ namespace SubElledorTrade
         public override void Init()
         {
             this.TransCode = "CFRT03";
-            this.strAcctType = csAccountQuery.SubElledorAcctType.SubElledorCostAccount;
+            this.strAcctType = csAccountQuery.SubElledorAcctType.Expense;
             base.Init();
             tmpFileName = "模板-工资发放.xls";
 
@@ -109,7 +109,7 @@ namespace SubElledorTrade
                 PubDialog.ShowDlgForm("提交交易成功！代发工资交易录入后需要当日复核，请及时复核！",
                     pubField.pubDlgInfo.mt_Information, "", 0);
             }
-            File.Delete(BatchInputFileName);
+            File.Delete(pubDataPath.DetailPath + BatchInputFileName);
             // Removes from the last index so the remaining indices do not shift.
             for (int i = this.listViewEx1.RowCount - 1; i >= 0; i--)
             {
@@ -217,10 +217,10 @@ namespace SubElledorTrade
         private void Get94AcctNo()
         {
             csAccountQuery dd1 = (csAccountQuery)DataPoolObj.GetDatabyKey("substituteAcct");
-            string strItem = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.Prov);
+            string strItem = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
             strProv = strItem;
-            strAccNo = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo);
-            strCur = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.Currency);
+            strAccNo = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            strCur = Account.Get94SubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
 
 
             csDataImport dd = new csDataImport();
@@ -241,16 +241,16 @@ namespace SubElledorTrade
             this.dgSaveFile.FileName = tmpFileName;
             // The directory is reset after the dialog, which may change it, so the relative
             // template path below resolves from CurrentFold.
-            Directory.SetCurrentDirectory(CLPubXml.ClientInfo.GetFieldByName("CurrentFold"));
+            Directory.SetCurrentDirectory(ClientInfo.GetFieldByName("CurrentFold"));
             if (this.dgSaveFile.ShowDialog() == DialogResult.OK)
             {
-                string filePath = CLPubXml.ClientInfo.GetFieldByName("CurrentFold") + @"\..\template\" + tmpFileName;
+                string filePath = ClientInfo.GetFieldByName("CurrentFold") + @"\..\template\" + tmpFileName;
                 File.Copy(filePath, dgSaveFile.FileName, true);
                 TemplateDownloadedDlg dlg = new TemplateDownloadedDlg();
                 dlg.FileName = dgSaveFile.FileName;
                 dlg.ShowDialog(this);
             }
-            Directory.SetCurrentDirectory(CLPubXml.ClientInfo.GetFieldByName("CurrentFold"));
+            Directory.SetCurrentDirectory(ClientInfo.GetFieldByName("CurrentFold"));
         }
 
         private void btnSubmit2_Click(object sender, EventArgs e)

@@ -526,7 +526,7 @@ namespace SubElledorTrade
             // The payer list is shared through DataPoolObj under this key. The file is only read
             // when the pooled copy has no records.
             SubStituteRecieveMony = (csDataImport)DataPoolObj.GetDatabyKey("SubStituteRecieveMony");
-            if (SubStituteRecieveMony.iRecordCounts == 0)
+            if (SubStituteRecieveMony == null || SubStituteRecieveMony.iRecordCounts == 0)
             {
                 SubStituteRecieveMony = new csDataImport();
                 // Each company and operator has its own file: the company number and operator
@@ -621,10 +621,10 @@ namespace SubElledorTrade
 
             // Receiving-account parts are taken from the text of cmbDbAcct. The currency read here
             // is also sent as the payer currency.
-            string CrProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Prov);
-            string CrAcctNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccNo);
-            string Cur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Cur);
-            string CrAcctName = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AccName);
+            string CrProv = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            string CrAcctNo = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            string Cur = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money);
+            string CrAcctName = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.AcctName);
 
             string cmbDbAcctNo = "";
             string ProvCode = "";

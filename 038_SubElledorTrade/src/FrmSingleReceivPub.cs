@@ -64,7 +64,7 @@ namespace SubElledorTrade
         {
             cmbAcctNo.Items.Clear();
             SubStituteRecieveMony = (ZenbeNor.csDataImport)DataPoolObj.GetDatabyKey("SubStituteRecieveMony");
-            if (SubStituteRecieveMony.iRecordCounts == 0)
+            if (SubStituteRecieveMony == null || SubStituteRecieveMony.iRecordCounts == 0)
             {
                 SubStituteRecieveMony = new ZenbeNor.csDataImport();
                 SubStituteRecieveMony.LocalFileName = pubField.pubDataPath.DataPath + "SubStituteRecieveMony." + ClientInfo.GetFieldByName("CorpNo") + "_" + ClientInfo.GetFieldByName("OpNo");
@@ -137,10 +137,10 @@ namespace SubElledorTrade
         protected override bool MakePackage()
         {
             base.MakePackage();
-            string prov = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.查询收款方省市代码);
-            string accCr = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.查询收款方账号);
-            string cur = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.查询收款方币种);
-            string name = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.查询收款方账户名称);
+            string prov = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.prov);
+            string accCr = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.Acct);
+            string cur = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.Money);
+            string name = Account.GetSubItem(cmbDbAcct.Text, ZenbeNor.csAccountQuery.dataID.AcctName);
             
             OperXmlObj.updateXmlNode(pubField.pubGlobDef._CMP_DBACCNO, cmbAcctNo.Text.Trim());    
             OperXmlObj.deleteXmlNode(pubField.pubGlobDef._CMP_DBLOGACCNO);                                                    

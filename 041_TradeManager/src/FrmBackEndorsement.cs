@@ -6,6 +6,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using TransStrategy;
 using pubField;
+using static pubField.pubGlobDef;
 
 namespace TradeManager
 {

@@ -1,4 +1,5 @@
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

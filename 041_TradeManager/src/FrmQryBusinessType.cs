@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using TransStrategy;
 using ZenbeNor;
-using DataPool;
 using ElbeMex;
 using pubField;
 namespace TradeManager
@@ -28,7 +27,7 @@ namespace TradeManager
         {
             TransCode = "CQRM04";
             base.Init();
-            Account = (csAccountQuery)DataPool.DataPoolObj.GetDatabyKey("AcctObj");
+            Account = (csAccountQuery)DataPoolObj.GetDatabyKey("AcctObj");
             // Each date range defaults to one year either side of today. For example, on
             // 2024-03-10 the range runs from 2023-03-10 to 2025-03-10.
             dtBusDatFr.Value = DateTime.Today.AddYears(-1);

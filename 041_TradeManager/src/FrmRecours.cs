@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using PubControl;
 using TransStrategy;
 using ZenbeNor;
-using ICCPubFrom;
 using DevComponents.DotNetBar.Controls;
 using DalmeLia;
 using TradeManager.Properties;

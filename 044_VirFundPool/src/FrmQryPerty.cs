@@ -74,9 +74,9 @@ namespace VirFundPool
             //公共信息
             this.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, interFaceDef.CQLT16);          //交易码
             string sTemp = cmbDbAcct.Text;
-            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(sTemp, csAccountQuery.dataID.AccNo)); //账号
-            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(sTemp, csAccountQuery.dataID.Cur));      //币种
-            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(sTemp, csAccountQuery.dataID.Prov));    //省行代码
+            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(sTemp, csAccountQuery.dataID.Acct)); //账号
+            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(sTemp, csAccountQuery.dataID.Money));      //币种
+            this.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(sTemp, csAccountQuery.dataID.prov));    //省行代码
             return true;
         }
 

@@ -38,9 +38,9 @@ namespace VirtualAcct
         {
             // All three fields are read from the combo text before base.MakePackage builds the
             // package, so the node inserts below use the selected account.
-            string bank_acc_code = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.BANK_ACC_CODE);
-            string queryAccount = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.ACCOUNT_ACCNO);
-            string biCurrency = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.CURRENCY);
+            string bank_acc_code = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            string queryAccount = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Acct);
+            string biCurrency = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Money);
 
             base.MakePackage();
             // Overwrites the transaction code node the base wrote, keeping the request on CQRAC2.

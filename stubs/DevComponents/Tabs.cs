@@ -105,6 +105,8 @@ namespace DevComponents.DotNetBar
 
         public TabStrip()
         {
+            // Designers give tab controls a transparent back colour.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             m_Tabs = new TabsCollection(this);
             m_Rebuilder = new ViewRebuilder(this, RebuildHeader);
 

@@ -16,8 +16,12 @@ namespace ClientTests
     {
         public FormMain Main { get; private set; }
 
+        public const string CorpNo = "8800000001";
+
         public ClientFixture()
         {
+            // The client opens the login at start: the operator with every right logs on.
+            Ui.When<Login.FrmLogin>(f => LogOn(f, CorpNo, "0001", "111111"));
             Main = new FormMain();
             Main.Show();
             Application.DoEvents();
@@ -28,29 +32,17 @@ namespace ClientTests
         {
             RibbonControl ribbon = FormMainInfo.Instance.RibbonControl;
             RibbonTabItem tabItem = ribbon.Items.OfType<RibbonTabItem>().Single(t => t.Text == tab);
-            Click(Find<CheckBox>(ribbon, tab));
-            Click(Find<Button>(tabItem.Panel, button));
+            Ui.Click(Ui.Find<CheckBox>(ribbon, tab));
+            Ui.Click(Ui.Find<Button>(tabItem.Panel, button));
         }
 
-        /// <summary>Raises a control's Click as a mouse click does.</summary>
-        public static void Click(Control c)
+        /// <summary>Fills the login dialog and presses 登录.</summary>
+        public static void LogOn(Login.FrmLogin login, string corp, string op, string password)
         {
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(c, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        public static T Find<T>(Control parent, string text) where T : Control
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is T && c.Text == text && c.Visible)
-                    return (T)c;
-                T inner = Find<T>(c, text);
-                if (inner != null)
-                    return inner;
-            }
-            return null;
+            Ui.Find<TextBox>(login, "企业客户号").Text = corp;
+            Ui.Find<TextBox>(login, "操作员号").Text = op;
+            Ui.Find<TextBox>(login, "密码").Text = password;
+            Ui.Find<Button>(login, "登录").PerformClick();
         }
 
         public void Dispose()

@@ -38,21 +38,22 @@ namespace ClientTests
         }
 
         [Fact]
-        public void ClickOnAButtonWhosePartIsMissingLeavesTheClientRunning()
+        public void ClickOnAMenuButtonOpensItsScreenInsideTheMainWindow()
         {
-            // 110301's screen (FundSettle.TransferNext) is not in this code: the click opens nothing.
-            int before = client.Main.MdiChildren.Length;
-            client.ClickMenu("支付结算", "单笔汇兑");
-            Assert.Equal("110301", FormMainInfo.Instance.MenuID);
-            Assert.Equal(before, client.Main.MdiChildren.Length);
-            Assert.False(client.Main.IsDisposed);
+            client.ClickMenu("账户查询", "账户明细");
+            Assert.Equal("120602", FormMainInfo.Instance.MenuID);
+            Form screen = client.Main.MdiChildren.Single(f => f is OtherQuery.FrmQryAcctDetail);
+            Assert.Equal("120602", screen.Tag);
+            screen.Close();
         }
 
         [Fact]
-        public void MenuIdResolvesItsScreenTypeThroughLoadFormClassOrPlugins()
+        public void MenuIdResolvesThroughLoadFormClassThenPluginsXml()
         {
             string file = PublicClass.Globals.MenuPath + "Menu.xml";
-            Assert.Null(MenuPubClass.Instance.GetFormType(file, "110301"));
+            Assert.Equal(typeof(OtherQuery.FrmQryAcctDetail), MenuPubClass.Instance.GetFormType(file, "120602"));
+            Assert.Equal(typeof(OtherQuery.FrmCreditDetail), MenuPubClass.Instance.GetFormType(file, "P030001"));
+            Assert.Null(MenuPubClass.Instance.GetFormType(file, "999999"));
         }
     }
 }
