@@ -1,17 +1,21 @@
 #!/usr/bin/env bash
 # Builds the client and the tests, then runs the tests under Mono on a virtual display.
+# Arguments go to the xunit runner (e.g. -class ClientTests.MainWindowTests).
 set -euo pipefail
 cd "$(dirname "$0")/.."
-dotnet build ICC.sln -v q -nologo -clp:ErrorsOnly
+# ICC_OUT and ICC_PORT (defaults out/ and 18801, file port +1) give a private build and server.
+out=${ICC_OUT:-$PWD/out}; port=${ICC_PORT:-18801}
+dotnet build ICC.sln -v q -nologo -clp:ErrorsOnly -p:IccOut="${out%/}/"
+sed -i "s#<TranPort>[0-9]*</TranPort>#<TranPort>$port</TranPort>#; s#<FilePort>[0-9]*</FilePort>#<FilePort>$((port+1))</FilePort>#" "$out/etc/LoginSet.xml"
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 # The bank-server stand-in, for the tests that send transactions; stopped when the run ends.
-mono out/server/BankServer.exe > out/server.log 2>&1 &
+mono "$out/server/BankServer.exe" --port $port --fileport $((port+1)) > "$out/server.log" 2>&1 &
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
-for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/18801) 2>/dev/null && break; sleep 0.2; done
-cd out/bin
+for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
+cd "$out/bin"
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$runner" ClientTests.dll -parallel none -noshadow | tee ../test-output.txt
+MONO_IOMAP=all xvfb-run -a mono "$runner" ClientTests.dll -parallel none -noshadow "$@" | tee ../test-output.txt
 rc=${PIPESTATUS[0]}
 set -e
 # The runner's summary line, said again as "N passed, N failed".
