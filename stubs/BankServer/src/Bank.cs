@@ -101,6 +101,8 @@ namespace BankServer
     public class Bank
     {
         public string Name = "";
+        /// <summary>The seed's root element: a business area reads its own elements from it (e.g. in a static constructor of its Codes file).</summary>
+        public XmlElement Seed;
         public List<Corp> Corps = new List<Corp>();
         public List<Notice> Notices = new List<Notice>();
         public List<BankNo> BankNos = new List<BankNo>();
@@ -175,7 +177,7 @@ namespace BankServer
             XmlDocument doc = new XmlDocument();
             doc.Load(path);
             XmlElement root = doc.DocumentElement;
-            Bank bank = new Bank { Name = Attr(root, "name") };
+            Bank bank = new Bank { Name = Attr(root, "name"), Seed = root };
 
             foreach (XmlElement d in root.SelectNodes("dict"))
             {
