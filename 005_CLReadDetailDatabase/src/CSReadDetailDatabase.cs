@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.OleDb;
+using Mono.Data.Sqlite;
 using System.Data;
 using pubField;
 using ZenbeNor;
@@ -34,10 +34,10 @@ namespace CLReadDetailDatabase
             /// </summary>
             AccNoteInfo = 4,
         }
-        private OleDbDataReader oleReader = null;
-        private OleDbDataAdapter oleAdapter = new OleDbDataAdapter();
-        private OleDbConnection oleConn = null;
-        private OleDbCommand oleComm = null;
+        private SqliteDataReader oleReader = null;
+        private SqliteDataAdapter oleAdapter = new SqliteDataAdapter();
+        private SqliteConnection oleConn = null;
+        private SqliteCommand oleComm = null;
         private DataSet newSet = new DataSet();
         
         /// <summary>
@@ -48,7 +48,7 @@ namespace CLReadDetailDatabase
         /// <summary>
         /// 设定账户信息记录命令生成器(自动更新时使用)
         /// </summary>
-        private OleDbCommandBuilder sBuild = null;
+        private SqliteCommandBuilder sBuild = null;
         /// <summary>
         /// 设定/读取表名
         /// </summary>
@@ -115,12 +115,20 @@ namespace CLReadDetailDatabase
         /// 取得单据数据库连接
         /// </summary>
         /// <returns>连接对象</returns>
-        public OleDbConnection getConn()
+        public SqliteConnection getConn()
         {
             // pubDataPath.DataPath is joined to the file name with nothing in between, so it must
             // end with a path separator.
-            string strConn = "Provider=Microsoft.Jet.OLEDB.4.0 ;Data Source=" + pubDataPath.DataPath + "DataAnsys.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
-            OleDbConnection aConnection = new OleDbConnection(strConn);
+            // 本地库 DataAnsys.db (SQLite), made from the schema DataAnsys.sql beside it on first use.
+            string dbFile = pubDataPath.DataPath + "DataAnsys.db";
+            bool isNew = !System.IO.File.Exists(dbFile);
+            SqliteConnection aConnection = new SqliteConnection("Data Source=" + dbFile);
+            if (isNew)
+            {
+                aConnection.Open();
+                new SqliteCommand(System.IO.File.ReadAllText(pubDataPath.DataPath + "DataAnsys.sql"), aConnection).ExecuteNonQuery();
+                aConnection.Close();
+            }
             return aConnection;
         }
 
@@ -159,7 +167,7 @@ namespace CLReadDetailDatabase
             }
             try
             {
-                oleComm = new OleDbCommand(strSql, oleConn);
+                oleComm = new SqliteCommand(strSql, oleConn);
                 foreach (object paramValue in paramValues)
                 {
                     // OLE DB binds "?" placeholders by position, not by name. The values must be
@@ -230,7 +238,7 @@ namespace CLReadDetailDatabase
             }
             try
             {
-                oleComm = new OleDbCommand(strSql, oleConn);
+                oleComm = new SqliteCommand(strSql, oleConn);
                 foreach (object paramValue in paramValues)
                 {
                     oleComm.Parameters.AddWithValue("?", paramValue);
@@ -263,9 +271,9 @@ namespace CLReadDetailDatabase
             {
                 oleConn = getConn();
                 string sSql = sSelectStr;
-                oleComm = new OleDbCommand(sSql, oleConn);
+                oleComm = new SqliteCommand(sSql, oleConn);
                 oleConn.Open();
-                oleAdapter = new OleDbDataAdapter(oleComm);
+                oleAdapter = new SqliteDataAdapter(oleComm);
                 newSet = new DataSet();
 
                 oleAdapter.Fill(newSet);
@@ -331,7 +339,7 @@ namespace CLReadDetailDatabase
             {
                 oleConn = getConn();
                 string strLogSQL = sSql;
-                oleComm = new OleDbCommand(strLogSQL, oleConn);
+                oleComm = new SqliteCommand(strLogSQL, oleConn);
                 oleConn.Open();
                 // Returns true only when at least one row was affected. A statement that matches
                 // nothing returns false, the same as a failure.
@@ -386,7 +394,7 @@ namespace CLReadDetailDatabase
             {
                 oleConn = getConn();
 
-                oleComm = new OleDbCommand(sSql, oleConn);
+                oleComm = new SqliteCommand(sSql, oleConn);
                 foreach (object paramValue in paramValues)
                 {
                     oleComm.Parameters.AddWithValue("?", paramValue);
@@ -420,11 +428,11 @@ namespace CLReadDetailDatabase
             try
             {
                 oleConn = getConn();
-                oleComm = new OleDbCommand(strCommand, oleConn);
+                oleComm = new SqliteCommand(strCommand, oleConn);
                 oleConn.Open();
-                oleAdapter = new OleDbDataAdapter(oleComm);
+                oleAdapter = new SqliteDataAdapter(oleComm);
 
-                sBuild = new OleDbCommandBuilder(oleAdapter);
+                sBuild = new SqliteCommandBuilder(oleAdapter);
 
                 // Brackets quote table and column names in the generated statements, so names that
                 // clash with Jet reserved words still work.

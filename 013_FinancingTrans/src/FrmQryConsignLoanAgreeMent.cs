@@ -167,10 +167,10 @@ namespace FinancingTrans
             // CQRA60 after MakePackage.
             t8540.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA60");
             //增加所需的其他节点
-            string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
-            // The contract key sent is the account number followed by the 15 typed digits, so the
-            // same digits under another account name a different contract.
-            t8540.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, accno + ucAgreeNo.Text, OperClass.InsertModeType.EnableDouble);
+            string bankid = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            // The contract key sent is the province of the lending account followed by the 15
+            // typed digits, as FrmConsignLoanDelivery sends it.
+            t8540.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, bankid + ucAgreeNo.Text, OperClass.InsertModeType.EnableDouble);
             return true;
         }
         private bool makeAgreePackage()
@@ -178,8 +178,8 @@ namespace FinancingTrans
             tAgree.MakePackage();
             tAgree.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRA51");
             //增加所需的其他节点
-            string accno = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct);
-            tAgree.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, accno + ucAgreeNo.Text, OperClass.InsertModeType.EnableDouble);
+            string bankid = Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov);
+            tAgree.OperXmlObj.insertXmlNode(pubGlobDef._CORP_CONTRACTNO, bankid + ucAgreeNo.Text, OperClass.InsertModeType.EnableDouble);
 
             return true;
         }

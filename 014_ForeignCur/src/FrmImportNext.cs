@@ -170,6 +170,8 @@ namespace ForeignCur
                     // "0102-Main".
                     string BankNo = cs_import.GetFieldByName("BankNo") + "-" + cs_import.GetFieldByName("BankName");
                     cbTradeBank.Items.Add(BankNo);
+                    // The client code at that branch, in the same order (as FrmQryForeignBase fills them).
+                    cbCorpNo.Items.Add(cs_import.GetFieldByName("CorpNo"));
                     cs_import.MoveNext();
                 }
             }
@@ -203,9 +205,9 @@ namespace ForeignCur
                 return;
             }
 
-            // Every hyphen is removed, not only the separator, e.g. "0102-Main" becomes
-            // "0102Main".
-            string trade_bank = cbTradeBank.Text.ToString().Replace("-", "");
+            // The bank number is the text before the first "-", e.g. "0102-Main" gives "0102"
+            // (sent as /ap/Cmp/BankNo, as FrmQryForeignBase sends it).
+            string trade_bank = cbTradeBank.Text.Substring(0, cbTradeBank.Text.IndexOf("-"));
             string corp_no = cbCorpNo.Text.ToString().Replace("-", "");
 
             #region MenuClass处理窗体业务

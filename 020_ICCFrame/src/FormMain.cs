@@ -56,6 +56,18 @@ namespace ICCFrame
       if (menu == null)
         throw new InvalidOperationException("菜单风格文件无效: " + info.MenuStyleFileName);
       lblStatus.Text = menu.CreateSystemMenu("");
+      // 帮助: screens show their help (etc/Help.xml) through DataPool "help"; its two labels sit in
+      // the ribbon's quick toolbar, two containers deep as XmlHelpClass redraws them.
+      HelpClass.XmlHelpClass help = HelpClass.XmlHelpClass.Instance;
+      help.FormHelp = new LabelItem();
+      help.CtrlHelp = new LabelItem();
+      ItemContainer helpRow = new ItemContainer();
+      helpRow.SubItems.Add(help.FormHelp);
+      helpRow.SubItems.Add(help.CtrlHelp);
+      ItemContainer helpBox = new ItemContainer();
+      helpBox.SubItems.Add(helpRow);
+      ribbon.QuickToolbarItems.Add(helpBox);
+      DataPool.DataPool.Instance.SetDatabyKey("help", help);
       lblStatus.Text = menu.CreateMenu(MenuIDs());
     }
 
@@ -64,7 +76,8 @@ namespace ICCFrame
       base.OnShown(e);
       // 登录: the operator logs on before any screen opens; the login rebuilds the menus with the
       // operator's rights.
-      Login.FrmLogin.ShowLogin();
+      if (Login.FrmLogin.ShowLogin())
+        new OtherQuery.CsQryNoticeInfo().StartInfoSevice();   // 银行公告: notices pop up after the login
     }
 
     /// <summary>

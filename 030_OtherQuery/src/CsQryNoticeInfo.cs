@@ -196,10 +196,11 @@ namespace OtherQuery
             {
                 while (!TQry.CsDataImportObj.IsEof())
                 {
+                    MsgInfoData[TQry.CsDataImportObj.iCurRecordNo] = new structMsgInfo();
                     MsgInfoData[TQry.CsDataImportObj.iCurRecordNo].iMsgRead =int.Parse(TQry.CsDataImportObj.GetFieldByName("NoticeFlag"));
-                    MsgInfoData[TQry.CsDataImportObj.iCurRecordNo].sMsgInfoCaption= TQry.CsDataImportObj.GetFieldByName("NoticeTitle");
+                    MsgInfoData[TQry.CsDataImportObj.iCurRecordNo].sMsgInfoCaption= TQry.CsDataImportObj.GetFieldByName("NoticeMsg");
                     MsgInfoData[TQry.CsDataImportObj.iCurRecordNo].sMsgInfoId = TQry.CsDataImportObj.GetFieldByName("TimeStab");
-                    MsgInfoData[TQry.CsDataImportObj.iCurRecordNo].sMsgInfoTitle = TQry.CsDataImportObj.GetFieldByName("NoticeMsg");
+                    MsgInfoData[TQry.CsDataImportObj.iCurRecordNo].sMsgInfoTitle = TQry.CsDataImportObj.GetFieldByName("NoticeTitle");
                     // Read notices go to the end and unread ones to the front, which reverses
                     // unread order. Unread A, unread B, read C becomes B, A, C.
                     if (TQry.CsDataImportObj.GetFieldByName("NoticeFlag") == "1")

@@ -132,8 +132,9 @@ namespace SubElledorTrade
             int nTemp = 0;
             try
             {
-                // Rows are written from the start of the file.
+                // The header, then the rows, from the start of the file.
                 fs.Seek(0, SeekOrigin.Begin);
+                writer.WriteLine(strHead);
                 //写入信息列表
                 for (int i = 0; i < nrow; i++)
                 {

@@ -165,6 +165,7 @@ namespace SubElledorTrade
             try
             {
                 outFileStream.Seek(0, SeekOrigin.Begin);
+                w.WriteLine(strFirstNo);
 
                 for (int n = 0; n < nrow; n++)
                 {

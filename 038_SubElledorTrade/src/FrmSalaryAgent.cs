@@ -170,6 +170,7 @@ namespace SubElledorTrade
             try
             {
                 fs.Seek(0, SeekOrigin.Begin);
+                sw.WriteLine(strData);
                 for (int i = 0; i < nrow; i++)
                 {
                     string name = dataobj.Tables[0].Rows[i][1].ToString();

@@ -13,7 +13,8 @@ namespace Login
     /// 登录会话: the login transaction and what it leaves for every screen. A successful login fills
     /// DataPool "ClientInfo" (operator, corporation and server address), "AcctObj", "AcctAuthObj",
     /// "AcctGroupObj" (the operator's accounts), "DictDataObj"/"dict", "DictProvObj", "DictCurObj"
-    /// (code tables), "TransAttribute" (transaction attributes) and pubICT.ClientData, then rebuilds
+    /// (code tables), "TransAttribute" (transaction attributes), the objects the reply names in
+    /// /ap/Cmp/PoolFileNames (e.g. "ForeignBank") and pubICT.ClientData, then rebuilds
     /// the menus with the operator's rights. The three parameter files come from the server over the
     /// file port and are loaded with the heads [AcctObj] and [TransAttribute] of s_interface.ini.
     /// </summary>
@@ -81,6 +82,25 @@ namespace Login
             {
                 return false;
             }
+            // 代理业务子账号 (the agency screens' "substituteAcct"), when the reply names the file.
+            string subName = Text(reply, "/ap/Cmp/SubAcctFileName");
+            string subFile = subName == "" ? null : Fetch(trans, subName);
+            if (subName != "" && subFile == null)
+            {
+                return false;
+            }
+            // Further DataPool objects ("key:file|" each, e.g. "ForeignBank"), loaded with the head [key].
+            System.Collections.Generic.List<string[]> poolFiles = new System.Collections.Generic.List<string[]>();
+            foreach (string item in Text(reply, "/ap/Cmp/PoolFileNames").Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] keyFile = item.Split(new[] { ':' }, 2);
+                string local = Fetch(trans, keyFile[1]);
+                if (local == null)
+                {
+                    return false;
+                }
+                poolFiles.Add(new[] { keyFile[0], local });
+            }
 
             Clear();
             DataPool.DataPool pool = DataPool.DataPool.Instance;
@@ -107,7 +127,15 @@ namespace Login
             loader.AddAcctFileObj(acctFile, "AcctObj", "AcctObj");
             loader.AddAcctFileObj(acctFile, "AcctAuthObj", "AcctObj");
             loader.AddAcctFileObj(acctFile, "AcctGroupObj", "AcctObj");
+            if (subFile != null)
+            {
+                loader.AddAcctFileObj(subFile, "substituteAcct", "substituteAcct");
+            }
             loader.AddFileObj(transFile, "TransAttribute", "TransAttribute");
+            foreach (string[] keyFile in poolFiles)
+            {
+                loader.AddFileObj(keyFile[1], keyFile[0], keyFile[0]);
+            }
             csDictQuery dict = new csDictQuery();
             dict.initialDict(dictFile, 3);
             pool.SetDatabyKey("DictDataObj", dict);
@@ -152,7 +180,12 @@ namespace Login
         private static void Clear()
         {
             FormMainInfo.Instance.CloseAllForm(new string[0]);
-            DataPool.DataPool.Instance.ClearDataPool();
+            // The frame's own entries (the loader "Pub", the help "help") outlive a session.
+            DataPool.DataPool pool = DataPool.DataPool.Instance;
+            object pub = pool.GetDatabyKey("Pub"), help = pool.GetDatabyKey("help");
+            pool.ClearDataPool();
+            pool.SetDatabyKey("Pub", pub);
+            pool.SetDatabyKey("help", help);
             pubICT.ClientData ict = pubICT.ClientData.Instance;
             ict.CORPNO = ict.OPNO = ict.AUTHNO = null;
         }

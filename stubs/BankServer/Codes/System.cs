@@ -52,6 +52,8 @@ namespace BankServer.Codes
                 a.Prov, a.AccNo, a.Type, a.Cur, a.Name, a.GroupNo, a.GroupName, a.OptLevel, "0",
                 a.IsPooling ? "1" : "0", a.OpenBank }).ToList();
             t.Rep.Set("/ap/Cmp/AcctFileName", t.PutFile("AcctObj", Reply.Mfs(accts, "\r\n"), false));
+            // 代理业务子账号 (the client's substituteAcct list, HEAD of [substituteAcct]; Codes/Agency.cs).
+            t.Rep.Set("/ap/Cmp/SubAcctFileName", t.PutFile("substituteAcct", Reply.Mfs(AgencyCodes.SubstituteAccounts(t), "\r\n"), false));
 
             StringBuilder dict = new StringBuilder();
             foreach (KeyValuePair<int, List<KeyValuePair<string, string>>> d in t.Bank.Dicts)
@@ -64,6 +66,19 @@ namespace BankServer.Codes
             List<string[]> trans = t.Bank.TransAttrs.Select(a => new[] {
                 a.Code, a.Name, a.BatchFlag, a.ReportName, a.Mask, a.OptLevel, a.GathType, a.AccType, a.GroupFlag }).ToList();
             t.Rep.Set("/ap/Cmp/TransFileName", t.PutFile("TransAttribute", Reply.Mfs(trans, "\r\n"), false));
+            // 操作员与账簿 (the operator screens' lists, Codes/Operators.cs)
+            OperatorCodes.LoginFiles(t);
+
+            // Further DataPool objects (e.g. 014's "ForeignBank"): each <poolfile key=".." corp="..">
+            // of the seed for this corporation as a file of its <row>s, named in
+            // /ap/Cmp/PoolFileNames as "key:file|"; the client loads it with the head [key].
+            StringBuilder pool = new StringBuilder();
+            foreach (System.Xml.XmlElement f in t.Bank.Seed.SelectNodes("poolfile[@corp='" + t.Corp.No + "']"))
+            {
+                string rows = string.Concat(f.SelectNodes("row").Cast<System.Xml.XmlElement>().Select(r => r.InnerText.Trim() + "\r\n"));
+                pool.Append(f.GetAttribute("key")).Append(':').Append(t.PutFile(f.GetAttribute("key"), rows, false)).Append('|');
+            }
+            t.Rep.Set("/ap/Cmp/PoolFileNames", pool.ToString());
             t.Rep.Set("/ap/RespInfo", "登录成功");
         }
 

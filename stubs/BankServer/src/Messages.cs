@@ -31,6 +31,15 @@ namespace BankServer
             }
         }
 
+        /// <summary>The texts of every node at an /ap/... path (a node some forms send twice), trimmed, in order.</summary>
+        public List<string> All(string path)
+        {
+            List<string> list = new List<string>();
+            foreach (XmlNode n in doc.SelectNodes(path))
+                list.Add(n.InnerText.Trim());
+            return list;
+        }
+
         /// <summary>交易码: /ap/CCTransCode, else /ap/TransCode.</summary>
         public string Code
         {

@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using CLReadDetailDatabase;
+using MsgInfoClass;
+using Xunit;
+
+namespace ClientTests
+{
+    /// <summary>
+    /// Bank notices (CQLC01): started by the client after the login, kept in the local notice
+    /// table and shown in 028's slide-up window.
+    /// </summary>
+    [Collection("client")]
+    public class NoticeTests
+    {
+        private readonly ClientFixture client;
+
+        public NoticeTests(ClientFixture client)
+        {
+            this.client = client;
+        }
+
+        [Fact]
+        public void NoticesOfTheServerPopUpAfterTheLoginAndAreKeptLocally()
+        {
+            FrmMsgInfo popup = null;
+            for (int i = 0; i < 200 && popup == null; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+                popup = Application.OpenForms.OfType<FrmMsgInfo>().FirstOrDefault();
+            }
+            Assert.NotNull(popup);
+            // The popup runs its own message loop on the notice thread.
+            string shown = (string)popup.Invoke(new Func<string>(() => Ui.Field<Label>(popup, "lblCount").Text + "|" + Ui.Field<Label>(popup, "lblTitle").Text));
+            popup.Invoke(new Action(popup.Close));
+
+            CSReadDetailDatabase db = new CSReadDetailDatabase();
+            db.init(CSReadDetailDatabase.DataBaseType.AccNoteInfo);
+            System.Data.DataTable stored = db.GetSelectedData("select * from tbNoticeDetail where CorpNo='" + ClientFixture.CorpNo + "'");
+            string[] titles = stored.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["NoticeTitle"]).ToArray();
+            Assert.Contains("授信额度到期提示", titles);
+            Assert.Contains("系统升级通知", titles);
+            Assert.Contains(titles.Length.ToString(), shown);
+            Assert.Contains(shown.Split('|')[1], titles);
+        }
+    }
+}
