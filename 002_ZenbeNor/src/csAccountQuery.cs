@@ -90,7 +90,7 @@ namespace ZenbeNor
 			
 			// Values are pasted into the filter unescaped; a quote inside ProCode or AccNo breaks
 			// the DataTable expression.
-			strFilter=" ProCode = '"+ProCode+"' and AccNo = '"+AccNo+"'";
+			strFilter=" Prov = '"+ProCode+"' and AccNo = '"+AccNo+"'";
 
 			try
 			{
@@ -102,9 +102,9 @@ namespace ZenbeNor
 				}
 
 				DataPoolObj = DataPool.DataPool.Instance;
-				objData = DataPoolObj.GetDatabyKey("GroupObj");
+				objData = DataPoolObj.GetDatabyKey("AcctGroupObj");
 				DataImportOBJ = (csDataImport)objData;
-				// The group number comes from the first row of the "GroupObj" pool object that
+				// The group number comes from the first row of the "AcctGroupObj" pool object that
 				// matches ProCode and AccNo, and is then used to narrow this object's rows.
 				indexNo = DataImportOBJ.getIndexByFilterStr(strFilter);
 				sGroupNo = DataImportOBJ.GetFieldByNames("GroupNo", indexNo);

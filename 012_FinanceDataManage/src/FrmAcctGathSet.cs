@@ -122,8 +122,8 @@ namespace FinanceDataManage
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(AcctStr, csAccountQuery.dataID.Money), InsertModeType.SingleNode_OutErr);
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(AcctStr, csAccountQuery.dataID.prov), InsertModeType.SingleNode_OutErr);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_DBACCNAME, Account.GetSubItem(AcctStr, csAccountQuery.dataID.AcctName), InsertModeType.SingleNode_OutErr);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_LOWLIMIT, tbxTopNum.Text, InsertModeType.SingleNode_OutErr);
-            OperXmlObj.insertXmlNode(pubGlobDef._CORP_HIGHLIMIT, tbxButtomNum.Text, InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_LOWLIMIT, tbxButtomNum.Text, InsertModeType.SingleNode_OutErr);
+            OperXmlObj.insertXmlNode(pubGlobDef._CORP_HIGHLIMIT, tbxTopNum.Text, InsertModeType.SingleNode_OutErr);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_UPRATE, tbxUpRate.Text, InsertModeType.SingleNode_OutErr);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_DOWNRATE, tbxDownRate.Text, InsertModeType.SingleNode_OutErr);
             OperXmlObj.insertXmlNode(pubGlobDef._CORP_UPACTDATE, "", InsertModeType.SingleNode_OutErr);
@@ -186,8 +186,8 @@ namespace FinanceDataManage
                 // Loading the editable fields with the current values means an unchanged field is
                 // resent with its existing value on the next modify.
                 tbxUpRate.Text = OperXmlObj.getXmlNodeText(pubGlobDef._CORP_UPRATE);
-                tbxButtomNum.Text = OperXmlObj.getXmlNodeText(pubGlobDef._CORP_HIGHLIMIT);
-                tbxTopNum.Text = OperXmlObj.getXmlNodeText(pubGlobDef._CORP_LOWLIMIT);
+                tbxButtomNum.Text = OperXmlObj.getXmlNodeText(pubGlobDef._CORP_LOWLIMIT);
+                tbxTopNum.Text = OperXmlObj.getXmlNodeText(pubGlobDef._CORP_HIGHLIMIT);
                 tbxDownRate.Text = OperXmlObj.getXmlNodeText(pubGlobDef._CORP_DOWNRATE);
                 return true;
             }

@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using ElbeMex;
 using ZenbeNor;
 using PubControl;
+using pubField;
+using DalmeLia;
 
 namespace FinanceDataManage
 {
@@ -54,7 +56,29 @@ namespace FinanceDataManage
             var no = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Acct);
             var cur = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.Money);
             var prov = Account.GetSubItem(this.cmbDbAcct.Text, csAccountQuery.dataID.prov);
-            return base.MakePackage();
+            base.MakePackage();
+            OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMRA00");
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, prov);
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, no);
+            OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, cur);
+            OperXmlObj.updateXmlNode(pubGlobDef._CORP_SGLCASHLMT, edtSinCash.Value.ToString());
+            OperXmlObj.updateXmlNode(pubGlobDef._CORP_SGLPAYLMT, edtSinPay.Value.ToString());
+            OperXmlObj.updateXmlNode(pubGlobDef._CORP_DAYCASHLMT, edtDayCash.Value.ToString());
+            OperXmlObj.updateXmlNode(pubGlobDef._CORP_DAYPAYLMT, edtDayPay.Value.ToString());
+            OperXmlObj.updateXmlNode(pubGlobDef._CORP_MONCASHLMT, edtMonthCash.Value.ToString());
+            OperXmlObj.updateXmlNode(pubGlobDef._CORP_MONPAYLMT, edtMonthPay.Value.ToString());
+            return true;
+        }
+
+        protected override bool ShowRecvMsg()
+        {
+            PubDialog.ShowDlgForm("支付限额设置成功", pubDlgInfo.mt_Information, 0);
+            return true;
+        }
+
+        private void FrmAddPayLimit_Load(object sender, System.EventArgs e)
+        {
+            Init();
         }
 
         //校验
@@ -338,6 +362,7 @@ namespace FinanceDataManage
             this.AutoScroll = false;
             this.ClientSize = new System.Drawing.Size(855, 457);
             this.Name = "FrmAddPayLimit";
+            this.Load += new System.EventHandler(this.FrmAddPayLimit_Load);
             this.groupPanel1.ResumeLayout(false);
             this.groupPanel1.PerformLayout();
             this.ribbonClient.ResumeLayout(false);

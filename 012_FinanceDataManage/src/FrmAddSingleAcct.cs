@@ -101,8 +101,33 @@ namespace FinanceDataManage
             // it and save it to its local file.
             this.CrAccSet = (ZenbeNor.csDataImport)this.DataPoolObj.GetDatabyKey("AcctSetObj");
             if (this.CrAccSet == null)
+                this.CrAccSet = LoadAcctSet();
+            if (this.CrAccSet == null)
             {
                 PubDialog.ShowDlgForm("系统异常！", pubDlgInfo.mt_Information, "加载指定收款方数据对象失败！", 0);
+            }
+        }
+
+        /// <summary>
+        /// 指定收款方列表: the payee list kept in the local file DataPath\AcctSetObj.txt (one record
+        /// per line, the fields AddCrAccData writes), put in the data pool on first use; null when
+        /// the file cannot be read.
+        /// </summary>
+        public static ZenbeNor.csDataImport LoadAcctSet()
+        {
+            try
+            {
+                ZenbeNor.csDataImport AcctSet = new ZenbeNor.csDataImport();
+                AcctSet.LoadHeadStr("CorpNo|Prov|AccNo|Cur|CrAccType|CrProv|CrAccNo|CrCur|CrAccName|CrBkNo|CrBkName|PostScript|");
+                AcctSet.LocalFileName = pubDataPath.DataPath + "AcctSetObj.txt";
+                if (System.IO.File.Exists(AcctSet.LocalFileName))
+                    AcctSet.LoadFile(AcctSet.LocalFileName, System.IO.File.ReadAllLines(AcctSet.LocalFileName).Length);
+                DataPool.DataPool.Instance.SetDatabyKey("AcctSetObj", AcctSet);
+                return AcctSet;
+            }
+            catch (Exception)
+            {
+                return null;
             }
         }
 

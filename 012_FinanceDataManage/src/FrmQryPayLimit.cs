@@ -12,14 +12,14 @@ namespace FinanceDataManage
         public FrmQryPayLimit()
         {
             InitializeComponent();
+            TransCode = "CQRA03";
         }
 
         protected override bool MakePackage()
         {
             base.MakePackage();
-            // Must follow base.MakePackage so the empty transaction code replaces any value the
-            // base wrote.
-            OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "");
+            OperXmlObj.updateXmlNode(pubGlobDef._CORP_STARTDATE, txtStartDate.Value.ToString("yyyyMMdd"));
+            OperXmlObj.updateXmlNode(pubGlobDef._CORP_ENDDATE, txtEndDate.Value.ToString("yyyyMMdd"));
             return true;
         }
 

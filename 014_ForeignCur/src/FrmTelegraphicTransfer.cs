@@ -323,13 +323,15 @@ namespace ForeignCur
             pFrm.btnEdit.Visible = false;
             pFrm.btnConfirm.Visible = true;
             pFrm.ShowDialog();
-            textBoxX6.Text = pFrm.SubBankName;
-            txtAgtCrSwift.Text = pFrm.SubSwiftNo;
-            textBoxX2.Text = pFrm.SubBankABANo;
-            txtCrBankName.Text = pFrm.BankName;
+            // The book keeps the clearing bank in BankName/SwiftNo/BankABANO and the payee's own
+            // bank in SubBankName/SubSwiftNo/SubBankABANo (as FrmPubRemitCrAcct writes them).
+            textBoxX6.Text = pFrm.BankName;
+            txtAgtCrSwift.Text = pFrm.SwiftNo;
+            textBoxX2.Text = pFrm.BankABANO;
+            txtCrBankName.Text = pFrm.SubBankName;
             txtCrBankAddr.Text = pFrm.BankAddr;
-            txtCrSwift.Text = pFrm.SwiftNo;
-            textBoxX3.Text = pFrm.BankABANO;
+            txtCrSwift.Text = pFrm.SubSwiftNo;
+            textBoxX3.Text = pFrm.SubBankABANo;
             txtCrAcctNo.Text = pFrm.AccNo;
             txtName.Text = pFrm.TradeName;
             // The nation is set by dictionary key, not by display text.

@@ -551,7 +551,7 @@ namespace FundSettle
             cmbDbAcct.AcctType = "1";
             cmbDbAcct.CurType = "01";
             cmbDbAcct.FillData();
-            FriendAcctobj = (csDataImport)DataPoolObj.GetDatabyKey("AccountFriend");
+            FriendAcctobj = FrmPubCrAcct.LoadAccountFriend();
         }
 
         #region  检验数据合法性

@@ -49,7 +49,7 @@ namespace FundSettle
             
                
             // Going back discards what has been entered, so the operator must confirm first.
-            if (PubDialog.ShowDlgForm("确定要到上一页吗？当前页录入数据不能保存", pubDlgInfo.mt_Confirmation, 0) != DialogResult.OK)
+            if (PubDialog.ShowDlgForm("确定要到上一页吗？当前页录入数据不能保存", pubDlgInfo.mt_Confirmation, 3) != DialogResult.OK)
             {
                 return;
             }
@@ -80,8 +80,8 @@ namespace FundSettle
                 chkUgency.Visible = false;
                 labelX8.Visible = false;
 
-                FriendAcctobj = (csDataImport)DataPoolObj.GetDatabyKey("AccountFriend");
-                FundPurposeObj = (csDataImport)DataPoolObj.GetDatabyKey("FundPurpose");
+                FriendAcctobj = FrmPubCrAcct.LoadAccountFriend();
+                FundPurposeObj = LoadFundPurpose();
                 LoadPurpose();
                 if (this.cmbDbAcct.Items.Count > 0)
                 {
@@ -286,7 +286,7 @@ namespace FundSettle
                 // go ahead.
                 if (txtBandNo.Text.Trim() == "" || txtBandNo.Text.Trim().Length != 12)
                 {
-                    if (PubDialog.ShowDlgForm("开户行行号未输或位数不正确，输入正确的开户行行号能够实时转账，此时提交会转到柜台手工处理，您确认提交吗", pubDlgInfo.mt_Confirmation, 0) == DialogResult.Cancel)
+                    if (PubDialog.ShowDlgForm("开户行行号未输或位数不正确，输入正确的开户行行号能够实时转账，此时提交会转到柜台手工处理，您确认提交吗", pubDlgInfo.mt_Confirmation, 3) == DialogResult.Cancel)
                     {
                         return false;
 
@@ -335,7 +335,7 @@ namespace FundSettle
                      
             // The final confirmation comes after every field check. Cancelling it stops the
             // submit, the same as a failed check.
-            if (PubDialog.ShowDlgForm("是否提交?", pubDlgInfo.mt_Confirmation, 0) == DialogResult.Cancel)
+            if (PubDialog.ShowDlgForm("是否提交?", pubDlgInfo.mt_Confirmation, 3) == DialogResult.Cancel)
                 return false;
             return true;
         }
@@ -381,6 +381,26 @@ namespace FundSettle
             FriendAcctobj.SaveToFile(FriendAcctobj.LocalFileName, false);
 
             return true;
+        }
+
+        /// <summary>
+        /// The payment purposes used before (DataPool "FundPurpose"), loaded from their local file
+        /// (DataPath\FundPurpose.txt, lines "PurposeNo|PurposeName|") the first time; a missing file
+        /// gives an empty list.
+        /// </summary>
+        private static csDataImport LoadFundPurpose()
+        {
+            DataPool.DataPool pool = DataPool.DataPool.Instance;
+            csDataImport purposes = pool.GetDatabyKey("FundPurpose") as csDataImport;
+            if (purposes != null)
+                return purposes;
+            purposes = new csDataImport();
+            purposes.LoadHeadStr("PurposeNo|PurposeName|");
+            purposes.LocalFileName = pubDataPath.DataPath + "FundPurpose.txt";
+            if (System.IO.File.Exists(purposes.LocalFileName))
+                purposes.LoadFile(purposes.LocalFileName, System.IO.File.ReadAllLines(purposes.LocalFileName).Length);
+            pool.SetDatabyKey("FundPurpose", purposes);
+            return purposes;
         }
 
         private void LoadPurpose()
@@ -484,7 +504,7 @@ namespace FundSettle
                 this.TQryOnly.Submit();
                 if (!showOnlyMessage())
                 {
-                    if (PubDialog.ShowDlgForm("当日已提交给银行的交易中存在一笔相同的收付款方账号及金额，提交这笔有可能会重复付款，您确认提交吗！", pubDlgInfo.mt_Confirmation, 0) != DialogResult.OK)
+                    if (PubDialog.ShowDlgForm("当日已提交给银行的交易中存在一笔相同的收付款方账号及金额，提交这笔有可能会重复付款，您确认提交吗！", pubDlgInfo.mt_Confirmation, 3) != DialogResult.OK)
                     {
                         
                         return;

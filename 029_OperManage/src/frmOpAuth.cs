@@ -655,7 +655,7 @@ namespace OperManage
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMLO02");
             OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
-            OperXmlObj.insertXmlNode(pubGlobDef._FileFlag, "1", OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.updateXmlNode(pubGlobDef._FileFlag, "1");
             OperXmlObj.insertXmlNode(pubGlobDef._CMP_MANAGERFLAG, "A", OperClass.InsertModeType.EnableDouble);
             // The account list is sent as a file. BATCHFILENAME names the file that SetOpAcctAuth
             // has just written.
@@ -678,7 +678,7 @@ namespace OperManage
             MakePackage();
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CMLO03");
             OperXmlObj.insertXmlNode(pubGlobDef._CME_OPNO, OpNo, OperClass.InsertModeType.EnableDouble);
-            OperXmlObj.insertXmlNode(pubGlobDef._FileFlag, "1", OperClass.InsertModeType.EnableDouble);
+            OperXmlObj.updateXmlNode(pubGlobDef._FileFlag, "1");
             string FileName = cmbDbAcct.Text;
             // The combo text "ProvName-AccNo-CurName,AccName" is cut at ',' and then at '-',
             // giving province, account number and currency.

@@ -82,6 +82,8 @@ namespace SerialQuery
             DataImportDefault = new ZenbeNor.csDataImport();
 
             CsDataImportObj = DataImportDefault;
+            // A state query before switched the code to CQRT04, whose columns would read this reply.
+            TransCode = "CQLT06";
             //清空网格
             lstRecv.ClearRows();
 
@@ -143,8 +145,7 @@ namespace SerialQuery
         /// </summary>
         private void QryErrorTranState()
         {
-            // Switching TransCode here is not undone, so Init must run again before the form's
-            // code is back to CQLT06.
+            // The list query (btnSubmit_Click) sets the code back to CQLT06.
             TransCode = "CQRT04";
             // The detail query reuses the base Submit pipeline by swapping in these delegates; the
             // list query goes through SubmitTrans and the MakePackage override instead.

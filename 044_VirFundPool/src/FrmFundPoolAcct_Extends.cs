@@ -16,9 +16,9 @@ namespace VirFundPool
 
         public override void Init()
         {
-            // Cleared before base.Init so the shared query setup runs with an empty transaction
-            // code.
-            TransCode = "";
+            // Set before base.Init so the shared query setup (account list, grid) uses this code:
+            // the pool account properties query.
+            TransCode = pubField.interFaceDef.CQRA12;
             base.Init();
 
         }

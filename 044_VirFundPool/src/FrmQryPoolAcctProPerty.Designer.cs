@@ -147,6 +147,7 @@ namespace VirFundPool
             this.Name = "FrmQryPoolAcctProPerty";
             this.TabText = "查询资金池子账户余额";
             this.Text = "查询资金池子账户余额";
+            this.Load += new System.EventHandler(this.FrmQryPoolAcctProPerty_Load);
             this.GroupPannel.ResumeLayout(false);
             this.GroupPannel.PerformLayout();
             this.groupPanel2.ResumeLayout(false);

@@ -29,6 +29,11 @@ namespace VirFundPool
             base.Init();
         }
 
+        private void FrmQryPoolAcctProPerty_Load(object sender, System.EventArgs e)
+        {
+            Init();
+        }
+
         #endregion
     }
 }

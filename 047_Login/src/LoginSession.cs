@@ -132,6 +132,10 @@ namespace Login
                 loader.AddAcctFileObj(subFile, "substituteAcct", "substituteAcct");
             }
             loader.AddFileObj(transFile, "TransAttribute", "TransAttribute");
+            // 本地维护的收款方与资金用途列表 (payee list "AccountFriend", payment purposes "FundPurpose"):
+            // the operator's own files in DataPath, made empty the first time; the payment screens add to them.
+            loader.AddFileObj(Globals.DataPath + "\\AccountFriend." + corpNo + "_" + opNo, "AccountFriend", "AccountFriend", true);
+            loader.AddFileObj(Globals.DataPath + "\\FundPurpose." + corpNo + "_" + opNo, "FundPurpose", "FundPurpose", true);
             foreach (string[] keyFile in poolFiles)
             {
                 loader.AddFileObj(keyFile[1], keyFile[0], keyFile[0]);

@@ -70,6 +70,21 @@ namespace ClientTests
                     Assert.Equal(decimal.Parse(Rows(screen).GetFieldByNames("Bal", i - 1).Trim()) + change, decimal.Parse(Rows(screen).GetFieldByNames("Bal", i).Trim()));
                 }
                 Assert.Equal("总计 " + grid.Rows.Count + " 条", Ui.Field<LabelX>(screen, "labelXNum").Text);
+
+                // 导出: the result goes to a workbook file through 021's Export.
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "detail-" + Guid.NewGuid().ToString("N") + ".xls");
+                Ui.When<FrmPubExport>(f =>
+                {
+                    Ui.Field<Control>(f, "txtFileName").Text = file;
+                    // "导出完成，是否要查看该文件": no.
+                    Ui.When<FrmDialog>(d => { d.DialogResult = DialogResult.Cancel; d.Close(); });
+                    Ui.Click(Ui.Field<Control>(f, "btnOk"));
+                });
+                Ui.Click(Ui.Field<Control>(screen, "btnImport"));
+                string written = System.IO.File.ReadAllText(file);
+                System.IO.File.Delete(file);
+                Assert.Contains("活期转定期", written);
+                Assert.Contains("2000000", written);
             }
             finally
             {

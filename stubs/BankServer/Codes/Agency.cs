@@ -226,11 +226,12 @@ namespace BankServer.Codes
             string rest = header.Substring(6 + 8 + 8);
             if (!rest.StartsWith("D99" + sa.Acc94))
                 return false;
-            string[] parts = rest.Substring(3 + sa.Acc94.Length).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            rest = rest.Substring(3 + sa.Acc94.Length);
             decimal total;
             int count;
-            return parts.Length >= 2 && Money(parts[0], out total) && total == items.Sum(i => i.Amt)
-                && int.TryParse(parts[1], out count) && count == items.Count;
+            // total right-aligned in 18, count in 6, then the remark and "|".
+            return rest.Length >= 24 && Money(rest.Substring(0, 18).Trim(), out total) && total == items.Sum(i => i.Amt)
+                && int.TryParse(rest.Substring(18, 6).Trim(), out count) && count == items.Count;
         }
 
         /// <summary>
@@ -436,7 +437,7 @@ namespace BankServer.Codes
                 t.Rep.Fail("E305", "批量文件未上传", name);
                 return false;
             }
-            lines = enc.GetString(data).Split(new[] { "\r\n", "\n" }, StringSplitOptions.None)
+            lines = enc.GetString(data).TrimStart('\uFEFF').Split(new[] { "\r\n", "\n" }, StringSplitOptions.None)
                 .Where(l => l.Trim() != "").ToArray();
             if (lines.Count(l => !l.StartsWith("999999")) == 0)
             {

@@ -1,25 +1,19 @@
 // Stand-in for the bank's server: operator maintenance (029_OperManage): an operator's menu rights
 // (CQLO01/CMLO01, the rights the login CQLO00 then gives), review settings (CQLO06/CMLO07), accounts
-// (CQLO02/CMLO02), ledgers (CQLO03/CMLO03) and initial password (CMLO04). Rights, accounts and
-// passwords live on the Operator objects; the rest is built per Bank from the seed's <opmanage>
-// elements and kept here.
+// (CQLO02/CMLO02), ledgers (CQLO03/CMLO03; the ledgers of Codes/Ledgers.cs) and initial password
+// (CMLO04). Rights, accounts and passwords live on the Operator objects; the rest is built per Bank
+// from the seed's <opmanage> elements and kept here.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Xml;
+using Ledger = BankServer.Codes.LedgerCodes.Ledger;
 
 namespace BankServer.Codes
 {
     public static class OperatorCodes
     {
-        /// <summary>账簿: a sub-ledger of an account.</summary>
-        class Ledger
-        {
-            public Account Account;
-            public string LogAccNo, Name, GroupNo, GroupName;
-        }
-
         /// <summary>复核设置: business types (dict 174) and whether to constrain by type / by account.</summary>
         class Check
         {
@@ -29,8 +23,8 @@ namespace BankServer.Codes
 
         class State
         {
-            public List<Ledger> Ledgers = new List<Ledger>();
-            public Dictionary<Operator, List<Ledger>> OpLedgers = new Dictionary<Operator, List<Ledger>>();
+            /// <summary>账簿权限: per operator and account the ledgers set; an account not here gives all its ledgers.</summary>
+            public Dictionary<Operator, Dictionary<Account, List<Ledger>>> OpLedgers = new Dictionary<Operator, Dictionary<Account, List<Ledger>>>();
             public Dictionary<Operator, Check> Checks = new Dictionary<Operator, Check>();
             /// <summary>The initial password the bank issued (seed operator@initpwd).</summary>
             public Dictionary<Operator, string> InitPwd = new Dictionary<Operator, string>();
@@ -59,20 +53,14 @@ namespace BankServer.Codes
                 Corp corp = bank.FindCorp(m.GetAttribute("corp"));
                 if (corp == null)
                     continue;
-                foreach (XmlElement e in m.SelectNodes("ledger"))
-                {
-                    s.Ledgers.Add(new Ledger
-                    {
-                        Account = Bank.FindAccount(corp, e.GetAttribute("prov"), e.GetAttribute("accno"), e.GetAttribute("cur")),
-                        LogAccNo = e.GetAttribute("logaccno"), Name = e.GetAttribute("name"),
-                        GroupNo = e.GetAttribute("groupno"), GroupName = e.GetAttribute("groupname")
-                    });
-                }
                 foreach (XmlElement e in m.SelectNodes("oplogacct"))
                 {
-                    Operator op = corp.FindOperator(e.GetAttribute("op"));
-                    LedgersOf(s, op).Add(s.Ledgers.First(l => l.Account.Corp == corp && l.Account.AccNo == e.GetAttribute("accno")
-                        && l.LogAccNo == e.GetAttribute("logaccno")));
+                    Ledger l = LedgerCodes.All(bank).First(x => x.Acct.Corp == corp && x.Acct.AccNo == e.GetAttribute("accno")
+                        && x.LogAccNo == e.GetAttribute("logaccno"));
+                    Dictionary<Account, List<Ledger>> set = SetOf(s, corp.FindOperator(e.GetAttribute("op")));
+                    if (!set.ContainsKey(l.Acct))
+                        set[l.Acct] = new List<Ledger>();
+                    set[l.Acct].Add(l);
                 }
                 foreach (XmlElement e in m.SelectNodes("opcheck"))
                 {
@@ -86,18 +74,19 @@ namespace BankServer.Codes
         }
 
         /// <summary>
-        /// The login's operator files (called from CQLO00): /ap/Cmp/OperFileName, the corporation's
-        /// operators (lines OpNo|OpName|, head [CorpOperObj]), and /ap/Cmp/LogAcctFileName, the
-        /// ledgers of its accounts (lines Prov|AccNo|Cur|LogAccNo|LogAccName|GroupNo|GroupName|,
-        /// head [LogAcctObj]); the operator screens list from them.
+        /// The login's operator files (called from CQLO00, added to /ap/Cmp/PoolFileNames): the
+        /// corporation's operators "CorpOperObj" (lines OpNo|OpName|) and the ledgers of its
+        /// accounts "LogAcctObj" (lines Prov|AccNo|Cur|LogAccNo|LogAccName|GroupNo|GroupName|); the
+        /// operator screens list from them.
         /// </summary>
         public static void LoginFiles(Trans t)
         {
             List<string[]> ops = t.Corp.Operators.Select(o => new[] { o.No, o.Name }).ToList();
-            t.Rep.Set("/ap/Cmp/OperFileName", t.PutFile("CorpOperObj", Reply.Mfs(ops, "\r\n"), false));
-            List<string[]> ledgers = Of(t.Bank).Ledgers.Where(l => l.Account.Corp == t.Corp).Select(l => new[] {
-                l.Account.Prov, l.Account.AccNo, l.Account.Cur, l.LogAccNo, l.Name, l.GroupNo, l.GroupName }).ToList();
-            t.Rep.Set("/ap/Cmp/LogAcctFileName", t.PutFile("LogAcctObj", Reply.Mfs(ledgers, "\r\n"), false));
+            string files = "CorpOperObj:" + t.PutFile("CorpOperObj", Reply.Mfs(ops, "\r\n"), false) + "|";
+            List<string[]> ledgers = LedgerCodes.All(t.Bank).Where(l => l.Acct.Corp == t.Corp).Select(l => new[] {
+                l.Acct.Prov, l.Acct.AccNo, l.Acct.Cur, l.LogAccNo, l.Name, l.GroupNo, l.GroupName }).ToList();
+            files += "LogAcctObj:" + t.PutFile("LogAcctObj", Reply.Mfs(ledgers, "\r\n"), false) + "|";
+            t.Rep.Set("/ap/Cmp/PoolFileNames", t.Rep.Get("/ap/Cmp/PoolFileNames") + files);
         }
 
         #region 菜单权限
@@ -232,7 +221,9 @@ namespace BankServer.Codes
                 accNos.Add(a.AccNo);
             }
             op.AccNos = accNos.Distinct().ToList();
-            LedgersOf(Of(t.Bank), op).RemoveAll(l => !op.AccNos.Contains(l.Account.AccNo));
+            Dictionary<Account, List<Ledger>> set = SetOf(Of(t.Bank), op);
+            foreach (Account gone in set.Keys.Where(a => !op.AccNos.Contains(a.AccNo)).ToList())
+                set.Remove(gone);
             t.Rep.Set("/ap/RespInfo", "操作员账户权限设置成功");
         }
         #endregion
@@ -248,8 +239,8 @@ namespace BankServer.Codes
             Operator op = Target(t, AuthMenu);
             if (op == null)
                 return;
-            t.Rows(LedgersOf(Of(t.Bank), op).Select(l => new[] {
-                t.Corp.No, op.No, l.Account.Prov, l.Account.AccNo, l.Account.Cur, l.LogAccNo, l.GroupNo, l.GroupName, l.Name }).ToList(), true);
+            t.Rows(Ledgers(t.Bank, op).Select(l => new[] {
+                t.Corp.No, op.No, l.Acct.Prov, l.Acct.AccNo, l.Acct.Cur, l.LogAccNo, l.GroupNo, l.GroupName, l.Name }).ToList(), true);
         }
 
         /// <summary>
@@ -281,7 +272,7 @@ namespace BankServer.Codes
             foreach (string[] f in lines)
             {
                 Ledger l = f.Length < 6 || f[0] != t.Corp.No || f[1] != op.No || f[3] != a.AccNo ? null
-                    : s.Ledgers.FirstOrDefault(x => x.Account == a && x.LogAccNo == f[5]);
+                    : LedgerCodes.All(t.Bank).FirstOrDefault(x => x.Acct == a && x.LogAccNo == f[5]);
                 if (l == null)
                 {
                     t.Rep.Fail("E404", "账簿不存在", string.Join("|", f));
@@ -289,9 +280,7 @@ namespace BankServer.Codes
                 }
                 chosen.Add(l);
             }
-            List<Ledger> mine = LedgersOf(s, op);
-            mine.RemoveAll(l => l.Account == a);
-            mine.AddRange(chosen.Distinct());
+            SetOf(s, op)[a] = chosen.Distinct().ToList();
             t.Rep.Set("/ap/RespInfo", "操作员账簿权限设置成功");
         }
         #endregion
@@ -364,12 +353,23 @@ namespace BankServer.Codes
             return true;
         }
 
-        static List<Ledger> LedgersOf(State s, Operator op)
+        /// <summary>
+        /// The ledgers an operator may use: of each of its accounts the ledgers set by CMLO03 (or
+        /// the seed), all of the account's ledgers when none were set.
+        /// </summary>
+        public static IEnumerable<Ledger> Ledgers(Bank bank, Operator op)
         {
-            List<Ledger> list;
-            if (!s.OpLedgers.TryGetValue(op, out list))
-                s.OpLedgers[op] = list = new List<Ledger>();
-            return list;
+            Dictionary<Account, List<Ledger>> set = SetOf(Of(bank), op);
+            List<Account> accts = op.Accounts.ToList();
+            return LedgerCodes.All(bank).Where(l => accts.Contains(l.Acct) && (!set.ContainsKey(l.Acct) || set[l.Acct].Contains(l)));
+        }
+
+        static Dictionary<Account, List<Ledger>> SetOf(State s, Operator op)
+        {
+            Dictionary<Account, List<Ledger>> set;
+            if (!s.OpLedgers.TryGetValue(op, out set))
+                s.OpLedgers[op] = set = new Dictionary<Account, List<Ledger>>();
+            return set;
         }
 
         static List<string> Ids(string s)

@@ -66,8 +66,6 @@ namespace BankServer.Codes
             List<string[]> trans = t.Bank.TransAttrs.Select(a => new[] {
                 a.Code, a.Name, a.BatchFlag, a.ReportName, a.Mask, a.OptLevel, a.GathType, a.AccType, a.GroupFlag }).ToList();
             t.Rep.Set("/ap/Cmp/TransFileName", t.PutFile("TransAttribute", Reply.Mfs(trans, "\r\n"), false));
-            // 操作员与账簿 (the operator screens' lists, Codes/Operators.cs)
-            OperatorCodes.LoginFiles(t);
 
             // Further DataPool objects (e.g. 014's "ForeignBank"): each <poolfile key=".." corp="..">
             // of the seed for this corporation as a file of its <row>s, named in
@@ -78,7 +76,11 @@ namespace BankServer.Codes
                 string rows = string.Concat(f.SelectNodes("row").Cast<System.Xml.XmlElement>().Select(r => r.InnerText.Trim() + "\r\n"));
                 pool.Append(f.GetAttribute("key")).Append(':').Append(t.PutFile(f.GetAttribute("key"), rows, false)).Append('|');
             }
+            // 操作员的账簿 "OperLogAccObj" (the ledger screens' lists, Codes/Ledgers.cs)
+            pool.Append("OperLogAccObj:").Append(LedgerCodes.LoginFile(t)).Append('|');
             t.Rep.Set("/ap/Cmp/PoolFileNames", pool.ToString());
+            // 操作员与账簿 (the operator screens' lists, Codes/Operators.cs)
+            OperatorCodes.LoginFiles(t);
             t.Rep.Set("/ap/RespInfo", "登录成功");
         }
 

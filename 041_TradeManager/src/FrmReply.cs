@@ -1,0 +1,107 @@
+using System;
+using System.Windows.Forms;
+
+namespace TradeManager
+{
+    /// <summary>
+    /// 待回复票据 (menu CFRT52): the drafts whose pending application waits for the chosen
+    /// account's reply, listed with CQRM02 once per reply message type of the reply dialogs. A row
+    /// opens the reply dialog of its application (BusCode) with the draft's fields filled in.
+    /// </summary>
+    public class FrmReply : FrmTicketBase
+    {
+        /// <summary>The reply message types of FrmAcepReply, FrmRecvReply, FrmBackReply, FrmPledgeReply, FrmPlegeRleaseReply, FrmPromiseReply and FrmRecurseAgreeReply.</summary>
+        private static readonly string[] ReplyMsgTyps = { "0029", "0039", "0109", "0189", "0199", "0179", "0239" };
+
+        public FrmReply()
+        {
+            Name = "FrmReply";
+            Text = TabText = groupPanel1.Text = "待回复票据";
+            Load += delegate { Init(); };
+            lstRecv.UcCellClick += lstRecv_UcCellClick;
+        }
+
+        public override void Init()
+        {
+            TransCode = "CQRM02";
+            base.Init();
+        }
+
+        protected override void btnSubmit_Click(object sender, EventArgs e)
+        {
+            CsDataImportObj.Clear(false);
+            foreach (string msgTyp in ReplyMsgTyps)
+            {
+                MsgTyp = msgTyp;
+                if (!SubmitTrans())
+                    break;
+            }
+            lstRecv.ClearRows();
+            lstRecv.UcDataSource = CsDataImportObj.dtIccData;
+            lstRecv.BindDatatoGrid(TransCode);
+        }
+
+        /// <summary>The reply dialog of an application message type (the row's BusCode).</summary>
+        private static ElbeMex.FrmBaseInherit ReplyDialog(string busCode)
+        {
+            switch (busCode)
+            {
+                case "0010": return new FrmAcepReply();
+                case "0030": return new FrmRecvReply();
+                case "0100": return new FrmBackReply();
+                case "0180": return new FrmPledgeReply();
+                case "0190": return new FrmPlegeRleaseReply();
+                case "0170": return new FrmPromiseReply();
+                case "0230": return new FrmRecurseAgreeReply();
+            }
+            return null;
+        }
+
+        private void lstRecv_UcCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            int row = lstRecv.SelectedIndex;
+            if (row < 0)
+                return;
+            ElbeMex.FrmBaseInherit dlg = ReplyDialog(CsDataImportObj.GetFieldByNames("BusCode", row).Trim());
+            if (dlg == null)
+                return;
+            dlg.Load += delegate { Fill(dlg, row); };
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+                btnSubmit_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Fills the dialog from the listed draft: each column into the text box named "txt" +
+        /// column, the replier from the chosen account, and the public fields the dialogs send.
+        /// </summary>
+        private void Fill(Form dlg, int row)
+        {
+            foreach (System.Data.DataColumn col in CsDataImportObj.dtIccData.Columns)
+                SetText(dlg, "txt" + col.ColumnName, CsDataImportObj.GetFieldByNames(col.ColumnName, row).Trim());
+            SetText(dlg, "txtAmt", CsDataImportObj.GetFieldByNames("BillAmt", row).Trim());
+            SetText(dlg, "txtBillType", CsDataImportObj.GetFieldByNames("BillTypNam", row).Trim());
+            SetText(dlg, "txtResAccNo", Account.GetFieldByNames("AccNo", cmbDbAcct.SelectedIndex).Trim());
+            SetText(dlg, "txtResNam", Account.GetFieldByNames("AccName", cmbDbAcct.SelectedIndex).Trim());
+            Control[] prov = dlg.Controls.Find("ucResProv", true);
+            if (prov.Length > 0)
+                ((PubControl.UCcombox)prov[0]).SetDictTextByKey(Account.GetFieldByNames("Prov", cmbDbAcct.SelectedIndex).Trim());
+            SetField(dlg, "BusCode", CsDataImportObj.GetFieldByNames("BusCode", row).Trim());
+            SetField(dlg, "DuePayTyp", CsDataImportObj.GetFieldByNames("DuePayTyp", row).Trim());
+            SetField(dlg, "RecvBk", CsDataImportObj.GetFieldByNames("CpdOpBnk", row).Trim());
+        }
+
+        private static void SetText(Form dlg, string name, string value)
+        {
+            Control[] found = dlg.Controls.Find(name, true);
+            if (found.Length > 0)
+                found[0].Text = value;
+        }
+
+        private static void SetField(Form dlg, string name, string value)
+        {
+            System.Reflection.FieldInfo f = dlg.GetType().GetField(name);
+            if (f != null)
+                f.SetValue(dlg, value);
+        }
+    }
+}

@@ -1,0 +1,267 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DalmeLia;
+using DevComponents.DotNetBar;
+using PubControl;
+using TradeManager;
+using Xunit;
+
+namespace ClientTests
+{
+    /// <summary>
+    /// 041_TradeManager's electronic commercial drafts against the bank-server stand-in: a draft is
+    /// issued, accepted, presented to the payee, received, endorsed, signed and presented for
+    /// payment through the screens, each step moving its status on the server (seeded drafts in
+    /// seed.xml &lt;ecds&gt; serve the single-step tests).
+    /// </summary>
+    [Collection("client")]
+    public class DraftTests
+    {
+        private const string Tab = "电子商业汇票";
+        private const string Hq = "110101040000018", Beijing = "110101040000026", Shanghai = "310101040000034";
+        private readonly ClientFixture client;
+
+        public DraftTests(ClientFixture client)
+        {
+            this.client = client;
+        }
+
+        /// <summary>Answers every dialog with OK while it lives and keeps the texts (balloons too).</summary>
+        private sealed class Dialogs : IDisposable
+        {
+            public readonly List<string> Texts = new List<string>();
+            private readonly Timer timer = new Timer { Interval = 50 };
+
+            public Dialogs()
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                    {
+                        if (f is FrmDialog)
+                        {
+                            Texts.Add(((FrmDialog)f).DlgText);
+                            f.DialogResult = DialogResult.OK;
+                        }
+                        else if (f is Balloon)
+                        {
+                            Texts.Add(f.Text);
+                            f.Close();
+                        }
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Settle()
+            {
+                for (int i = 0; i < 8; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(25);
+                }
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        private T Open<T>(string button) where T : Form
+        {
+            client.ClickMenu(Tab, button);
+            return client.Main.MdiChildren.OfType<T>().Single();
+        }
+
+        private static void ChooseAccount(Form screen, string accNo)
+        {
+            UcAccount combo = Ui.Field<UcAccount>(screen, "cmbDbAcct");
+            combo.SelectedIndex = Enumerable.Range(0, combo.Items.Count).Single(i => combo.GetItemText(combo.Items[i]).Contains(accNo));
+        }
+
+        private static ZenbeNor.csDataImport Rows(Form screen)
+        {
+            return Ui.Field<ZenbeNor.csDataImport>(screen, "CsDataImportObj");
+        }
+
+        private static List<string> Listed(Form screen)
+        {
+            ZenbeNor.csDataImport rows = Rows(screen);
+            return Enumerable.Range(0, rows.iRecordCounts).Select(i => rows.GetFieldByNames("IdNb", i).Trim()).ToList();
+        }
+
+        /// <summary>Lists the account's drafts of that type on a FrmTicketBase screen (查询).</summary>
+        private static void Query(Form screen, string accNo, string billTyp = "AC02")
+        {
+            ChooseAccount(screen, accNo);
+            Ui.Field<UCcombox>(screen, "ucBillType").SetDictTextByKey(billTyp);
+            Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
+        }
+
+        /// <summary>Clicks the listed draft's row as a user does.</summary>
+        private static void ClickRow(Form screen, string idNb)
+        {
+            UcShowDetail list = Ui.Field<UcShowDetail>(screen, "lstRecv");
+            int row = Listed(screen).IndexOf(idNb);
+            Assert.True(row >= 0, idNb + " not listed");
+            list.SelectedIndex = row;
+            typeof(UcShowDetail).GetMethod("dgvSimeple_CellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(list, new object[] { list.dgvSimeple, new DataGridViewCellEventArgs(1, row) });
+            Application.DoEvents();
+        }
+
+        /// <summary>The status of a draft, read through 票据信息 (CQRM05 list → CQRT14 detail).</summary>
+        private string Status(string accNo, string idNb)
+        {
+            FrmQryBillInfo screen = Open<FrmQryBillInfo>("票据信息");
+            try
+            {
+                Ui.Field<TextBox>(screen, "txtInNb").Text = idNb;
+                Query(screen, accNo);
+                ClickRow(screen, idNb);
+                return Ui.Field<UCcombox>(screen, "ucBillSta").GetDictKey();
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        /// <summary>出票申请: the drawer's account, a commercial draft (AC02) on the acceptor, to the payee; gives the new draft's number.</summary>
+        private string Issue(string drawer, string acceptor, string payee, string amount)
+        {
+            FrmRemitRequisition screen = Open<FrmRemitRequisition>("出票申请");
+            try
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    ChooseAccount(screen, drawer);
+                    Ui.Field<UCcombox>(screen, "ucBillType").SetDictTextByKey("AC02");
+                    Ui.Field<UCcombox>(screen, "ucTransFlg").SetDictTextByKey("EM00");
+                    Ui.Field<UCmoney>(screen, "uCmoney").Text = amount;
+                    Ui.Field<DateTimePicker>(screen, "DTEndDate").Value = DateTime.Today.AddDays(90);
+                    Ui.Field<TextBox>(screen, "txtAcepAccNo").Text = acceptor;
+                    Ui.Field<TextBox>(screen, "txtAcepNam").Text = "承兑人 " + acceptor;
+                    Ui.Field<TextBox>(screen, "txtAcepOpBnk").Text = "103100000018";
+                    Ui.Field<TextBox>(screen, "txtToAccNo").Text = payee;
+                    Ui.Field<TextBox>(screen, "txtToNam").Text = "收款人 " + payee;
+                    Ui.Field<TextBox>(screen, "txtToOpBnk").Text = "103290000017";
+                    Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
+                    Assert.Contains(dialogs.Texts, s => s.Contains("成功"));
+                }
+                string id = Ui.Field<OperClass.OperXml>(screen, "OperXmlObj").getXmlNodeText("/ap/Hermes/EBInfo/IdNb");
+                Assert.Equal(30, id.Length);
+                return id;
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        /// <summary>
+        /// 待回复票据 (FrmReply, menu CFRT52): lists the account's drafts awaiting its reply, opens
+        /// the reply dialog of the draft and signs (SU00) or refuses (SU01) it.
+        /// </summary>
+        private void Reply<TDialog>(string accNo, string idNb, string flag) where TDialog : ElbeMex.FrmBaseInherit
+        {
+            FrmReply screen = new FrmReply { MdiParent = client.Main };
+            screen.Show();
+            try
+            {
+                using (new Dialogs())
+                {
+                    Query(screen, accNo);
+                    Ui.When<TDialog>(dlg =>
+                    {
+                        Assert.Equal(idNb, Ui.Field<Control>(dlg, "txtIdNb").Text);
+                        Ui.Field<UCcombox>(dlg, "ucResFlag").SetDictTextByKey(flag);
+                        Ui.Click(Ui.Field<Control>(dlg, "btnSubmit"));
+                    });
+                    ClickRow(screen, idNb);
+                    Assert.DoesNotContain(idNb, Listed(screen));
+                }
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        /// <summary>Submits an application on a listed draft of a FrmAcceptTicketBase screen; gives the dialog texts.</summary>
+        private static List<string> Apply(FrmAcceptTicketBase screen, string accNo, string idNb, Action fill = null)
+        {
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Query(screen, accNo);
+                ClickRow(screen, idNb);
+                if (fill != null)
+                    fill();
+                screen.buttonX1_Click(screen, EventArgs.Empty);
+                dialogs.Settle();
+                return dialogs.Texts;
+            }
+        }
+
+        [Fact]
+        public void DraftGoesFromIssueToPaymentThroughEachReply()
+        {
+            string id = Issue(Beijing, Beijing, Shanghai, "12345.67");
+            Assert.Equal("CS01", Status(Beijing, id));
+
+            Reply<FrmAcepReply>(Beijing, id, "SU00");
+            Assert.Equal("CS02", Status(Beijing, id));
+
+            FrmAcceptTicket present = Open<FrmAcceptTicket>("提示收票");
+            try
+            {
+                Assert.Contains(Apply(present, Beijing, id), s => s.Contains("成功"));
+                Assert.Equal("收款人 " + Shanghai, present.ToName.Text);
+            }
+            finally
+            {
+                present.Close();
+            }
+            Assert.Equal("CS03", Status(Shanghai, id));
+
+            Reply<FrmRecvReply>(Shanghai, id, "SU00");
+            Assert.Equal("CS04", Status(Shanghai, id));
+
+            FrmBackEndorsement endorse = Open<FrmBackEndorsement>("背书转让");
+            try
+            {
+                Assert.Contains(Apply(endorse, Shanghai, id, () =>
+                {
+                    endorse.txtToAccNo.Text = Hq;
+                    endorse.ToName.Text = "示例集团有限公司";
+                    endorse.txtToOpBnk.Text = "103100000018";
+                }), s => s.Contains("成功"));
+            }
+            finally
+            {
+                endorse.Close();
+            }
+            Reply<FrmBackReply>(Hq, id, "SU00");
+
+            FrmRemindPay pay = Open<FrmRemindPay>("提示付款");
+            try
+            {
+                Assert.Contains(Apply(pay, Hq, id, () =>
+                {
+                    Ui.Field<UCcombox>(pay, "ucOnlineFlag").SetDictTextByKey("SM00");
+                    Ui.Field<UCcombox>(pay, "ucUnExpire").SetDictTextByKey("PD01");
+                }), s => s.Contains("成功"));
+            }
+            finally
+            {
+                pay.Close();
+            }
+            Assert.Equal("CS11", Status(Hq, id));
+        }
+    }
+}
