@@ -7,6 +7,7 @@ cd "$(dirname "$0")/.."
 out=${ICC_OUT:-$PWD/out}; port=${ICC_PORT:-18801}
 dotnet build ICC.sln -v q -nologo -clp:ErrorsOnly -p:IccOut="${out%/}/"
 sed -i "s#<TranPort>[0-9]*</TranPort>#<TranPort>$port</TranPort>#; s#<FilePort>[0-9]*</FilePort>#<FilePort>$((port+1))</FilePort>#" "$out/etc/LoginSet.xml"
+rm -f "$out/data/DataAnsys.db"   # the client's local notice table starts empty, as on a new install
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 # The bank-server stand-in, for the tests that send transactions; stopped when the run ends.
 mono "$out/server/BankServer.exe" --port $port --fileport $((port+1)) > "$out/server.log" 2>&1 &

@@ -15,7 +15,7 @@ namespace ForeignCur
         /// </summary>
         public string strContent;
 
-        private DevComponents.DotNetBar.LabelX labelX1;
+        protected DevComponents.DotNetBar.LabelX labelX1;
         private DevComponents.DotNetBar.Controls.TextBoxX tbxContent;
         private DevComponents.DotNetBar.ButtonX btnOk;
         private DevComponents.DotNetBar.ButtonX btnCancel;

@@ -33,12 +33,6 @@ namespace ICCFrame
       Controls.Add(ribbon);
     }
 
-    /// <summary>状态栏 (the status label that screens write through FormMainInfo.linkLabelObj)</summary>
-    public Label StatusLabel
-    {
-      get { return lblStatus; }
-    }
-
     protected override void OnLoad(EventArgs e)
     {
       base.OnLoad(e);

@@ -51,7 +51,6 @@ namespace OtherQuery
 			DataBaseObj = new CSReadDetailDatabase();
 			DataBaseObj.init(CSReadDetailDatabase.DataBaseType.AccNoteInfo);
 			DictObj = (csDictQuery)DatapoolObj.GetDatabyKey("dict");
-			ShowForm = new FrmMsgInfo();
 			MsgInfoLink = new LinkMsgInfo();
 			TQry.AuthNo=ClientInfo.GetFieldByName("AuthNO");
 			TQry.OpNo=ClientInfo.GetFieldByName("OpNo");
@@ -146,15 +145,18 @@ namespace OtherQuery
             {
                 if (showMsg())
                 {
-                    // The callback lets the window report each notice as read. The window only
-                    // runs when showMsgInfo returns zero or more.
-                    int ret = ShowForm.showMsgInfo(Color.Empty, TQry.CsDataImportObj.iRecordCounts, "", MsgInfoLink, this.RetMessageIsRead);
-                    if (ret >= 0)
+                    // The window is made and shown by the main window's thread: Mono's X11 driver
+                    // keeps one UI thread. The callback lets the window report each notice as read;
+                    // the window only shows when showMsgInfo returns zero or more.
+                    MenuClass.FormMainInfo.Instance.MdiForm.Invoke(new MethodInvoker(delegate
                     {
-                        // Runs the window's own message loop on this background thread. It blocks
-                        // until the window closes.
-                        Application.Run(ShowForm);
-                    }                    
+                        ShowForm = new FrmMsgInfo();
+                        int ret = ShowForm.showMsgInfo(Color.Empty, TQry.CsDataImportObj.iRecordCounts, "", MsgInfoLink, this.RetMessageIsRead);
+                        if (ret >= 0)
+                        {
+                            ShowForm.Show();
+                        }
+                    }));
                     return true;
                 }
                 else

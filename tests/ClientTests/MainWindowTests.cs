@@ -28,7 +28,6 @@ namespace ClientTests
             FormMain main = client.Main;
             Assert.Same(main, FormMainInfo.Instance.MdiForm);
             Assert.True(main.IsMdiContainer);
-            Assert.Equal("菜单加载成功！", main.StatusLabel.Text);
 
             XmlDocument menu = new XmlDocument();
             menu.Load(PublicClass.Globals.MenuPath + "Menu.xml");

@@ -25,17 +25,19 @@ namespace ClientTests
         [Fact]
         public void NoticesOfTheServerPopUpAfterTheLoginAndAreKeptLocally()
         {
+            // The client starts the service after its login; started again, it shows the unread notices.
+            FrmMsgInfo[] before = Application.OpenForms.OfType<FrmMsgInfo>().ToArray();
+            new OtherQuery.CsQryNoticeInfo().StartInfoSevice();
             FrmMsgInfo popup = null;
             for (int i = 0; i < 200 && popup == null; i++)
             {
                 Application.DoEvents();
                 Thread.Sleep(50);
-                popup = Application.OpenForms.OfType<FrmMsgInfo>().FirstOrDefault();
+                popup = Application.OpenForms.OfType<FrmMsgInfo>().FirstOrDefault(f => !before.Contains(f));
             }
             Assert.NotNull(popup);
-            // The popup runs its own message loop on the notice thread.
-            string shown = (string)popup.Invoke(new Func<string>(() => Ui.Field<Label>(popup, "lblCount").Text + "|" + Ui.Field<Label>(popup, "lblTitle").Text));
-            popup.Invoke(new Action(popup.Close));
+            string shown = Ui.Field<Label>(popup, "lblCount").Text + "|" + Ui.Field<Label>(popup, "lblTitle").Text;
+            popup.Close();
 
             CSReadDetailDatabase db = new CSReadDetailDatabase();
             db.init(CSReadDetailDatabase.DataBaseType.AccNoteInfo);
