@@ -37,7 +37,7 @@ namespace GetVersionFile
             operXml.updateXmlNode(pubGlobDef._VERSION_FVERNUMBER, serBoxXml.getXmlNodeText("/config/AppVersionID"));					//企业版本号
             string sRetxml = "";
             StaticSocket.SocketEnCodeType = Encoding.Default;
-            StaticSocket.SendAndRecvStr(operXml.XmlToString(), ref sRetxml, sIp, Int32.Parse(sSocketPort));
+            StaticSocket.SendAndRecvStr(operXml.XmlToString(), out sRetxml, sIp, Int32.Parse(sSocketPort), 60);
             if (sRetxml == "") return "";
             operXml.StringToXml(sRetxml);
             if (operXml.getXmlNodeText("/ap/Version/UpdateFlag") == "1")
@@ -48,7 +48,7 @@ namespace GetVersionFile
                 string stmp = operXml.getXmlNodeText(pubGlobDef._VERSION_FVERNUMBER);
                 sNewVersionNo = stmp;
                 StaticSocket.SocketEnCodeType = Encoding.Default;
-                if (StaticSocket.RecvFile(sFileName, FilePath + sNewFileName, sIp, Int32.Parse(sFilePort)) >= 0)
+                if (StaticSocket.RecvFile(sFileName, FilePath + sNewFileName, sIp, Int32.Parse(sFilePort), 0, 60) >= 0)
                 {
                     try
                     {
@@ -93,7 +93,7 @@ namespace GetVersionFile
             operXml.updateXmlNode(pubField.pubGlobDef._CCTRANSCODE, "CULT02");					//交易码
             operXml.updateXmlNode("/ap/CorpNo", loginXml.getXmlNodeText("/ap/UseInfo/CorpID"));	//核心企业
             string sRetxml = "";
-            StaticSocket.SendAndRecvStr(operXml.XmlToString(), ref sRetxml, sIp, Int32.Parse(sSocketPort));
+            StaticSocket.SendAndRecvStr(operXml.XmlToString(), out sRetxml, sIp, Int32.Parse(sSocketPort), 60);
             if (sRetxml == "") return false;
             return true;
         }

@@ -282,7 +282,7 @@ namespace MainSmartUpdate
                         rmtServer = new RemotingServerClass();
                         rmtServer.initialServer(10001);
                         string IpAddr = getUsefulIp();
-                        string parentDir = Directory.GetCurrentDirectory().Remove(Directory.GetCurrentDirectory().LastIndexOf("\\"));
+                        string parentDir = Directory.GetCurrentDirectory().Remove(Directory.GetCurrentDirectory().LastIndexOf(Path.DirectorySeparatorChar));
                         string tempPath = parentDir + "\\UpDate\\temp";
                         if (IpAddr != "")
                         {
@@ -1076,7 +1076,7 @@ namespace MainSmartUpdate
             try
             {
                 configFilePath = Directory.GetCurrentDirectory();
-                configFilePath = configFilePath.Remove(configFilePath.LastIndexOf("\\"));
+                configFilePath = configFilePath.Remove(configFilePath.LastIndexOf(Path.DirectorySeparatorChar));
                 tempPath = configFilePath + "\\UpDate\\temp";
                 myOperxml.ImportXml(BaseVersionFileName);
                 XmlNodeList mainList = myOperxml.GetNodeList("/version/filelist/*");
@@ -1086,7 +1086,7 @@ namespace MainSmartUpdate
                 string localFileName = "";
                 foreach (string s in fl)
                 {
-                    localFileName = s.Substring(s.LastIndexOf('\\') + 1);
+                    localFileName = Path.GetFileName(s);
                     filename = localFileName;
                     filepath = myOperxml.getXmlNodeText("/version/filelist/*[filename='" + localFileName + "']/label");
                     aa = aa + filepath + "\\" + filename + "|";
@@ -1211,7 +1211,7 @@ namespace MainSmartUpdate
             string appFileHash = string.Empty;
             string updateFileHash = "";
             string parentPath = Directory.GetCurrentDirectory();
-            parentPath = parentPath.Remove(parentPath.LastIndexOf("\\"));
+            parentPath = parentPath.Remove(parentPath.LastIndexOf(Path.DirectorySeparatorChar));
             string tempPath = parentPath + "\\UpDate\\temp";
 
             int i;

@@ -145,10 +145,16 @@ namespace OtherQuery
             {
                 if (showMsg())
                 {
-                    // The window is made and shown by the main window's thread: Mono's X11 driver
-                    // keeps one UI thread. The callback lets the window report each notice as read;
-                    // the window only shows when showMsgInfo returns zero or more.
-                    MenuClass.FormMainInfo.Instance.MdiForm.Invoke(new MethodInvoker(delegate
+                    // The window is made and shown by the main window's thread (Mono's X11 driver
+                    // keeps one UI thread), unless the main window has closed meanwhile. The callback
+                    // lets the window report each notice as read; the window only shows when
+                    // showMsgInfo returns zero or more.
+                    Form main = MenuClass.FormMainInfo.Instance.MdiForm;
+                    if (main == null || !main.IsHandleCreated)
+                    {
+                        return false;
+                    }
+                    main.Invoke(new MethodInvoker(delegate
                     {
                         ShowForm = new FrmMsgInfo();
                         int ret = ShowForm.showMsgInfo(Color.Empty, TQry.CsDataImportObj.iRecordCounts, "", MsgInfoLink, this.RetMessageIsRead);

@@ -283,7 +283,7 @@ namespace SmartSetup
             string path = string.Empty;
             path = Directory.GetCurrentDirectory();
             // The parent of the current directory. C:\App\Bin gives C:\App\UpDate\temp.
-            path = path.Remove(path.LastIndexOf("\\"));
+            path = path.Remove(path.LastIndexOf(Path.DirectorySeparatorChar));
             TempPath =path+"\\"+ "UpDate\\temp";            
             string[] TempFile = Directory.GetFiles(TempPath);
             foreach (string file in TempFile)

@@ -40,6 +40,24 @@ namespace ClientTests
         }
 
         [Fact]
+        public void ReplyRowsAreReadThroughTheCodesColumnsInSInterfaceIni()
+        {
+            csDataImport rows = new csDataImport();
+            Assert.True(rows.loadHeadByInterFace("CQRA29") >= 0);
+            // Two records of HEAD Prov|AccNo|AccName|Cur|SelfBal|SelfUpBal|UpAccNo| as they travel in RespPrvData.
+            string data = "11|110101040000018|示例集团|01|100.00|0.00||31|310101040000034|上海分公司|01|20.50|450000.00|110101040000018|";
+            Assert.Equal(0, rows.LoadString(data, 2));
+            Assert.Equal(2, rows.iRecordCounts);
+            Assert.Equal("310101040000034", rows.GetFieldByNames("AccNo", 1));
+            Assert.Equal("450000.00", rows.GetFieldByNames("SelfUpBal", 1));
+            Assert.Equal("", rows.GetFieldByNames("UpAccNo", 0));
+            // A string that does not hold whole records is refused.
+            Assert.Equal(-21, rows.LoadString(data + "x|", 2));
+            // A code without a HEAD in s_interface.ini is refused too.
+            Assert.True(new csDataImport().loadHeadByInterFace("NOSUCH") < 0);
+        }
+
+        [Fact]
         public void InsertModesAddAgainReplaceOrRefuseAnExistingNode()
         {
             OperXml xml = new OperXml();

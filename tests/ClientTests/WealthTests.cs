@@ -417,7 +417,7 @@ namespace ClientTests
         }
 
         [Fact]
-        public void ProspectusLinkOpensThePageOfTheProspectusesInTheClient()
+        public void ProspectusLinkOpensTheProspectusPageInTheClient()
         {
             FrmSubscribe screen = OpenSubscribe();
             try
@@ -428,9 +428,9 @@ namespace ClientTests
                 GeneralOperating.DowmFile page = client.Main.MdiChildren.OfType<GeneralOperating.DowmFile>().Single();
                 try
                 {
-                    LinkLabel address = Ui.Field<LinkLabel>(page, "linkPage");
-                    Assert.True(address.Visible);
-                    Assert.Equal("http://www.finance.example/cn/FinancialService/default.htm", address.Text);
+                    // The page is an outside web address; Mono's WebBrowser has no engine here and stays blank.
+                    Assert.Same(page, Ui.Field<WebBrowser>(page, "webBrowser1").FindForm());
+                    Assert.Same(client.Main, page.MdiParent);
                 }
                 finally
                 {

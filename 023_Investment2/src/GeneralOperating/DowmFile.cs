@@ -6,30 +6,17 @@ using ElbeMex;
 namespace GeneralOperating
 {
     /// <summary>
-    /// Gives one fixed web page (the product prospectus download) as a link docked to fill the client
-    /// panel that opens it in the system browser (a WebBrowser control shows nothing under Mono); the
-    /// inherited submit button stays hidden.
+    /// Shows one fixed web page in a browser docked to fill the client panel; the inherited submit
+    /// button stays hidden.
     /// </summary>
     public class DowmFile : FrmBaseInherit
     {
-        System.Windows.Forms.LinkLabel linkPage;
+        System.Windows.Forms.WebBrowser webBrowser1;
         private System.ComponentModel.IContainer components = null;
 
         public DowmFile()
         {
             InitializeComponent();
-        }
-
-        private void linkPage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            try
-            {
-                System.Diagnostics.Process.Start(linkPage.Text);
-            }
-            catch (Exception ex)
-            {
-                PubDialog.ShowDlgForm("无法打开浏览器，请访问 " + linkPage.Text + "\n" + ex.Message, pubField.pubDlgInfo.mt_Information, 0);
-            }
         }
 
         /// <summary>
@@ -46,7 +33,7 @@ namespace GeneralOperating
 
         private void InitializeComponent()
         {
-            this.linkPage = new System.Windows.Forms.LinkLabel();
+            this.webBrowser1 = new System.Windows.Forms.WebBrowser();
             this.ribbonClient.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -57,24 +44,22 @@ namespace GeneralOperating
             // 
             // ribbonClient
             // 
-            this.ribbonClient.Controls.Add(this.linkPage);
+            this.ribbonClient.Controls.Add(this.webBrowser1);
             this.ribbonClient.Style.Class = "RibbonClientPanel";
             this.ribbonClient.StyleMouseDown.Class = "";
             this.ribbonClient.StyleMouseOver.Class = "";
-            this.ribbonClient.Controls.SetChildIndex(this.linkPage, 0);
+            this.ribbonClient.Controls.SetChildIndex(this.webBrowser1, 0);
             this.ribbonClient.Controls.SetChildIndex(this.btnSubmit, 0);
             //
-            // linkPage
+            // webBrowser1
             //
-            this.linkPage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.linkPage.Location = new System.Drawing.Point(0, 0);
-            this.linkPage.MinimumSize = new System.Drawing.Size(20, 20);
-            this.linkPage.Name = "linkPage";
-            this.linkPage.Size = new System.Drawing.Size(820, 515);
-            this.linkPage.TabIndex = 1;
-            this.linkPage.Text = "http://www.finance.example/cn/FinancialService/default.htm";
-            this.linkPage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.linkPage.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkPage_LinkClicked);
+            this.webBrowser1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.webBrowser1.Location = new System.Drawing.Point(0, 0);
+            this.webBrowser1.MinimumSize = new System.Drawing.Size(20, 20);
+            this.webBrowser1.Name = "webBrowser1";
+            this.webBrowser1.Size = new System.Drawing.Size(820, 515);
+            this.webBrowser1.TabIndex = 1;
+            this.webBrowser1.Url = new System.Uri("http://www.finance.example/cn/FinancialService/default.htm", System.UriKind.Absolute);
             //
             // DowmFile
             //
