@@ -31,6 +31,9 @@ namespace Login
 
         private static readonly CSPubDialog PubDialog = new CSPubDialog();
 
+        /// <summary>金融通 ERP 网关 (033 pubICT), once started.</summary>
+        private static pubICT.procTransServerClass ictServer;
+
         public static bool IsLoggedOn
         {
             get { return DataPool.DataPool.Instance.GetDatabyKey("ClientInfo") != null; }
@@ -159,6 +162,16 @@ namespace Login
             ict.BTRANSPORT = trans.IpPort;
             ict.BFILEPORT = trans.FilePort;
             ict.BTIMEOUT = OutTime;
+            // 金融通 (ICT): the ERP gateway takes ERP requests on LoginSet /ap/ICT/TransPort and forwards
+            // them to the bank with this session's identity; started at the first login, it serves later ones.
+            ict.ETRANSPORT = Convert.ToInt32(loginSet.getXmlNodeText("/ap/ICT/TransPort"));
+            ict.EINSOCKET = ict.EOUTSOCKET = loginSet.getXmlNodeText("/ap/ICT/SocketType");
+            ict.EINXML = ict.EOUTXML = loginSet.getXmlNodeText("/ap/ICT/XMLType");
+            if (ictServer == null)
+            {
+                ictServer = new pubICT.procTransServerClass();
+                ictServer.TCPServerListen(ict.ETRANSPORT);
+            }
 
             ShowMenu(Text(reply, pubGlobDef._CME_OPRIGHTS));
             return true;
