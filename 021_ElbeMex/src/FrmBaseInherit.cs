@@ -523,6 +523,13 @@ namespace ElbeMex
 
         void TransStrategyObj_AfterSubmit(object sender, TransactionEventArgs e)
         {
+            // An asynchronous submit raises this on its worker thread: the form and the status label
+            // are changed on the UI thread.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventHandler<TransactionEventArgs>(TransStrategyObj_AfterSubmit), sender, e);
+                return;
+            }
             // The cursor only goes back if BeforeSubmit set it, so a cursor set by other code is
             // left alone.
             if (this.Cursor == Cursors.WaitCursor)
@@ -550,6 +557,11 @@ namespace ElbeMex
         }
         void TransStrategyObj_BeforeSubmit(object sender, TransactionEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventHandler<TransactionEventArgs>(TransStrategyObj_BeforeSubmit), sender, e);
+                return;
+            }
             // Only switching from Default means a second BeforeSubmit while already waiting does
             // not overwrite the status text again.
             if (this.Cursor == Cursors.Default)

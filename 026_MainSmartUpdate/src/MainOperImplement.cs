@@ -1095,7 +1095,7 @@ namespace MainSmartUpdate
                 if (fl.Length > 0)
                 {
                     File.WriteAllText(configFilePath + "\\UpDate\\SmarSetupTemp.ini", aa);
-                    Process.Start("SmartSetup.exe", configFilePath + "\\UpDate\\SmarSetupTemp.ini");
+                    Process.Start("SmartSetup.exe", "\"" + configFilePath + "\\UpDate\\SmarSetupTemp.ini\"");
                     
                     //关闭SSL客户端
                     ABC_SSLAppQuit();

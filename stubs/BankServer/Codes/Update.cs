@@ -2,7 +2,7 @@
 // 026_MainSmartUpdate). The seed's <update version control/> gives the current client version and
 // the control file; the update's files are those of the folder update/ beside the server
 // (out/server/update/, from stubs/BankServer/update/), served on the file port as
-// /update/<path below that folder>.
+// update/<path below that folder>.
 using System;
 using System.Globalization;
 using System.IO;
@@ -42,9 +42,9 @@ namespace BankServer.Codes
                 return;
             foreach (string file in Directory.GetFiles(Folder, "*", SearchOption.AllDirectories))
             {
-                t.Files.PutDownload("/update/" + file.Substring(Folder.Length + 1).Replace('\\', '/'), File.ReadAllBytes(file));
+                t.Files.PutDownload("update/" + file.Substring(Folder.Length + 1).Replace('\\', '/'), File.ReadAllBytes(file));
             }
-            t.Rep.Set("/ap/Version/PathLable", "/update/" + update.GetAttribute("control"));
+            t.Rep.Set("/ap/Version/PathLable", "update/" + update.GetAttribute("control"));
             t.Rep.Set("/ap/Version/IpServer", "");
         }
 
