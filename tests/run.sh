@@ -3,10 +3,10 @@
 # Arguments go to the xunit runner (e.g. -class ClientTests.MainWindowTests).
 set -euo pipefail
 cd "$(dirname "$0")/.."
-# ICC_OUT and ICC_PORT (defaults out/ and 18801, file port +1) give a private build and server.
+# ICC_OUT and ICC_PORT (defaults out/ and 18801; file port +1, ERP gateway +2) give a private build and server.
 out=${ICC_OUT:-$PWD/out}; port=${ICC_PORT:-18801}
 dotnet build ICC.sln -v q -nologo -clp:ErrorsOnly -p:IccOut="${out%/}/"
-sed -i "s#<TranPort>[0-9]*</TranPort>#<TranPort>$port</TranPort>#; s#<FilePort>[0-9]*</FilePort>#<FilePort>$((port+1))</FilePort>#" "$out/etc/LoginSet.xml"
+sed -i "s#<TranPort>[0-9]*</TranPort>#<TranPort>$port</TranPort>#; s#<FilePort>[0-9]*</FilePort>#<FilePort>$((port+1))</FilePort>#; s#<TransPort>[0-9]*</TransPort>#<TransPort>$((port+2))</TransPort>#" "$out/etc/LoginSet.xml"
 rm -f "$out/data/DataAnsys.db"   # the client's local notice table starts empty, as on a new install
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 # The bank-server stand-in, for the tests that send transactions; stopped when the run ends.

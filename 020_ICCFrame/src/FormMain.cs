@@ -62,7 +62,8 @@ namespace ICCFrame
       helpBox.SubItems.Add(helpRow);
       ribbon.QuickToolbarItems.Add(helpBox);
       DataPool.DataPool.Instance.SetDatabyKey("help", help);
-      lblStatus.Text = menu.CreateMenu(MenuIDs());
+      // The menus show what the operator's rights allow: nothing until the login (OnShown).
+      lblStatus.Text = menu.CreateMenu("");
     }
 
     protected override void OnShown(EventArgs e)
@@ -72,24 +73,6 @@ namespace ICCFrame
       // operator's rights.
       if (Login.FrmLogin.ShowLogin())
         new OtherQuery.CsQryNoticeInfo().StartInfoSevice();   // 银行公告: notices pop up after the login
-    }
-
-    /// <summary>
-    /// 菜单权限 (the menu ids shown): every menuid of the menu files.
-    /// </summary>
-    private static string MenuIDs()
-    {
-      System.Text.StringBuilder ids = new System.Text.StringBuilder();
-      foreach (string file in new FileClass().GetFileName(Globals.MenuPath))
-      {
-        if (!file.EndsWith(".xml", StringComparison.OrdinalIgnoreCase))
-          continue;
-        System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
-        doc.Load(file);
-        foreach (System.Xml.XmlAttribute a in doc.SelectNodes("//@menuid"))
-          ids.Append(a.Value).Append('|');
-      }
-      return ids.ToString();
     }
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace Login
 
         private static readonly CSPubDialog PubDialog = new CSPubDialog();
 
-        /// <summary>金融通 ERP 网关 (033 pubICT), once started.</summary>
+        /// <summary>ERP 网关 (033 pubICT), once started.</summary>
         private static pubICT.procTransServerClass ictServer;
 
         public static bool IsLoggedOn
@@ -162,7 +162,7 @@ namespace Login
             ict.BTRANSPORT = trans.IpPort;
             ict.BFILEPORT = trans.FilePort;
             ict.BTIMEOUT = OutTime;
-            // 金融通 (ICT): the ERP gateway takes ERP requests on LoginSet /ap/ICT/TransPort and forwards
+            // ICT: the ERP gateway takes ERP requests on LoginSet /ap/ICT/TransPort and forwards
             // them to the bank with this session's identity; started at the first login, it serves later ones.
             ict.ETRANSPORT = Convert.ToInt32(loginSet.getXmlNodeText("/ap/ICT/TransPort"));
             ict.EINSOCKET = ict.EOUTSOCKET = loginSet.getXmlNodeText("/ap/ICT/SocketType");
