@@ -115,7 +115,7 @@ namespace ClientTests
             Application.DoEvents();
         }
 
-        /// <summary>The status of a draft, read through 票据信息 (CQRM05 list → CQRT14 detail).</summary>
+        /// <summary>The status of a draft, read through 票据信息 (CQRM05 list by the draft's number).</summary>
         private string Status(string accNo, string idNb)
         {
             FrmQryBillInfo screen = Open<FrmQryBillInfo>("票据信息");
@@ -123,8 +123,8 @@ namespace ClientTests
             {
                 Ui.Field<TextBox>(screen, "txtInNb").Text = idNb;
                 Query(screen, accNo);
-                ClickRow(screen, idNb);
-                return Ui.Field<UCcombox>(screen, "ucBillSta").GetDictKey();
+                Assert.Equal(new[] { idNb }, Listed(screen));
+                return Rows(screen).GetFieldByNames("BillSta", 0).Trim();
             }
             finally
             {
@@ -262,6 +262,69 @@ namespace ClientTests
                 pay.Close();
             }
             Assert.Equal("CS11", Status(Hq, id));
+        }
+
+        [Fact]
+        public void PaymentFromAnAcceptorShortOfFundsDishonoursTheDraft()
+        {
+            // Seeded draft …0103: 500 000.00 accepted by 110101040000026 (balance 128 650.00), held by 310101040000034.
+            const string id = "210310000001820250115000000103";
+            FrmRemindPay pay = Open<FrmRemindPay>("提示付款");
+            try
+            {
+                List<string> texts = Apply(pay, Shanghai, id, () =>
+                {
+                    Ui.Field<UCcombox>(pay, "ucOnlineFlag").SetDictTextByKey("SM00");
+                    Ui.Field<UCcombox>(pay, "ucUnExpire").SetDictTextByKey("PD00");
+                });
+                Assert.Contains(texts, s => s.Contains("承兑人拒付"));
+                Assert.True(pay.buttonX1.Enabled);
+            }
+            finally
+            {
+                pay.Close();
+            }
+            Assert.Equal("CS12", Status(Shanghai, id));
+        }
+
+        [Fact]
+        public void DrawerWithdrawsADraftNotYetReceived()
+        {
+            string id = Issue(Hq, Beijing, Shanghai, "2345.00");
+            FrmCancelTicket screen = Open<FrmCancelTicket>("撤票");
+            try
+            {
+                Assert.Contains(Apply(screen, Hq, id), s => s.Contains("成功"));
+                Query(screen, Hq);
+                Assert.DoesNotContain(id, Listed(screen));
+            }
+            finally
+            {
+                screen.Close();
+            }
+            Assert.Equal("CS16", Status(Hq, id));
+        }
+
+        [Fact]
+        public void IssueWithoutAcceptorAccountIsRefusedOnTheScreen()
+        {
+            FrmRemitRequisition screen = Open<FrmRemitRequisition>("出票申请");
+            try
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    ChooseAccount(screen, Hq);
+                    Ui.Field<UCmoney>(screen, "uCmoney").Text = "100.00";
+                    Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
+                    dialogs.Settle();
+                    Assert.Contains("承兑人账号不能为空", dialogs.Texts);
+                    Assert.DoesNotContain(dialogs.Texts, s => s.Contains("成功"));
+                }
+            }
+            finally
+            {
+                screen.Close();
+            }
         }
     }
 }
