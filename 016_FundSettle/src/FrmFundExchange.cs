@@ -551,7 +551,7 @@ namespace FundSettle
             cmbDbAcct.AcctType = "1";
             cmbDbAcct.CurType = "01";
             cmbDbAcct.FillData();
-            FriendAcctobj = FrmPubCrAcct.LoadAccountFriend();
+            FriendAcctobj = (csDataImport)DataPoolObj.GetDatabyKey("AccountFriend");
         }
 
         #region  检验数据合法性

@@ -80,8 +80,8 @@ namespace FundSettle
                 chkUgency.Visible = false;
                 labelX8.Visible = false;
 
-                FriendAcctobj = FrmPubCrAcct.LoadAccountFriend();
-                FundPurposeObj = LoadFundPurpose();
+                FriendAcctobj = (csDataImport)DataPoolObj.GetDatabyKey("AccountFriend");
+                FundPurposeObj = (csDataImport)DataPoolObj.GetDatabyKey("FundPurpose");
                 LoadPurpose();
                 if (this.cmbDbAcct.Items.Count > 0)
                 {
@@ -381,26 +381,6 @@ namespace FundSettle
             FriendAcctobj.SaveToFile(FriendAcctobj.LocalFileName, false);
 
             return true;
-        }
-
-        /// <summary>
-        /// The payment purposes used before (DataPool "FundPurpose"), loaded from their local file
-        /// (DataPath\FundPurpose.txt, lines "PurposeNo|PurposeName|") the first time; a missing file
-        /// gives an empty list.
-        /// </summary>
-        private static csDataImport LoadFundPurpose()
-        {
-            DataPool.DataPool pool = DataPool.DataPool.Instance;
-            csDataImport purposes = pool.GetDatabyKey("FundPurpose") as csDataImport;
-            if (purposes != null)
-                return purposes;
-            purposes = new csDataImport();
-            purposes.LoadHeadStr("PurposeNo|PurposeName|");
-            purposes.LocalFileName = pubDataPath.DataPath + "FundPurpose.txt";
-            if (System.IO.File.Exists(purposes.LocalFileName))
-                purposes.LoadFile(purposes.LocalFileName, System.IO.File.ReadAllLines(purposes.LocalFileName).Length);
-            pool.SetDatabyKey("FundPurpose", purposes);
-            return purposes;
         }
 
         private void LoadPurpose()

@@ -60,30 +60,6 @@ namespace ElbeMex
             InitializeComponent();
         }
 
-        /// <summary>数据缓存中已存收款方的键 (data pool key of the saved payees) and their fields, in file order.</summary>
-        public const string AccountFriendKey = "AccountFriend";
-        public const string AccountFriendHead = "TradeNo|AccNo|Prov|Cur|TradeName|ShortName|BankNo|BankName|Flag|GroupName|";
-
-        /// <summary>
-        /// Returns the saved payees this picker lists (the screens that pay add to them), loading
-        /// them from their local file (DataPath\AccountFriend.txt) the first time. A missing file
-        /// gives an empty list.
-        /// </summary>
-        public static csDataImport LoadAccountFriend()
-        {
-            DataPool.DataPool pool = DataPool.DataPool.Instance;
-            csDataImport friends = pool.GetDatabyKey(AccountFriendKey) as csDataImport;
-            if (friends != null)
-                return friends;
-            friends = new csDataImport();
-            friends.LoadHeadStr(AccountFriendHead);
-            friends.LocalFileName = pubDataPath.DataPath + "AccountFriend.txt";
-            if (System.IO.File.Exists(friends.LocalFileName))
-                friends.LoadFile(friends.LocalFileName, System.IO.File.ReadAllLines(friends.LocalFileName).Length);
-            pool.SetDatabyKey(AccountFriendKey, friends);
-            return friends;
-        }
-
         /// <summary>
         /// Fills the list for the current mode. The fourth subitem of each row holds the record
         /// index, and it is never shown because the list has only three columns.

@@ -202,7 +202,7 @@ namespace ClientTests
             }
             List<string[]> entries = TodaysEntries("110101040000018");
             Assert.Contains(entries, e => e[0].Contains("借") && decimal.Parse(e[1]) == 2222.22m && e[3] == "北京万通商贸有限公司" && e[4] == "签发汇票");
-            csDataImport friends = ElbeMex.FrmPubCrAcct.LoadAccountFriend();
+            csDataImport friends = (csDataImport)DataPool.DataPool.Instance.GetDatabyKey("AccountFriend");
             Assert.True(friends.getIndexByFilterStr("AccNo='6225880112345678'") >= 0);
         }
 
