@@ -12,7 +12,7 @@ using System.Xml;
 
 namespace BankServer.Codes
 {
-    public static class DraftCodes
+    public static partial class DraftCodes
     {
         /// <summary>One party of a draft: account, name, type (table 214), org code, bank.</summary>
         public class Party
@@ -614,6 +614,7 @@ namespace BankServer.Codes
             if (d.Rcvg != null)
             {
                 r.Set("/ap/Hermes/RcrsInfo/Amt", Reply.Money(d.RcrsAmt));
+                r.Set("/ap/Hermes/RcrsInfo/RcrsAmt", Reply.Money(d.RcrsAmt));
                 r.Set("/ap/Hermes/RcrsInfo/RcrsTyp", d.RcrsTyp);
                 r.Set("/ap/Hermes/Rcrsr/RcrsrNam", h.Nam);
                 r.Set("/ap/Hermes/Rcrsr/RcrsrTyp", h.Typ);
