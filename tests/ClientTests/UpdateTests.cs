@@ -41,9 +41,20 @@ namespace ClientTests
 
         private static string Config(string node)
         {
-            XmlDocument doc = new XmlDocument();
-            doc.Load(UpDate + "config.xml");
-            return doc.SelectSingleNode("/config/" + node).InnerText;
+            // The installer may be rewriting the file at that moment: read it again until it parses.
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    XmlDocument doc = new XmlDocument();
+                    doc.Load(UpDate + "config.xml");
+                    return doc.SelectSingleNode("/config/" + node).InnerText;
+                }
+                catch (Exception) when (i < 50)
+                {
+                    Thread.Sleep(100);
+                }
+            }
         }
 
         /// <summary>Runs code with LoginSet /ap/UseInfo/CorpID set (the updater's corporation), then restores the file.</summary>
