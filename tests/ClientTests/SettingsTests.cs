@@ -257,63 +257,78 @@ namespace ClientTests
             }
         }
 
-        /// <summary>The payer as the account pickers show it (the text FrmAddSingleAcct is given).</summary>
-        private static string PayerText(string accNo)
+        /// <summary>
+        /// 指定收款方 (FrmSetPartner) for payer …018: clicks button and, in the FrmAddSingleAcct
+        /// dialog it opens, an other-bank payee with that name, then 确定; gives the texts shown.
+        /// </summary>
+        private static List<string> SubmitPayee(Form screen, string button, string accNo, string name)
         {
-            UcAccount combo = new UcAccount();
-            combo.TransCode = "";
-            combo.FillData();
-            return combo.Items.Cast<object>().Select(i => i.ToString()).First(s => s.Contains(accNo));
+            Ui.When<FrmAddSingleAcct>(dlg =>
+            {
+                Ui.Field<Control>(dlg, "cmbAcctType").Text = "他行";
+                Ui.Field<Control>(dlg, "txtAcctNo").Text = accNo;
+                Ui.Field<Control>(dlg, "txtAcctName").Text = name;
+                Ui.Field<Control>(dlg, "txtBankNo").Text = "105100000017";
+                Ui.Field<Control>(dlg, "txtBankName").Text = "中国建设银行北京市分行";
+                Ui.Click(Ui.Field<Control>(dlg, "btnSubmit"));
+                if (dlg.Visible)
+                    dlg.Close();
+            });
+            return Answered(() => Ui.Click(Ui.Field<Control>(screen, button)));
+        }
+
+        private static List<string> Payees(Form screen)
+        {
+            return Ui.Field<ListView>(screen, "lvPartner").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[2].Text).ToList();
         }
 
         [Fact]
-        public void APermittedPayeeIsAddedOnceAndKeptInTheLocalList()
+        public void APermittedPayeeIsAddedOnceAndChangedThroughItsScreen()
         {
-            FrmAddSingleAcct dlg = new FrmAddSingleAcct(true, PayerText("110101040000018"));
-            dlg.Show();
+            Form screen = Open<FinanceDataManage.FrmSetPartner>("指定收款方");
             try
             {
-                Application.DoEvents();
-                Ui.Field<Control>(dlg, "cmbAcctType").Text = "他行";
-                Ui.Field<Control>(dlg, "txtAcctNo").Text = "310066" + DateTime.Now.ToString("HHmmssfff");
-                Ui.Field<Control>(dlg, "txtAcctName").Text = "上海东方物资有限公司";
-                Ui.Field<Control>(dlg, "txtBankNo").Text = "105100000017";
-                Ui.Field<Control>(dlg, "txtBankName").Text = "中国建设银行北京市分行";
-                ZenbeNor.csDataImport list = (ZenbeNor.csDataImport)DataPool.DataPool.Instance.GetDatabyKey("AcctSetObj");
-                int before = list.iRecordCounts;
-                List<string> said = Answered(() => Ui.Click(Ui.Field<Control>(dlg, "btnSubmit")));
-                Assert.Equal(new[] { "确定要增加该指定账户?", "提示" }, said);
-                Assert.Same(list, DataPool.DataPool.Instance.GetDatabyKey("AcctSetObj"));
-                Assert.Equal(before + 1, list.iRecordCounts);
-                Assert.Equal("上海东方物资有限公司", list.GetFieldByNames("CrAccName", list.iRecordCounts - 1).Trim());
+                ChooseAccount(screen, "110101040000018");
+                string acct = "310066" + DateTime.Now.ToString("HHmmssfff");
+                int before = Payees(screen).Count;
+                Assert.Equal(new[] { "确定要增加该指定账户?", "提示" }, SubmitPayee(screen, "btnSubmit", acct, "上海东方物资有限公司"));
+                Assert.Contains(acct + " 上海东方物资有限公司", Payees(screen));
+                Assert.Equal(before + 1, Payees(screen).Count);
 
                 // The same payee again: the bank refuses it and the list stays as it is.
-                said = Answered(() => Ui.Click(Ui.Field<Control>(dlg, "btnSubmit")));
-                Assert.Contains("该收款账户已是指定收款方", said);
-                Assert.Equal(before + 1, list.iRecordCounts);
+                Assert.Contains("该收款账户已是指定收款方", SubmitPayee(screen, "btnSubmit", acct, "上海东方物资有限公司"));
+                Assert.Equal(before + 1, Payees(screen).Count);
+
+                // 修改: the selected payee gets its new name on the bank and in the list.
+                ListView list = Ui.Field<ListView>(screen, "lvPartner");
+                list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == acct).Selected = true;
+                Assert.Equal(new[] { "确定要修改指定账户信息?", "提示" }, SubmitPayee(screen, "btnEdit", acct, "上海东方物资集团"));
+                Assert.Contains(acct + " 上海东方物资集团", Payees(screen));
+                Assert.Equal(before + 1, Payees(screen).Count);
+
+                // Another payer does not list it.
+                ChooseAccount(screen, "110101040000026");
+                Assert.DoesNotContain(Payees(screen), s => s.StartsWith(acct));
             }
             finally
             {
-                dlg.Close();
+                screen.Close();
             }
         }
 
         [Fact]
         public void AnOtherBankPayeeNeedsAName()
         {
-            FrmAddSingleAcct dlg = new FrmAddSingleAcct(true, PayerText("110101040000018"));
-            dlg.Show();
+            Form screen = Open<FinanceDataManage.FrmSetPartner>("指定收款方");
             try
             {
-                Application.DoEvents();
-                Ui.Field<Control>(dlg, "cmbAcctType").Text = "他行";
-                Ui.Field<Control>(dlg, "txtAcctNo").Text = "6222000011112222";
-                List<string> said = Answered(() => Ui.Click(Ui.Field<Control>(dlg, "btnSubmit")));
-                Assert.Equal(new[] { "确定要增加该指定账户?", "收款方户名不能为空！" }, said);
+                Assert.Equal(new[] { "请选择付款账户" }, Answered(() => Ui.Click(Ui.Field<Control>(screen, "btnSubmit"))));
+                ChooseAccount(screen, "110101040000018");
+                Assert.Equal(new[] { "确定要增加该指定账户?", "收款方户名不能为空！" }, SubmitPayee(screen, "btnSubmit", "6222000011112222", ""));
             }
             finally
             {
-                dlg.Close();
+                screen.Close();
             }
         }
 
