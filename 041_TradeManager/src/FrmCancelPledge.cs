@@ -53,6 +53,7 @@ namespace TradeManager
         public FrmCancelPledge()
         {
             InitializeComponent();
+            this.Load += delegate { this.Init(); };
         }
 
         /// <summary>
@@ -183,7 +184,7 @@ namespace TradeManager
             // 赋值回调函数
             TCQRT19.DegCheckData = new TransStrategyClass.DegTransMethod(this.CheckDateCQRT19);
             TCQRT19.DegMakePackage = new TransStrategyClass.DegTransMethod(this.MakePackageCQRT19);
-            TCQRT19.DegMakePackage = new TransStrategyClass.DegTransMethod(this.ShowMessageCQRT19);
+            TCQRT19.DegShowRecvMsg = new TransStrategyClass.DegTransMethod(this.ShowMessageCQRT19);
 
             TCQRT19.Submit();
         }

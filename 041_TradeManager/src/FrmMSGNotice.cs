@@ -117,13 +117,13 @@ namespace TradeManager
             this.txtIssDat.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._ISSDAT);
             this.txtDueDat.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._DUEDAT);
             this.txtFrAccNo.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._FRACCNO);
-            this.txtFrNam.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._FRNAM);
+            this.txtFrName.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._FRNAM);
             this.txtAcepOpBnk.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._FROPBNK);
             this.txtAcepOpBnkNam.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._FROPBNKNAM);
             // The paying-bank address goes into AcepName, the box labelled 付款行地址.
             this.AcepName.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._FROPBNKADDR);
             this.txtToAccNo.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._TOACCNO);
-            this.txtToNam.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._TONAM);
+            this.ToName.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._TONAM);
             this.txtToOpBnk.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._TOOPBNK);
             this.txtToOpBnkNam.Text = TCQRT28.OperXmlObj.getXmlNodeText(pubGlobDef._TOOPBNKNAM);
             // The prompt text goes into txtRemTyp, labelled 提示信息. This is not the notice-type key
@@ -483,7 +483,7 @@ namespace TradeManager
         // 
         // ucBillType
         // 
-        this.ucBillType.DictIndex = 212;
+        this.ucBillType.DictIndex = 234;
         // 
         // btnSubmit
         // 

@@ -30,11 +30,25 @@ namespace TradeManager
         protected override void btnSubmit_Click(object sender, EventArgs e)
         {
             CsDataImportObj.Clear(false);
+            // Each reply loads its rows afresh, so the rows of every message type are kept aside.
+            System.Data.DataTable all = null;
             foreach (string msgTyp in ReplyMsgTyps)
             {
                 MsgTyp = msgTyp;
                 if (!SubmitTrans())
                     break;
+                if (!CsDataImportObj.Active)
+                    continue;
+                if (all == null)
+                    all = CsDataImportObj.dtIccData.Clone();
+                foreach (System.Data.DataRow r in CsDataImportObj.dtIccData.Rows)
+                    all.ImportRow(r);
+            }
+            if (all != null)
+            {
+                CsDataImportObj.dtIccData = all;
+                CsDataImportObj.iRecordCounts = all.Rows.Count;
+                CsDataImportObj.Active = true;
             }
             lstRecv.ClearRows();
             lstRecv.UcDataSource = CsDataImportObj.dtIccData;
@@ -85,6 +99,13 @@ namespace TradeManager
             Control[] prov = dlg.Controls.Find("ucResProv", true);
             if (prov.Length > 0)
                 ((PubControl.UCcombox)prov[0]).SetDictTextByKey(Account.GetFieldByNames("Prov", cmbDbAcct.SelectedIndex).Trim());
+            // FrmRecurseAgreeReply shows and sends the copies of the bill boxes in its groupPanel4.
+            if (dlg is FrmRecurseAgreeReply)
+            {
+                string[] copies = { "textBoxX6", "IdNb", "textBoxX3", "BillAmt", "textBoxX5", "BillTypNam", "textBoxX4", "TransFlg", "textBoxX2", "IssDat", "textBoxX1", "DueDat" };
+                for (int i = 0; i < copies.Length; i += 2)
+                    SetText(dlg, copies[i], CsDataImportObj.GetFieldByNames(copies[i + 1], row).Trim());
+            }
             SetField(dlg, "BusCode", CsDataImportObj.GetFieldByNames("BusCode", row).Trim());
             SetField(dlg, "DuePayTyp", CsDataImportObj.GetFieldByNames("DuePayTyp", row).Trim());
             SetField(dlg, "RecvBk", CsDataImportObj.GetFieldByNames("CpdOpBnk", row).Trim());

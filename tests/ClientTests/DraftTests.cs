@@ -208,6 +208,37 @@ namespace ClientTests
             }
         }
 
+        /// <summary>Today's postings of an account as 账户明细 shows them: "借|贷 amount abstract".</summary>
+        private List<string> TodaysEntries(string accNo)
+        {
+            client.ClickMenu("账户查询", "账户明细");
+            Form screen = client.Main.MdiChildren.OfType<OtherQuery.FrmQryAcctDetail>().Single();
+            try
+            {
+                ChooseAccount(screen, accNo);
+                using (new Dialogs())
+                    Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
+                ZenbeNor.csDataImport rows = Rows(screen);
+                string today = DateTime.Today.ToString("yyyyMMdd");
+                return Enumerable.Range(0, rows.iRecordCounts).Where(i => rows.GetFieldByNames("TrDate", i).Trim() == today)
+                    .Select(i => rows.GetFieldByNames("DrCrFlag", i).Trim() + " " + decimal.Parse(rows.GetFieldByNames("Amt", i)).ToString("0.00")
+                        + " " + rows.GetFieldByNames("Abstract", i).Trim()).ToList();
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        /// <summary>Ticks the listed draft's check cell as a user does.</summary>
+        private static void Tick(Form screen, string idNb)
+        {
+            UcShowDetail list = Ui.Field<UcShowDetail>(screen, "lstRecv");
+            int row = Listed(screen).IndexOf(idNb);
+            Assert.True(row >= 0, idNb + " not listed");
+            list.dgvSimeple.Rows[row].Cells[0].Value = true;
+        }
+
         [Fact]
         public void DraftGoesFromIssueToPaymentThroughEachReply()
         {
@@ -325,6 +356,145 @@ namespace ClientTests
             {
                 screen.Close();
             }
+        }
+
+        [Fact]
+        public void DiscountTrialThenApplicationPaysTheHolderAndTheBankHoldsTheDraft()
+        {
+            // Seeded draft …0105: 100 000.00 held by 110101040000018, due in 150 days.
+            const string id = "210310000001820250115000000105";
+            FrmDiscount screen = Open<FrmDiscount>("贴现");
+            try
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Query(screen, Hq);
+                    ClickRow(screen, id);
+                    Tick(screen, id);
+                    Ui.Field<Control>(screen, "txtRate").Text = "0.036";
+                    Ui.Click(Ui.Field<Control>(screen, "buttonCount"));
+                    // 100 000.00 less 3.6% a year for 150 days (actual/360).
+                    Assert.Equal("98500.00", Ui.Field<Control>(screen, "txtTotalPayAmt").Text);
+
+                    Ui.Field<UCcombox>(screen, "ucAccountFlg").SetDictTextByKey("SM00");
+                    Ui.Field<Control>(screen, "txtDBKAccNo").Text = "0";
+                    Ui.Field<Control>(screen, "txtDBKNam").Text = "示例银行北京市分行营业部";
+                    Ui.Field<Control>(screen, "txtDBKOpBnk").Text = "103100000018";
+                    Ui.Field<Control>(screen, "txtAOAAccNo").Text = Hq;
+                    Ui.Field<UCcombox>(screen, "uCcombox2").SetDictTextByKey("0");
+                    Ui.Click(Ui.Field<Control>(screen, "btnConfirm"));
+                    dialogs.Settle();
+                    Assert.Contains(dialogs.Texts, s => s.Contains("成功"));
+                    Query(screen, Hq);
+                    Assert.DoesNotContain(id, Listed(screen));
+                }
+            }
+            finally
+            {
+                screen.Close();
+            }
+            Assert.Contains("贷 98500.00 票据贴现", TodaysEntries(Hq));
+            Assert.Equal("CS15", Status(Hq, id));
+        }
+
+        [Fact]
+        public void DiscountNeedsATrialAndARateAsAFraction()
+        {
+            FrmDiscount screen = Open<FrmDiscount>("贴现");
+            try
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Query(screen, Shanghai);
+                    ClickRow(screen, "210310000001820250115000000102");
+                    Tick(screen, "210310000001820250115000000102");
+                    Ui.Click(Ui.Field<Control>(screen, "btnConfirm"));
+                    dialogs.Settle();
+                    Assert.Contains("请先点击试算，再提交", dialogs.Texts);
+
+                    // A rate typed as a percentage: the bank refuses it, nothing is summed.
+                    Ui.Field<Control>(screen, "txtRate").Text = "3.6";
+                    Ui.Click(Ui.Field<Control>(screen, "buttonCount"));
+                    dialogs.Settle();
+                    Assert.Contains(dialogs.Texts, s => s.Contains("贴现率错误"));
+                    Assert.Equal("0.00", Ui.Field<Control>(screen, "txtTotalPayAmt").Text);
+                }
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        [Fact]
+        public void EndorsementRevokedBeforeTheReplyGivesTheDraftBack()
+        {
+            // Seeded draft …0106: held by 310101040000034.
+            const string id = "210310000001820250115000000106";
+            FrmBackEndorsement endorse = Open<FrmBackEndorsement>("背书转让");
+            try
+            {
+                Assert.Contains(Apply(endorse, Shanghai, id, () =>
+                {
+                    endorse.txtToAccNo.Text = Hq;
+                    endorse.ToName.Text = "示例集团有限公司";
+                    endorse.txtToOpBnk.Text = "103100000018";
+                }), s => s.Contains("成功"));
+            }
+            finally
+            {
+                endorse.Close();
+            }
+            Assert.Equal("CS05", Status(Shanghai, id));
+
+            FrmCancel screen = Open<FrmCancel>("撤销");
+            try
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Ui.Field<UCcombox>(screen, "ucAppType").SetDictTextByKey("0100");
+                    Query(screen, Shanghai);
+                    ClickRow(screen, id);
+                    Assert.Equal(Hq, Ui.Field<Control>(screen, "txtCpdAccNo").Text.Trim());
+                    Ui.Click(Ui.Field<Control>(screen, "btnCancel"));
+                    dialogs.Settle();
+                    Assert.Contains(dialogs.Texts, s => s.Contains("成功"));
+                    Query(screen, Shanghai);
+                    Assert.DoesNotContain(id, Listed(screen));
+
+                    // Revoking the same application again: nothing is listed to revoke.
+                    Ui.Click(Ui.Field<Control>(screen, "btnCancel"));
+                    dialogs.Settle();
+                    Assert.Contains("请选择一笔需要撤销的交易", dialogs.Texts);
+                }
+            }
+            finally
+            {
+                screen.Close();
+            }
+            Assert.Equal("CS04", Status(Shanghai, id));
+        }
+
+        [Fact]
+        public void RecoursePartyAgreesToPayAndTheHolderIsPaidOnItsReply()
+        {
+            // Seeded draft …0107: in recourse (CS13) on its drawer 110101040000018 for 30 000.00, held by 310101040000034.
+            const string id = "210310000001820250115000000107";
+            FrmRecurseAgree agree = Open<FrmRecurseAgree>("同意清偿");
+            try
+            {
+                Assert.Contains(Apply(agree, Hq, id, () => Assert.Equal("30000.00", Ui.Field<Control>(agree, "txtContNo").Text)), s => s.Contains("成功"));
+            }
+            finally
+            {
+                agree.Close();
+            }
+            Assert.Equal("CS14", Status(Hq, id));
+
+            Reply<FrmRecurseAgreeReply>(Shanghai, id, "SU00");
+            Assert.Equal("CS11", Status(Shanghai, id));
+            Assert.Contains("借 30000.00 追索清偿", TodaysEntries(Hq));
+            Assert.Contains("贷 30000.00 追索清偿", TodaysEntries(Shanghai));
         }
     }
 }

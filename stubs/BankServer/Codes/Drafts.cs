@@ -80,7 +80,7 @@ namespace BankServer.Codes
         static readonly Dictionary<string, string> AppNames = new Dictionary<string, string>
         {
             { "0010", "出票承兑" }, { "0030", "提示收票" }, { "0040", "撤票" }, { "0100", "背书转让" }, { "0110", "贴现" },
-            { "0180", "质押" }, { "0190", "质押解除" }, { "0200", "提示付款" }, { "0220", "追索通知" }, { "0230", "同意清偿" },
+            { "0170", "保证" }, { "0180", "质押" }, { "0190", "质押解除" }, { "0200", "提示付款" }, { "0220", "追索通知" }, { "0230", "同意清偿" },
             { "0320", "撤销" }
         };
 
@@ -128,9 +128,17 @@ namespace BankServer.Codes
                     Sta = Attr(e, "sta", Held)
                 };
                 d.Holder = Reg(a, bank, Attr(e, "holder", d.To.AccNo));
+                if (e.HasAttribute("rcvg"))
+                {
+                    d.Rcvg = Reg(a, bank, Attr(e, "rcvg", ""));
+                    d.RcrsAmt = decimal.Parse(Attr(e, "rcrsamt", "0"), CultureInfo.InvariantCulture);
+                    d.RcrsTyp = "RT00";
+                }
                 d.History.Add(new Hist { Date = d.IssDat, BusCode = "0010", BusNam = "出票", FromNam = d.Fr.Nam, ToNam = d.Acep.Nam, Result = "签收" });
                 if (d.Holder.AccNo != d.To.AccNo || d.Sta == Held)
                     d.History.Add(new Hist { Date = d.IssDat, BusCode = "0030", BusNam = "提示收票", FromNam = d.Fr.Nam, ToNam = d.To.Nam, Result = "签收" });
+                if (e.HasAttribute("pendapp"))
+                    Pend(d, Attr(e, "pendapp", ""), Reg(a, bank, Attr(e, "pendfrom", d.Holder.AccNo)), Reg(a, bank, Attr(e, "pendto", "")), d.Amt, Attr(e, "pendnote", ""), d.Sta);
                 a.Drafts.Add(d);
             }
             return a;
@@ -185,7 +193,7 @@ namespace BankServer.Codes
 
         static Draft Find(Trans t, Area a)
         {
-            string id = Req(t, "/ap/Hermes/EBInfo/IdNb", "/ap/Hermes/IdNb", "/ap/Hermes/PBInfo/IdNb");
+            string id = Req(t, "/ap/Hermes/EBInfo/IdNb", "/ap/Hermes/IdNb", "/ap/Hermes/PBInfo/IdNb", "/ap/EBList/EBInfo/IdNb");
             if (id == "")
             {
                 t.Rep.Fail("E301", "请选择票据", "票据号码为空");
@@ -426,7 +434,7 @@ namespace BankServer.Codes
         /// Hermes/EBQryInfo/{BillTyp, IdNb, IssDatFr/To, DueDatFr/To, IssAmtFr/To, FrNam, AcepNam,
         /// ToNam}. MsgTyp 0031 accepted drafts the account drew (to present for receipt), 0041 drawn
         /// and not yet received (to withdraw), 0101 held and transferable (endorse), 0111/0181/0201
-        /// held (discount, pledge, payment), 0191 pledged by the account, 0221 dishonoured drafts
+        /// held (discount, pledge, payment), 0191 pledged to the account (Drafts3.cs PledgedTo), 0221 dishonoured drafts
         /// held, 0231 drafts whose recourse asks the account; a reply type (0029, 0039, 0109, 0189,
         /// 0199, 0179, 0239) lists drafts whose pending application waits for the account's reply.
         /// Rows: HEAD of [CQRM02] in s_interface.ini (Cpd* = the pending counterparty).
@@ -453,7 +461,7 @@ namespace BankServer.Codes
                     case "0111":
                     case "0181":
                     case "0201": step = d => d.Holder.AccNo == me && d.Sta == Held; break;
-                    case "0191": step = d => d.Holder.AccNo == me && d.Sta == Pledged; break;
+                    case "0191": step = d => PledgedTo(t, d, me); break;
                     case "0221": step = d => d.Holder.AccNo == me && (d.Sta == Dishonoured || d.Sta == Recourse); break;
                     case "0231": step = d => d.Rcvg != null && d.Rcvg.AccNo == me && d.Sta == Recourse; break;
                     default:
@@ -461,7 +469,7 @@ namespace BankServer.Codes
                         return;
                 }
             }
-            t.Rows(Filter(t, Of(t).Drafts.Where(step)).Select(Row).ToList());
+            t.Rows(Filter(t, Of(t).Drafts.Where(step)).Select(d => msg == "0191" ? PledgeRow(d) : Row(d)).ToList());
         }
 
         static IEnumerable<Draft> Filter(Trans t, IEnumerable<Draft> drafts)
@@ -480,7 +488,7 @@ namespace BankServer.Codes
                 && d.Fr.Nam.Contains(fr) && d.Acep.Nam.Contains(acep) && d.To.Nam.Contains(to));
         }
 
-        /// <summary>HEAD IdNb|BillAmt|BillTyp|BillTypNam|TransFlg|IssDat|DueDat|BusCode|BillSta|BillStaNam|FrAccNo|FrNam|FrOrgCode|FrOpBnk|FrOpBnkNam|AcepAccNo|AcepNam|AcepOpBnk|AcepOpBnkNam|ToAccNo|ToNam|ToOpBnk|ToOpBnkNam|DuePayTyp|ContNo|InvoiceNo|Object|CpdNam|CpdAccNo|CpdOpBnk|CpdOpBnkNam|Note|</summary>
+        /// <summary>HEAD IdNb|BillAmt|BillTyp|BillTypNam|TransFlg|IssDat|DueDat|BusCode|BillSta|BillStaNam|FrAccNo|FrNam|FrOrgCode|FrOpBnk|FrOpBnkNam|AcepAccNo|AcepNam|AcepOpBnk|AcepOpBnkNam|ToAccNo|ToNam|ToOpBnk|ToOpBnkNam|DuePayTyp|ContNo|InvoiceNo|Object|CpdNam|CpdAccNo|CpdOpBnk|CpdOpBnkNam|Note|CpsrNam| (CpsrNam = the pledgor of a pledged draft)</summary>
         static string[] Row(Draft d)
         {
             Party cp = d.Pend == null ? new Party() : d.Pend.From;
@@ -491,7 +499,7 @@ namespace BankServer.Codes
                 d.IdNb, Reply.Money(d.Amt), d.BillTyp, BillTypNam(d.BillTyp), d.TransFlg, d.IssDat, d.DueDat, d.Pend == null ? "" : d.Pend.App,
                 d.Sta, sta ?? d.Sta, d.Fr.AccNo, d.Fr.Nam, d.Fr.OrgCode, d.Fr.OpBnk, d.Fr.OpBnkNam, d.Acep.AccNo, d.Acep.Nam, d.Acep.OpBnk, d.Acep.OpBnkNam,
                 d.To.AccNo, d.To.Nam, d.To.OpBnk, d.To.OpBnkNam, d.DuePayTyp, d.ContNo, d.InvoiceNo, d.Object,
-                cp.Nam, cp.AccNo, cp.OpBnk, cp.OpBnkNam, d.Pend == null ? "" : d.Pend.Note
+                cp.Nam, cp.AccNo, cp.OpBnk, cp.OpBnkNam, d.Pend == null ? "" : d.Pend.Note, d.Pledgee == null ? "" : d.Holder.Nam
             };
         }
         #endregion
@@ -701,7 +709,7 @@ namespace BankServer.Codes
         }
 
         /// <summary>
-        /// CQRT12 贴现试算 (0112). Request: Hermes/Dscnt/{AppDat, Rate (annual %)},
+        /// CQRT12 贴现试算 (0112). Request: Hermes/Dscnt/{AppDat, Rate (annual rate as a fraction, at most 1.00)},
         /// EBList/EBInfo/{IdNb, DueDat, BillAmt}. Reply: EBList/EBInfo/PayAmt = amount less
         /// interest for the days from AppDat to DueDat (actual/360).
         /// </summary>
@@ -720,11 +728,11 @@ namespace BankServer.Codes
             decimal rate = Money(t, "/ap/Hermes/Dscnt/Rate");
             if (!ParseDate(t.Req["/ap/Hermes/Dscnt/AppDat"], out app) || !ParseDate(dueDat, out due))
                 return Fail(t, "E315", "贴现申请日或到期日格式错误", t.Req["/ap/Hermes/Dscnt/AppDat"] + " / " + dueDat);
-            if (rate <= 0 || rate >= 100)
+            if (rate <= 0 || rate > 1)
                 return Fail(t, "E316", "贴现率错误", t.Req["/ap/Hermes/Dscnt/Rate"]);
             if (due <= app)
                 return Fail(t, "E317", "票据已到期，不能贴现", dueDat);
-            pay = Math.Round(amt - amt * rate / 100m * (due - app).Days / 360m, 2);
+            pay = Math.Round(amt - amt * rate * (due - app).Days / 360m, 2);
             return true;
         }
 
