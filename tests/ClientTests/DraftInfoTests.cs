@@ -8,6 +8,7 @@ using DevComponents.DotNetBar;
 using PubControl;
 using TradeManager;
 using Xunit;
+using static ClientTests.DraftScreens;
 
 namespace ClientTests
 {
@@ -19,8 +20,6 @@ namespace ClientTests
     [Collection("client")]
     public class DraftInfoTests
     {
-        private const string Tab = "电子商业汇票";
-        private const string Hq = "110101040000018", Beijing = "110101040000026", Shanghai = "310101040000034";
         /// <summary>Seeded: held by 110101040000026, due in 5 days (…0121) and 3 days ago (…0122); …0101 due in 150 days.</summary>
         private const string Draft121 = "210310000001820250115000000121", Draft122 = "210310000001820250115000000122", Draft101 = "202100099996202501150000000101";
         private readonly ClientFixture client;
@@ -30,78 +29,8 @@ namespace ClientTests
             this.client = client;
         }
 
-        /// <summary>Keeps the texts of the balloons and dialogs shown while it lives (dialogs answered OK).</summary>
-        private sealed class Dialogs : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            private readonly Timer timer = new Timer { Interval = 50 };
-
-            public Dialogs()
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-                    {
-                        if (f is FrmDialog)
-                        {
-                            Texts.Add(((FrmDialog)f).DlgText);
-                            f.DialogResult = DialogResult.OK;
-                        }
-                        else if (f is Balloon)
-                        {
-                            Texts.Add(f.Text);
-                            f.Close();
-                        }
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Settle()
-            {
-                for (int i = 0; i < 8; i++)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(25);
-                }
-            }
-
-            public void Dispose()
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-        }
-
-        private T Open<T>(string button) where T : Form
-        {
-            client.ClickMenu(Tab, button);
-            return client.Main.MdiChildren.OfType<T>().Single();
-        }
-
-        private static void ChooseAccount(Form screen, string accNo)
-        {
-            UcAccount combo = Ui.Field<UcAccount>(screen, "cmbDbAcct");
-            combo.SelectedIndex = Enumerable.Range(0, combo.Items.Count).Single(i => combo.GetItemText(combo.Items[i]).Contains(accNo));
-        }
-
-        /// <summary>The listed rows' values of one column.</summary>
-        private static List<string> Column(Form screen, string name, string field = "CsDataImportObj")
-        {
-            ZenbeNor.csDataImport rows = Ui.Field<ZenbeNor.csDataImport>(screen, field);
-            return Enumerable.Range(0, rows.iRecordCounts).Select(i => rows.GetFieldByNames(name, i).Trim()).ToList();
-        }
-
-        /// <summary>Lists the account's drafts of that type on a FrmTicketBase screen (查询).</summary>
-        private static void Query(Form screen, string accNo, string billTyp)
-        {
-            ChooseAccount(screen, accNo);
-            Ui.Field<UCcombox>(screen, "ucBillType").SetDictTextByKey(billTyp);
-            Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
-        }
-
         /// <summary>Clicks a row of a list with the mouse (button down and up on its second visible cell).</summary>
-        private static void ClickRow(UcShowDetail list, int row)
+        private static void ClickRowWithMouse(UcShowDetail list, int row)
         {
             Assert.True(row >= 0, "row not listed");
             DataGridView grid = list.dgvSimeple;
@@ -119,7 +48,7 @@ namespace ClientTests
         /// </summary>
         private string IssueSimple(string drawer, string amount, string acepBnk, int days, List<string> texts)
         {
-            FrmRemitRequisition1 screen = Open<FrmRemitRequisition1>("出票申请(简)");
+            FrmRemitRequisition1 screen = Open<FrmRemitRequisition1>(client, "出票申请(简)");
             try
             {
                 using (Dialogs dialogs = new Dialogs())
@@ -158,13 +87,13 @@ namespace ClientTests
             Assert.Contains(texts, s => s.Contains("成功"));
 
             // The drawer presents the accepted draft to the payee (提示收票, CFRT53).
-            FrmAcceptTicket present = Open<FrmAcceptTicket>("提示收票");
+            FrmAcceptTicket present = Open<FrmAcceptTicket>(client, "提示收票");
             try
             {
                 using (Dialogs dialogs = new Dialogs())
                 {
                     Query(present, Hq, "AC01");
-                    ClickRow(Ui.Field<UcShowDetail>(present, "lstRecv"), Column(present, "IdNb").IndexOf(id));
+                    ClickRowWithMouse(Ui.Field<UcShowDetail>(present, "lstRecv"), Column(present, "IdNb").IndexOf(id));
                     present.buttonX1_Click(present, EventArgs.Empty);
                     dialogs.Settle();
                     Assert.Contains(dialogs.Texts, s => s.Contains("成功"));
@@ -175,11 +104,11 @@ namespace ClientTests
                 present.Close();
             }
 
-            FrmQryBillInfo screen = Open<FrmQryBillInfo>("票据信息");
+            FrmQryBillInfo screen = Open<FrmQryBillInfo>(client, "票据信息");
             try
             {
                 Query(screen, Hq, "AC01");
-                ClickRow(Ui.Field<UcShowDetail>(screen, "lstRecv"), Column(screen, "IdNb").IndexOf(id));
+                ClickRowWithMouse(Ui.Field<UcShowDetail>(screen, "lstRecv"), Column(screen, "IdNb").IndexOf(id));
                 Assert.Equal(id, screen.txtIdNb.Text);
                 Assert.Equal("CS03", Ui.Field<UCcombox>(screen, "ucBillSta").GetDictKey());
                 Assert.Equal("示例集团有限公司", screen.txtFrName.Text);
@@ -203,31 +132,14 @@ namespace ClientTests
             }
         }
 
-        /// <summary>The status of a draft, read through 票据信息 (CQRM05 by the draft's number).</summary>
-        private string Status(string accNo, string idNb, string billTyp)
-        {
-            FrmQryBillInfo screen = Open<FrmQryBillInfo>("票据信息");
-            try
-            {
-                Ui.Field<TextBox>(screen, "txtInNb").Text = idNb;
-                Query(screen, accNo, billTyp);
-                Assert.Equal(new[] { idNb }, Column(screen, "IdNb"));
-                return Column(screen, "BillSta")[0];
-            }
-            finally
-            {
-                screen.Close();
-            }
-        }
-
         [Fact]
         public void SimpleIssueOfABankAcceptanceOnThisBankIsListedAsAccepted()
         {
             List<string> texts = new List<string>();
             string id = IssueSimple(Hq, "34567.00", "103100000018", 90, texts);
             Assert.Contains(texts, s => s.Contains("成功"));
-            Assert.Equal("CS02", Status(Hq, id, "AC01"));
-            Assert.Equal("CS02", Status(Shanghai, id, "AC01"));
+            Assert.Equal("CS02", Status(client, Hq, id, "AC01"));
+            Assert.Equal("CS02", Status(client, Shanghai, id, "AC01"));
         }
 
         [Fact]
@@ -245,7 +157,7 @@ namespace ClientTests
         [Fact]
         public void PromptsListTheHeldDraftsNearOrPastMaturityWithTheirDetail()
         {
-            FrmMSGNotice screen = Open<FrmMSGNotice>("信息提示");
+            FrmMSGNotice screen = Open<FrmMSGNotice>(client, "信息提示");
             try
             {
                 Query(screen, Beijing, "01");
@@ -256,7 +168,7 @@ namespace ClientTests
                 Query(screen, Beijing, "02");
                 Assert.Contains(Draft122, Column(screen, "IdNb"));
                 Assert.DoesNotContain(Draft121, Column(screen, "IdNb"));
-                ClickRow(screen.lstRecv, Column(screen, "IdNb").IndexOf(Draft122));
+                ClickRowWithMouse(screen.lstRecv, Column(screen, "IdNb").IndexOf(Draft122));
                 Assert.Equal(Draft122, screen.txtIdNb.Text);
                 Assert.Equal("16000.00", screen.txtBillAmt.Text);
                 Assert.Equal("示例集团有限公司上海分公司", screen.txtFrName.Text);
@@ -277,7 +189,7 @@ namespace ClientTests
         [Fact]
         public void PromptsNeedAKindAndADetailOfTheKindShown()
         {
-            FrmMSGNotice screen = Open<FrmMSGNotice>("信息提示");
+            FrmMSGNotice screen = Open<FrmMSGNotice>(client, "信息提示");
             try
             {
                 using (Dialogs dialogs = new Dialogs())
@@ -291,7 +203,7 @@ namespace ClientTests
                     // Listed as near maturity, then the kind changed to 已到期 before the row is clicked.
                     Query(screen, Beijing, "01");
                     screen.ucBillType.SetDictTextByKey("02");
-                    ClickRow(screen.lstRecv, Column(screen, "IdNb").IndexOf(Draft121));
+                    ClickRowWithMouse(screen.lstRecv, Column(screen, "IdNb").IndexOf(Draft121));
                     dialogs.Settle();
                     Assert.Contains(dialogs.Texts, s => s.Contains("该票据没有此类业务提示"));
                     Assert.NotEqual(Draft121, screen.txtIdNb.Text);

@@ -7,6 +7,7 @@ using DevComponents.DotNetBar;
 using PubControl;
 using TradeManager;
 using Xunit;
+using static ClientTests.DraftScreens;
 
 namespace ClientTests
 {
@@ -19,8 +20,6 @@ namespace ClientTests
     [Collection("client")]
     public class DraftQueryTests
     {
-        private const string Tab = "电子商业汇票";
-        private const string Hq = "110101040000018", Beijing = "110101040000026", Shanghai = "310101040000034";
         private const string Draft101 = "202100099996202501150000000101", Draft102 = "210310000001820250115000000102";
         /// <summary>Seeded dishonoured (CS12) 20 000.00 drawn by Hq, accepted by Beijing, held by Shanghai: the recourse tests.</summary>
         private const string Draft104 = "210310000001820250115000000104";
@@ -31,72 +30,10 @@ namespace ClientTests
             this.client = client;
         }
 
-        /// <summary>Keeps the texts of the balloons and dialogs shown while it lives (dialogs answered OK).</summary>
-        private sealed class Messages : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            private readonly Timer timer = new Timer { Interval = 50 };
-
-            public Messages()
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-                    {
-                        if (f is FrmDialog)
-                        {
-                            Texts.Add(((FrmDialog)f).DlgText);
-                            f.DialogResult = DialogResult.OK;
-                        }
-                        else if (f is Balloon)
-                        {
-                            Texts.Add(f.Text);
-                            f.Close();
-                        }
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Settle()
-            {
-                for (int i = 0; i < 8; i++)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(25);
-                }
-            }
-
-            public void Dispose()
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-        }
-
-        private T Open<T>(string button) where T : Form
-        {
-            client.ClickMenu(Tab, button);
-            return client.Main.MdiChildren.OfType<T>().Single();
-        }
-
-        private static void ChooseAccount(Form screen, string accNo)
-        {
-            UcAccount combo = Ui.Field<UcAccount>(screen, "cmbDbAcct");
-            combo.SelectedIndex = Enumerable.Range(0, combo.Items.Count).Single(i => combo.GetItemText(combo.Items[i]).Contains(accNo));
-        }
-
-        /// <summary>The listed rows' values of one column.</summary>
-        private static List<string> Column(Form screen, string name)
-        {
-            ZenbeNor.csDataImport rows = Ui.Field<ZenbeNor.csDataImport>(screen, "CsDataImportObj");
-            return Enumerable.Range(0, rows.iRecordCounts).Select(i => rows.GetFieldByNames(name, i).Trim()).ToList();
-        }
-
         [Fact]
         public void BusinessTypeListsTheStepsTheAccountRepliedTo()
         {
-            FrmQryBusinessType screen = Open<FrmQryBusinessType>("业务种类");
+            FrmQryBusinessType screen = Open<FrmQryBusinessType>(client, "业务种类");
             try
             {
                 ChooseAccount(screen, Beijing);
@@ -122,10 +59,10 @@ namespace ClientTests
         [Fact]
         public void BusinessTypeWithoutBillTypeIsRefusedOnTheScreen()
         {
-            FrmQryBusinessType screen = Open<FrmQryBusinessType>("业务种类");
+            FrmQryBusinessType screen = Open<FrmQryBusinessType>(client, "业务种类");
             try
             {
-                using (Messages messages = new Messages())
+                using (Dialogs messages = new Dialogs())
                 {
                     ChooseAccount(screen, Beijing);
                     Ui.Field<UCcombox>(screen, "ucBillTyp").SelectedIndex = -1;
@@ -143,7 +80,7 @@ namespace ClientTests
         [Fact]
         public void ReplyNoticesListTheDraftsTheAccountSigned()
         {
-            FrmTransNotice screen = Open<FrmTransNotice>("业务通知");
+            FrmTransNotice screen = Open<FrmTransNotice>(client, "业务通知");
             try
             {
                 ChooseAccount(screen, Beijing);
@@ -162,31 +99,7 @@ namespace ClientTests
         /// <summary>出票申请 of a commercial draft from the drawer's account on an acceptor outside the bank; gives its number.</summary>
         private string Issue(string drawer, string amount)
         {
-            FrmRemitRequisition screen = Open<FrmRemitRequisition>("出票申请");
-            try
-            {
-                using (Messages messages = new Messages())
-                {
-                    ChooseAccount(screen, drawer);
-                    Ui.Field<UCcombox>(screen, "ucBillType").SetDictTextByKey("AC02");
-                    Ui.Field<UCcombox>(screen, "ucTransFlg").SetDictTextByKey("EM00");
-                    Ui.Field<UCmoney>(screen, "uCmoney").Text = amount;
-                    Ui.Field<DateTimePicker>(screen, "DTEndDate").Value = DateTime.Today.AddDays(60);
-                    Ui.Field<TextBox>(screen, "txtAcepAccNo").Text = "0200001009000123456";
-                    Ui.Field<TextBox>(screen, "txtAcepNam").Text = "华北钢材贸易有限公司";
-                    Ui.Field<TextBox>(screen, "txtAcepOpBnk").Text = "102100099996";
-                    Ui.Field<TextBox>(screen, "txtToAccNo").Text = "310101040000034";
-                    Ui.Field<TextBox>(screen, "txtToNam").Text = "示例集团有限公司上海分公司";
-                    Ui.Field<TextBox>(screen, "txtToOpBnk").Text = "103290000017";
-                    Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
-                    Assert.Contains(messages.Texts, s => s.Contains("成功"));
-                }
-                return Ui.Field<OperClass.OperXml>(screen, "OperXmlObj").getXmlNodeText("/ap/Hermes/EBInfo/IdNb");
-            }
-            finally
-            {
-                screen.Close();
-            }
+            return DraftScreens.Issue(client, drawer, "0200001009000123456", "华北钢材贸易有限公司", "102100099996", Shanghai, "示例集团有限公司上海分公司", amount, 60);
         }
 
         /// <summary>Lists the account's result notices (结果类) of one handling status.</summary>
@@ -203,7 +116,7 @@ namespace ClientTests
         public void ResultNoticeRepliedToIsListedAsHandled()
         {
             string notice = Issue(Hq, "3456.00") + "-0";   // the issue's own step: 已登记
-            FrmTransNotice screen = Open<FrmTransNotice>("业务通知");
+            FrmTransNotice screen = Open<FrmTransNotice>(client, "业务通知");
             try
             {
                 Assert.Contains(notice, ResultNotices(screen, Hq, "0"));
@@ -212,7 +125,7 @@ namespace ClientTests
                 int row = Column(screen, "id").IndexOf(notice);
                 list.dgvSimeple.Rows[row].Cells["ucColCheck"].Value = true;
                 list.SelectedIndex = row;
-                using (Messages messages = new Messages())
+                using (Dialogs messages = new Dialogs())
                 {
                     Ui.Click(Ui.Field<Control>(screen, "btnRepiy"));
                     messages.Settle();
@@ -230,10 +143,10 @@ namespace ClientTests
         [Fact]
         public void PaymentCreditCountsTheDraftsTheAcceptorAccepted()
         {
-            FrmQryPayAmount screen = Open<FrmQryPayAmount>("支付信用");
+            FrmQryPayAmount screen = Open<FrmQryPayAmount>(client, "支付信用");
             try
             {
-                using (Messages messages = new Messages())
+                using (Dialogs messages = new Dialogs())
                 {
                     ChooseAccount(screen, Beijing);
                     Ui.Field<Control>(screen, "txtInNb").Text = Draft101;
@@ -268,45 +181,10 @@ namespace ClientTests
             }
         }
 
-        /// <summary>Lists the account's commercial drafts on a FrmTicketBase screen (查询).</summary>
-        private static void Query(Form screen, string accNo)
-        {
-            ChooseAccount(screen, accNo);
-            Ui.Field<UCcombox>(screen, "ucBillType").SetDictTextByKey("AC02");
-            Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
-        }
-
-        /// <summary>Picks a row of a list as a user's click does (the list's cell-click handler runs).</summary>
-        private static void ClickRow(UcShowDetail list, int row)
-        {
-            Assert.True(row >= 0, "row not listed");
-            list.SelectedIndex = row;
-            typeof(UcShowDetail).GetMethod("dgvSimeple_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(list, new object[] { list.dgvSimeple, new DataGridViewCellEventArgs(1, row) });
-            Application.DoEvents();
-        }
-
-        /// <summary>The status of a draft, read through 票据信息 (CQRM05 by the draft's number).</summary>
-        private string Status(string accNo, string idNb)
-        {
-            FrmQryBillInfo screen = Open<FrmQryBillInfo>("票据信息");
-            try
-            {
-                Ui.Field<TextBox>(screen, "txtInNb").Text = idNb;
-                Query(screen, accNo);
-                Assert.Equal(new[] { idNb }, Column(screen, "IdNb"));
-                return Column(screen, "BillSta")[0];
-            }
-            finally
-            {
-                screen.Close();
-            }
-        }
-
         [Fact]
         public void RecourseNoticeOnADishonouredDraftPursuesTheAcceptor()
         {
-            FrmRecours screen = Open<FrmRecours>("追索通知");
+            FrmRecours screen = Open<FrmRecours>(client, "追索通知");
             try
             {
                 Query(screen, Shanghai);
@@ -322,7 +200,7 @@ namespace ClientTests
                     .Invoke(screen, new object[] { list, new DataGridViewCellEventArgs(1, list.SelectedIndex) });
                 Assert.Equal("10000002-6", Ui.Field<Control>(screen, "txtFrOrgCode").Text);
 
-                using (Messages messages = new Messages())
+                using (Dialogs messages = new Dialogs())
                 {
                     Ui.Field<UCcombox>(screen, "ucRcrsTyp").SetDictTextByKey("RT00");
                     Ui.Field<UCcombox>(screen, "ucRcrsRsonCode").SetDictTextByKey("RR00");
@@ -335,13 +213,13 @@ namespace ClientTests
             {
                 screen.Close();
             }
-            Assert.Equal("CS13", Status(Shanghai, Draft104));
+            Assert.Equal("CS13", Status(client, Shanghai, Draft104));
         }
 
         [Fact]
         public void AcceptanceQueryListsTheUnsettledDraftsTheAccountAcceptedWithTheirDetail()
         {
-            FrmQryAcepte screen = Open<FrmQryAcepte>("承兑查询");
+            FrmQryAcepte screen = Open<FrmQryAcepte>(client, "承兑查询");
             try
             {
                 Ui.Field<DateTimePicker>(screen, "dtDueDatFr").Value = DateTime.Today.AddYears(-1);
@@ -372,7 +250,7 @@ namespace ClientTests
         [Fact]
         public void CustodyQueryListsTheUnpaidDraftsTheAccountHolds()
         {
-            FrmQryDeg screen = Open<FrmQryDeg>("托管查询");
+            FrmQryDeg screen = Open<FrmQryDeg>(client, "托管查询");
             try
             {
                 Ui.Field<DateTimePicker>(screen, "txtStartDate").Value = DateTime.Today.AddYears(-1);
@@ -404,10 +282,10 @@ namespace ClientTests
         [Fact]
         public void ApplicationNoticesNeedTheDraftNumber()
         {
-            FrmTransNotice screen = Open<FrmTransNotice>("业务通知");
+            FrmTransNotice screen = Open<FrmTransNotice>(client, "业务通知");
             try
             {
-                using (Messages messages = new Messages())
+                using (Dialogs messages = new Dialogs())
                 {
                     ChooseAccount(screen, Hq);
                     Ui.Field<UCcombox>(screen, "ucTXTyp").SetDictTextByKey("BNQT01");

@@ -89,9 +89,10 @@ namespace ClientTests
         }
 
         /// <summary>Today's entries of an account as the account-detail screen shows them (DrCr, Amt, CpAccNo, CpAccName, Abstract).</summary>
-        private List<string[]> TodaysEntries(string accNo)
+        internal static List<string[]> TodaysEntries(ClientFixture client, string accNo)
         {
-            FrmQryAcctDetail screen = Open<FrmQryAcctDetail>("账户查询", "账户明细");
+            client.ClickMenu("账户查询", "账户明细");
+            FrmQryAcctDetail screen = client.Main.MdiChildren.OfType<FrmQryAcctDetail>().Single();
             try
             {
                 ChooseAccount(screen, accNo);
@@ -173,8 +174,8 @@ namespace ClientTests
             {
                 screen.Close();
             }
-            Assert.True(HasEntry(TodaysEntries("310101040000034"), "贷", 1111.11m, "110101040000026"));
-            Assert.True(HasEntry(TodaysEntries("110101040000026"), "借", 1111.11m, "310101040000034"));
+            Assert.True(HasEntry(TodaysEntries(client, "310101040000034"), "贷", 1111.11m, "110101040000026"));
+            Assert.True(HasEntry(TodaysEntries(client, "110101040000026"), "借", 1111.11m, "310101040000034"));
         }
 
         [Fact]
@@ -200,7 +201,7 @@ namespace ClientTests
             {
                 screen.Close();
             }
-            List<string[]> entries = TodaysEntries("110101040000018");
+            List<string[]> entries = TodaysEntries(client, "110101040000018");
             Assert.Contains(entries, e => e[0].Contains("借") && decimal.Parse(e[1]) == 2222.22m && e[3] == "北京万通商贸有限公司" && e[4] == "签发汇票");
             csDataImport friends = (csDataImport)DataPool.DataPool.Instance.GetDatabyKey("AccountFriend");
             Assert.True(friends.getIndexByFilterStr("AccNo='6225880112345678'") >= 0);
@@ -225,7 +226,7 @@ namespace ClientTests
             {
                 screen.Close();
             }
-            Assert.True(HasEntry(TodaysEntries("110101040000018"), "借", 3333.33m, "110101040000070"));
+            Assert.True(HasEntry(TodaysEntries(client, "110101040000018"), "借", 3333.33m, "110101040000070"));
         }
 
         [Fact]
@@ -257,7 +258,7 @@ namespace ClientTests
             {
                 screen.Close();
             }
-            Assert.False(TodaysEntries("110101040000018").Any(e => decimal.Parse(e[1]) == 4444.44m));
+            Assert.False(TodaysEntries(client, "110101040000018").Any(e => decimal.Parse(e[1]) == 4444.44m));
         }
 
         [Fact]
@@ -286,7 +287,7 @@ namespace ClientTests
                     screen.Close();
                 }
             }
-            Assert.Single(TodaysEntries("310101040000034").Where(e => decimal.Parse(e[1]) == 5555.55m && e[2] == "31001500000050012345"));
+            Assert.Single(TodaysEntries(client, "310101040000034").Where(e => decimal.Parse(e[1]) == 5555.55m && e[2] == "31001500000050012345"));
         }
 
         [Fact]

@@ -459,8 +459,13 @@ namespace BankServer.Codes
         {
             Account acct;
             Draft d = PartyDraft(t, out acct);
-            if (d == null)
-                return;
+            if (d != null)
+                CustodyNodes(t, d);
+        }
+
+        /// <summary>The CQRT27 reply nodes of a draft (CQRT28 sends them too).</summary>
+        static void CustodyNodes(Trans t, Draft d)
+        {
             t.Rep.Set("/ap/Hermes/IdNb", d.IdNb);
             t.Rep.Set("/ap/Hermes/BillTyp", d.BillTyp);
             t.Rep.Set("/ap/Hermes/BillAmt", Reply.Money(d.Amt));

@@ -72,24 +72,22 @@ namespace BankServer.Codes
                 t.Rep.Fail("E341", "没有该质押登记", no);
                 return;
             }
-            Party b = d.Pledgee, p = d.Holder;
-            Reply r = t.Rep;
-            r.Set("/ap/Hermes/Collztn/CbNam", b.Nam);
-            r.Set("/ap/Hermes/Collztn/CbTyp", b.Typ);
-            r.Set("/ap/Hermes/Collztn/CbOrgCode", b.OrgCode);
-            r.Set("/ap/Hermes/Collztn/CbAccNo", b.AccNo);
-            r.Set("/ap/Hermes/Collztn/CbOpBnk", b.OpBnk);
-            r.Set("/ap/Hermes/Collztn/CbOpBnkNam", b.OpBnkNam);
-            r.Set("/ap/Hermes/Collztn/CbConBnk", b.OpBnk);
-            r.Set("/ap/Hermes/Collztn/CbConBnkNam", b.OpBnkNam);
-            r.Set("/ap/Hermes/CollztnPropsr/CpsrNam", p.Nam);
-            r.Set("/ap/Hermes/CollztnPropsr/CpsrTyp", p.Typ);
-            r.Set("/ap/Hermes/CollztnPropsr/CpsrOrgCode", p.OrgCode);
-            r.Set("/ap/Hermes/CollztnPropsr/CpsrAccNo", p.AccNo);
-            r.Set("/ap/Hermes/CollztnPropsr/CpsrOpBnk", p.OpBnk);
-            r.Set("/ap/Hermes/CollztnPropsr/CpsrOpBnkNam", p.OpBnkNam);
-            r.Set("/ap/Hermes/CollztnPropsr/CpsrConBnk", p.OpBnk);
-            r.Set("/ap/Hermes/CollztnPropsr/CpsrConBnkNam", p.OpBnkNam);
+            CollztnNodes(t.Rep, "Collztn/Cb", d.Pledgee);
+            CollztnNodes(t.Rep, "CollztnPropsr/Cpsr", d.Holder);
+        }
+
+        /// <summary>One party of the pledge register: /ap/Hermes/&lt;prefix&gt;{Nam, Typ, OrgCode, AccNo, OpBnk, OpBnkNam, ConBnk, ConBnkNam}.</summary>
+        static void CollztnNodes(Reply r, string prefix, Party p)
+        {
+            string h = "/ap/Hermes/" + prefix;
+            r.Set(h + "Nam", p.Nam);
+            r.Set(h + "Typ", p.Typ);
+            r.Set(h + "OrgCode", p.OrgCode);
+            r.Set(h + "AccNo", p.AccNo);
+            r.Set(h + "OpBnk", p.OpBnk);
+            r.Set(h + "OpBnkNam", p.OpBnkNam);
+            r.Set(h + "ConBnk", p.OpBnk);
+            r.Set(h + "ConBnkNam", p.OpBnkNam);
         }
 
         /// <summary>

@@ -86,14 +86,7 @@ namespace BankServer.Codes
                 return;
             }
             const string h = "/ap/Hermes/";
-            t.Rep.Set(h + "IdNb", d.IdNb);
-            t.Rep.Set(h + "BillTyp", d.BillTyp);
-            t.Rep.Set(h + "BillAmt", Reply.Money(d.Amt));
-            t.Rep.Set(h + "IssDat", d.IssDat);
-            t.Rep.Set(h + "DueDat", d.DueDat);
-            t.Rep.Set(h + "FrAccNo", d.Fr.AccNo);
-            t.Rep.Set(h + "FrNam", d.Fr.Nam);
-            t.Rep.Set(h + "FrOpBnk", d.Fr.OpBnk);
+            CustodyNodes(t, d);
             t.Rep.Set(h + "FrOpBnkNam", d.Fr.OpBnkNam);
             t.Rep.Set(h + "ToAccNo", d.To.AccNo);
             t.Rep.Set(h + "ToNam", d.To.Nam);
