@@ -11,6 +11,8 @@ namespace TradeManager
 	{
 		public FrmPledge()
 		{
+			// The pledgee block, read-only in the shared form, is what the holder types here.
+			this.txtCrAccNo.ReadOnly = this.txtCbNam.ReadOnly = this.txtCbOpBnk.ReadOnly = false;
 			this.Load += delegate { this.Init(); };
 		}
 

@@ -38,6 +38,7 @@ namespace ClientTests
                     Query(screen, holder);
                     Assert.Equal(ShanghaiName, screen.txtCpNam.Text);
                     Tick(screen, idNb);
+                    Assert.False(screen.txtCrAccNo.ReadOnly || screen.txtCbNam.ReadOnly || screen.txtCbOpBnk.ReadOnly);
                     screen.txtCrAccNo.Text = pledgee;
                     screen.txtCbNam.Text = pledgeeName;
                     screen.txtCbOpBnk.Text = "103100000018";
