@@ -526,17 +526,10 @@ namespace BankServer.Codes
         [TransCode("CQRM06")]
         static void History(Trans t)
         {
-            Account acct = QueryCodes.DbAccount(t);
-            if (acct == null)
-                return;
-            Draft d = Find(t, Of(t));
+            Account acct;
+            Draft d = PartyDraft(t, out acct);
             if (d == null)
                 return;
-            if (!Concerns(d, acct.AccNo))
-            {
-                t.Rep.Fail("E310", "该账户不是票据当事人", d.IdNb);
-                return;
-            }
             t.Rows(d.History.Select(h => new[] { h.Date, h.BusCode, h.BusNam, h.FromNam, h.ToNam, h.Result }).ToList());
         }
 
@@ -551,17 +544,10 @@ namespace BankServer.Codes
         [TransCode("CQRT08"), TransCode("CQRT10"), TransCode("CQRT13"), TransCode("CQRT23"), TransCode("CQRT25"), TransCode("CQRT14")]
         static void Detail(Trans t)
         {
-            Account acct = QueryCodes.DbAccount(t);
-            if (acct == null)
-                return;
-            Draft d = Find(t, Of(t));
+            Account acct;
+            Draft d = PartyDraft(t, out acct);
             if (d == null)
                 return;
-            if (!Concerns(d, acct.AccNo))
-            {
-                t.Rep.Fail("E310", "该账户不是票据当事人", d.IdNb);
-                return;
-            }
             DetailNodes(t, d);
         }
 
