@@ -916,6 +916,7 @@ namespace ElbeMex
             if (dt != null && dt.Rows.Count > 0)
             {
                 FrmPubExport f = new FrmPubExport(dt,transCode);
+                f.ScreenTitle = this.Text;
                 f.ShowDialog(this);
             }
             else

@@ -15,6 +15,8 @@ namespace ElbeMex
         private Export ExportObj;
         private DataTable dtData;
         private string TransCode;
+        /// <summary>数据所属窗口的标题（导出文件的标题行）</summary>
+        public string ScreenTitle = "";
         DalmeLia.CSPubDialog PubDialog = new DalmeLia.CSPubDialog();
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private System.ComponentModel.IContainer components = null;
@@ -88,13 +90,13 @@ namespace ElbeMex
         }
 
         /// <summary>
-        /// The title is the caption of the screen that opened the window (the transaction code when there is
+        /// The title is the caption of the screen that holds the data (the transaction code when there is
         /// none); the headers are the column captions.
         /// </summary>
         private Export TableToExport()
         {
             Export pExport = new Export();
-            string title = (Owner != null && Owner.Text != "") ? Owner.Text : TransCode;
+            string title = ScreenTitle.Trim() != "" ? ScreenTitle.Trim() : TransCode;
             pExport.AddTitleCaption(title);
             foreach (DataColumn col in dtData.Columns)
             {

@@ -71,7 +71,7 @@ namespace ClientTests
                 }
                 Assert.Equal("总计 " + grid.Rows.Count + " 条", Ui.Field<LabelX>(screen, "labelXNum").Text);
 
-                // 导出: the result goes to a workbook file through 021's Export.
+                // 导出: the result goes to a workbook file through 021's Export, under the screen's title.
                 string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "detail-" + Guid.NewGuid().ToString("N") + ".xls");
                 Ui.When<FrmPubExport>(f =>
                 {
@@ -85,6 +85,7 @@ namespace ClientTests
                 System.IO.File.Delete(file);
                 Assert.Contains("活期转定期", written);
                 Assert.Contains("2000000", written);
+                Assert.Contains(">账户明细<", written);
             }
             finally
             {
