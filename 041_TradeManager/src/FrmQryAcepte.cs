@@ -147,7 +147,7 @@ namespace TradeManager
 			this.txtAcepOpBnk.Text = TCQRT26.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_PBINFO_FROPBNK);
 			this.txtAcepOpBnkNam.Text = TCQRT26.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_PBINFO_FROPBNKNAM);
 			this.txtToAccNo.Text = TCQRT26.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_PBINFO_TOACCNO);
-			this.txtToNam.Text = TCQRT26.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_PBINFO_TONAM);
+			this.ToName.Text = TCQRT26.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_PBINFO_TONAM);
 			this.txtToOpBnk.Text = TCQRT26.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_PBINFO_TOOPBNK);
 			this.txtToOpBnkNam.Text = TCQRT26.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_PBINFO_TOOPBNKNAM);
             return true;

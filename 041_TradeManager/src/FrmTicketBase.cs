@@ -661,8 +661,8 @@ namespace TradeManager
         }
 
         /// <summary>
-        /// The base checks run first. After them, both an account and a bill type must be chosen
-        /// before a package is built.
+        /// The base checks run first. After them, an account and, where the screen shows its box
+        /// (承兑查询 hides it), a bill type must be chosen before a package is built.
         /// </summary>
         protected override bool CheckData()
         {
@@ -676,7 +676,7 @@ namespace TradeManager
                 return false;
             }
 
-            sucess = this.ucBillType.SelectedIndex >= 0;
+            sucess = !this.ucBillType.Visible || this.ucBillType.SelectedIndex >= 0;
             if (!sucess)
             {
                 balloon("", "请选择票据种类", this.ucBillType);

@@ -224,22 +224,28 @@ namespace ClientTests
             {
                 Ui.Field<DateTimePicker>(screen, "dtDueDatFr").Value = DateTime.Today.AddYears(-1);
                 Ui.Field<DateTimePicker>(screen, "dtDueDatTo").Value = DateTime.Today.AddYears(1);
+                // The screen hides the bill type: 查询 lists every type.
                 Ui.Field<UCcombox>(screen, "ucEndStat").SetDictTextByKey("ES01");
-                Query(screen, Hq);
+                ChooseAccount(screen, Hq);
+                Control query = Ui.Field<Control>(screen, "btnSubmit");
+                Ui.Click(query);
                 Assert.DoesNotContain(Draft102, Column(screen, "IdNb"));
 
                 Ui.Field<UCcombox>(screen, "ucEndStat").SetDictTextByKey("ES00");
-                Query(screen, Hq);
-                int row = Column(screen, "IdNb").IndexOf(Draft102);
+                Ui.Click(query);
+                List<string> listed = Column(screen, "IdNb");
+                int row = listed.IndexOf(Draft102);
                 Assert.True(row >= 0);
-                Assert.DoesNotContain(Draft101, Column(screen, "IdNb"));
+                Assert.DoesNotContain(Draft101, listed);
 
                 UcShowDetail list = Ui.Field<UcShowDetail>(screen, "lstRecv");
                 list.SelectedIndex = row;
                 typeof(FrmQryAcepte).GetMethod("lstRecv_UcCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(screen, new object[] { list, new DataGridViewCellEventArgs(1, row) });
-                Assert.Equal("示例集团有限公司上海分公司", Ui.Field<Control>(screen, "txtToNam").Text);
+                Assert.Equal("示例集团有限公司上海分公司", Ui.Field<Control>(screen, "ToName").Text);
                 Assert.Equal("80000.00", Ui.Field<Control>(screen, "txtBillAmt").Text);
+                Ui.Click(query);
+                Assert.Equal(listed, Column(screen, "IdNb"));
             }
             finally
             {
