@@ -29,12 +29,13 @@ namespace TradeManager
 
         protected override void btnSubmit_Click(object sender, EventArgs e)
         {
-            CsDataImportObj.Clear(false);
-            // Each reply loads its rows afresh, so the rows of every message type are kept aside.
+            // The rows of every message type are kept aside; the set is emptied before each query,
+            // since a reply without records leaves the previous type's rows in it.
             System.Data.DataTable all = null;
             foreach (string msgTyp in ReplyMsgTyps)
             {
                 MsgTyp = msgTyp;
+                CsDataImportObj.Clear(false);
                 if (!SubmitTrans())
                     break;
                 if (!CsDataImportObj.Active)
@@ -86,7 +87,8 @@ namespace TradeManager
 
         /// <summary>
         /// Fills the dialog from the listed draft: each column into the text box named "txt" +
-        /// column, the replier from the chosen account, and the public fields the dialogs send.
+        /// column, the applicant (Cpd*), its note and date into the dialog's own boxes, the replier
+        /// from the chosen account, and the public fields the dialogs send.
         /// </summary>
         private void Fill(Form dlg, int row)
         {
@@ -96,6 +98,17 @@ namespace TradeManager
             SetText(dlg, "txtBillType", CsDataImportObj.GetFieldByNames("BillTypNam", row).Trim());
             SetText(dlg, "txtResAccNo", Account.GetFieldByNames("AccNo", cmbDbAcct.SelectedIndex).Trim());
             SetText(dlg, "txtResNam", Account.GetFieldByNames("AccName", cmbDbAcct.SelectedIndex).Trim());
+            // The applicant's boxes (背书人, 出质人, 质押解除申请人, 被保证人, 同意清偿人), its note and date box.
+            string[] own = dlg is FrmBackReply ? new[] { "txtEsr", "txtEsmtNote", "txtApplyDate" }
+                : dlg is FrmPledgeReply || dlg is FrmPromiseReply ? new[] { "txtFr", "txtCztnNote", "txtCztnDat" }
+                : dlg is FrmPlegeRleaseReply || dlg is FrmRecurseAgreeReply ? new[] { "txtFr", "txtNote", "txtContNo" } : null;
+            if (own != null)
+            {
+                foreach (string f in new[] { "AccNo", "Nam", "OrgCode", "OpBnk", "OpBnkNam" })
+                    SetText(dlg, own[0] + f, CsDataImportObj.GetFieldByNames("Cpd" + f, row).Trim());
+                SetText(dlg, own[1], CsDataImportObj.GetFieldByNames("Note", row).Trim());
+                SetText(dlg, own[2], CsDataImportObj.GetFieldByNames("CpdDat", row).Trim());
+            }
             Control[] prov = dlg.Controls.Find("ucResProv", true);
             if (prov.Length > 0)
                 ((PubControl.UCcombox)prov[0]).SetDictTextByKey(Account.GetFieldByNames("Prov", cmbDbAcct.SelectedIndex).Trim());

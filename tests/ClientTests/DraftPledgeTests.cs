@@ -60,7 +60,10 @@ namespace ClientTests
             Assert.Contains(Pledge(Shanghai, id, Beijing, BeijingName), s => s.Contains("成功"));
             Assert.Equal("CS07", Status(client, Shanghai, id));
 
-            Reply<FrmPledgeReply>(client, Beijing, id, "SU00");
+            // The dialog shows the pledgor (the holder), not the drawer (示例集团有限公司).
+            string pledgor = null;
+            Reply<FrmPledgeReply>(client, Beijing, id, "SU00", dlg => pledgor = Ui.Field<Control>(dlg, "txtFrNam").Text);
+            Assert.Equal(ShanghaiName, pledgor);
             Assert.Equal("CS08", Status(client, Beijing, id));
         }
 

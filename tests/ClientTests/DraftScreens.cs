@@ -201,6 +201,7 @@ namespace ClientTests
                 using (new Dialogs())
                 {
                     Query(screen, accNo);
+                    Assert.Single(Listed(screen), idNb);
                     Ui.When<TDialog>(dlg =>
                     {
                         Assert.Equal(idNb, Ui.Field<Control>(dlg, "txtIdNb").Text);
