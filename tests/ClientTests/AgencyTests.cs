@@ -292,7 +292,7 @@ namespace ClientTests
         }
 
         [Fact]
-        public void BatchCollectionByAmountOrZeroingTheAccountFromTheDirectionScreen()
+        public void BatchCollectionByAmountTakesTheAmountsOfTheFileFromTheDirectionScreen()
         {
             client.ClickMenu(Tab, "代理收款");
             FrmReceivDirect direct = client.Main.MdiChildren.OfType<FrmReceivDirect>().Single();
@@ -305,8 +305,8 @@ namespace ClientTests
                 ChooseAccount(screen, Collect);
                 Ui.Field<CheckBoxX>(screen, "chkCashFlagNo").Checked = true;
                 Import(screen, "btnImport",
-                    "1|孙丽|6228480010000000078|100.00|清零|",
-                    "2|赵磊|6228480010000000060|50.00|清零|");
+                    "1|孙丽|6228480010000000078|100.00|水费|",
+                    "2|孙丽|6228480010000000078|50.00|电费|");
                 said = Dialogs(() => Ui.Click(Ui.Field<Control>(screen, "btnSubmit2")));
             }
             finally
@@ -315,8 +315,8 @@ namespace ClientTests
             }
             Assert.Equal(new[] { "确定要提交该付款方信息？", "提交交易成功！" }, said);
             List<Dictionary<string, string>> lines = LastBatch(Results<FrmQryReceiv>("代理收款查询", Collect, 0, 0));
-            Assert.Equal(new[] { 2600m, 0m }, lines.Select(l => decimal.Parse(l["Amt"])));
-            Assert.Equal(new[] { "交易成功", "付款账户余额为零" }, lines.Select(l => l["RespInfo"]));
+            Assert.Equal(new[] { 100m, 50m }, lines.Select(l => decimal.Parse(l["Amt"])));
+            Assert.Equal(new[] { "交易成功", "交易成功" }, lines.Select(l => l["RespInfo"]));
         }
 
         [Fact]

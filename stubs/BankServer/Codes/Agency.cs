@@ -147,7 +147,7 @@ namespace BankServer.Codes
 
         /// <summary>
         /// CFRT50 批量代理收款: as CFRT03 for the collection account (flag 3), Corp/DbAccName, and
-        /// Corp/CashFlag: "0" collects each line's amount, "1" (账户清零) the payer's whole balance.
+        /// Corp/CashFlag: "1" (根据金额) collects each line's amount, "0" (账户清零) the payer's whole balance.
         /// Each line is name, account, amount, remark of a payer, debited into the collection account.
         /// </summary>
         [TransCode("CFRT50")]
@@ -200,7 +200,7 @@ namespace BankServer.Codes
                 return;
 
             string postscript = t.Req["/ap/Corp/Postscript"];
-            bool zero = flag == "3" && t.Req["/ap/Corp/CashFlag"] == "1";
+            bool zero = flag == "3" && t.Req["/ap/Corp/CashFlag"] == "0";
             foreach (Item it in items)
             {
                 Account other = FindAny(t.Bank, s, it.AccNo, own.Cur);
