@@ -331,10 +331,11 @@ namespace LogicAcct
         public void SetData(string ibControlFlag, double idSingle, double idDay, double idMonth, double idDate, string isStartDate, string isEndDate, bool ibAddFlag)
         {
             cbxAddFlag.Checked = ibAddFlag;
-            ucMSingle.Text = idSingle.ToString();
-            ucMDay.Text = idDay.ToString();
-            ucMMonth.Text = idMonth.ToString();
-            ucMDate.Text = idDate.ToString();
+            // With two decimals, as the bank sends them: the amount box reads "500" as 50.00.
+            ucMSingle.Text = idSingle.ToString("0.00");
+            ucMDay.Text = idDay.ToString("0.00");
+            ucMMonth.Text = idMonth.ToString("0.00");
+            ucMDate.Text = idDate.ToString("0.00");
 
             // "--" and "00000000" both show today's date. Any other string goes to DateTime.Parse,
             // which throws if it cannot parse it.

@@ -15,7 +15,7 @@ namespace ClientTests
     /// <summary>
     /// 025_LogicAcct: multi-level ledgers (多级账簿), opened from 账户管理. The seed's ledgers:
     /// 110101040000018 has 0001 销售部 and 0002 采购部 (limits 50000/200000/1000000),
-    /// 110101040000026 has 0001 北京分公司业务一部 (128650.00, four postings in the last 11 days).
+    /// 110101040000026 has 0001 北京分公司业务一部 (128650.00, four postings in the last 11 days, single limit 500).
     /// The adjustment tests move money only between the two ledgers of 110101040000018.
     /// </summary>
     [Collection("client")]
@@ -171,6 +171,31 @@ namespace ClientTests
             {
                 screen.Close();
             }
+        }
+
+        [Fact]
+        public void LimitDialogShowsAThreeDigitLimitWithItsDecimals()
+        {
+            FrmMantainLogAcct screen = Screens.Open<FrmMantainLogAcct>(client, Tab, "账簿支付限额");
+            string single = null;
+            try
+            {
+                Screens.ChooseAccount(screen, "110101040000026");
+                Ledgers(screen).Items[0].Checked = true;
+                Screens.Click(screen, "buttonX1");
+                Screens.ClickRow(Ui.Field<UcShowDetail>(screen, "ucShowDetail2"), 0);
+                Ui.When<FrmMantainLogAcctInput>(d =>
+                {
+                    single = Ui.Field<TextBox>(Ui.Field<UCmoney>(d, "ucMSingle"), "tbxMoney").Text;
+                    Screens.Click(d, "buttonX2");
+                });
+                Screens.Click(screen, "buttonX2");
+            }
+            finally
+            {
+                screen.Close();
+            }
+            Assert.Equal("500.00", single);
         }
 
         /// <summary>Lists the limits of ledger 0002 of 110101040000018 and gives its row.</summary>
