@@ -57,6 +57,31 @@ namespace ClientTests
         }
 
         [Fact]
+        public void BusinessTypeListsTheDishonouredDraftsReceptionAndOffersGuaranteeSteps()
+        {
+            FrmQryBusinessType screen = Open<FrmQryBusinessType>(client, "业务种类");
+            try
+            {
+                ChooseAccount(screen, Shanghai);
+                Ui.Field<UCcombox>(screen, "ucBillTyp").SetDictTextByKey("AC02");
+                Ui.Field<UCcombox>(screen, "ucQryTyp").SetDictTextByKey("QT01");
+                Ui.Field<UCcombox>(screen, "ucBusTyp").SetDictTextByKey("0030");
+                Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
+                Assert.Contains(Draft104, Column(screen, "IdNb"));
+
+                // …0111's guarantee application (0170), made by its holder 310101040000034.
+                Ui.Field<UCcombox>(screen, "ucQryTyp").SetDictTextByKey("QT00");
+                Ui.Field<UCcombox>(screen, "ucBusTyp").SetDictTextByKey("0170");
+                Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
+                Assert.Contains("210310000001820250115000000111", Column(screen, "IdNb"));
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void BusinessTypeWithoutBillTypeIsRefusedOnTheScreen()
         {
             FrmQryBusinessType screen = Open<FrmQryBusinessType>(client, "业务种类");

@@ -442,6 +442,22 @@ namespace ClientTests
         }
 
         [Fact]
+        public void RemittanceListsThePayeeCountries()
+        {
+            FrmTelegraphicTransfer screen = OpenRemittance();
+            try
+            {
+                UCcombox nation = Ui.Field<UCcombox>(screen, "uCcombox2");
+                Assert.Contains("156-中国", nation.Items.Cast<string>());
+                Assert.Contains("840-美国", nation.Items.Cast<string>());
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void RemittanceChecksThePayeeOnScreenAndTheBankRefusesAnotherCurrency()
         {
             FrmTelegraphicTransfer screen = OpenRemittance();

@@ -135,7 +135,7 @@ namespace BankServer.Codes
                     d.RcrsTyp = "RT00";
                 }
                 d.History.Add(new Hist { Date = d.IssDat, BusCode = "0010", BusNam = "出票", FromNam = d.Fr.Nam, ToNam = d.Acep.Nam, Result = "签收" });
-                if (d.Holder.AccNo != d.To.AccNo || d.Sta == Held)
+                if (d.Holder.AccNo != d.To.AccNo || !new[] { Issued, Accepted, RecvPending, Refused, Withdrawn }.Contains(d.Sta))
                     d.History.Add(new Hist { Date = d.IssDat, BusCode = "0030", BusNam = "提示收票", FromNam = d.Fr.Nam, ToNam = d.To.Nam, Result = "签收" });
                 if (e.HasAttribute("pendapp"))
                     Pend(d, Attr(e, "pendapp", ""), Reg(a, bank, Attr(e, "pendfrom", d.Holder.AccNo)), Reg(a, bank, Attr(e, "pendto", "")), d.Amt, Attr(e, "pendnote", ""), d.Sta);
