@@ -150,11 +150,12 @@ namespace ElbeMex
         /// </summary>
         private void btnReport_Click(object sender, EventArgs e)
         {
-            // An empty ReportName leaves the button doing nothing; subclasses set ReportName and
-            // DataObjectName.
-            if (ReportName == "")
+            // A subclass may set ReportName and DataObjectName; otherwise the report name is the
+            // transaction's (报表名 in TransAttribute). With neither the button does nothing.
+            string sReportName = ReportName != "" ? ReportName : new TransAttrib.Trans(TransCode).ReportName;
+            if (sReportName.Trim() == "")
                 return;
-            Report.FrmReport frmRep = new Report.FrmReport(ReportName, DataObjectName, CsDataImportObj.dtIccData);//传入参数报表名，数据文件名，DataTable数据表对象
+            Report.FrmReport frmRep = new Report.FrmReport(sReportName, DataObjectName, CsDataImportObj.dtIccData);//传入参数报表名，数据文件名，DataTable数据表对象
             frmRep.Show();
 
         }

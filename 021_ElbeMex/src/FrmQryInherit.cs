@@ -195,10 +195,11 @@ namespace ElbeMex
 
         private void btnReport_Click(object sender, EventArgs e)
         {
-            // Nothing opens until a derived screen sets ReportName.
-            if (this.ReportName != "")
+            // ReportName set by a derived screen, otherwise the transaction's (报表名 in TransAttribute).
+            string sReportName = (this.ReportName != "") ? this.ReportName : new TransAttrib.Trans(this.TransCode).ReportName;
+            if (sReportName.Trim() != "")
             {
-                FrmReport report = new FrmReport(this.ReportName, this.DataObjectName, base.CsDataImportObj.dtIccData);
+                FrmReport report = new FrmReport(sReportName, this.DataObjectName, base.CsDataImportObj.dtIccData);
                 report.Show();
             }
         }

@@ -39,16 +39,29 @@ namespace OtherQuery
             this.btnExport2 = new DevComponents.DotNetBar.ButtonX();
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
             this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
+            this.groupPanel2.SuspendLayout();
             this.panelEx2.SuspendLayout();
             this.panelEx1.SuspendLayout();
             this.SuspendLayout();
             // 
+            // groupPanel2
+            // 
+            this.groupPanel2.Controls.Add(this.txtEndDate);
+            this.groupPanel2.Controls.Add(this.txtStartDate);
+            this.groupPanel2.Controls.Add(this.labelX2);
+            this.groupPanel2.Controls.Add(this.labelX1);
+            // 
+            // GroupPanelList
+            // 
+            this.GroupPanelList.Location = new System.Drawing.Point(15, 40);
+            this.GroupPanelList.Size = new System.Drawing.Size(649, 308);
+            // 
             // txtEndDate
             // 
-            this.txtEndDate.Location = new System.Drawing.Point(452, 26);
+            this.txtEndDate.Location = new System.Drawing.Point(436, 9);
             this.txtEndDate.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtEndDate.Name = "txtEndDate";
-            this.txtEndDate.Size = new System.Drawing.Size(348, 21);
+            this.txtEndDate.Size = new System.Drawing.Size(227, 21);
             this.txtEndDate.TabIndex = 24;
             // 
             // labelX2
@@ -58,7 +71,7 @@ namespace OtherQuery
             // 
             this.labelX2.BackgroundStyle.Class = "";
             this.labelX2.BackColor = System.Drawing.Color.Transparent;
-            this.labelX2.Location = new System.Drawing.Point(491, 0);
+            this.labelX2.Location = new System.Drawing.Point(359, 9);
             this.labelX2.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.labelX2.Name = "labelX2";
             this.labelX2.Size = new System.Drawing.Size(81, 22);
@@ -72,7 +85,7 @@ namespace OtherQuery
             // 
             this.labelX1.BackgroundStyle.Class = "";
             this.labelX1.BackColor = System.Drawing.Color.Transparent;
-            this.labelX1.Location = new System.Drawing.Point(130, 0);
+            this.labelX1.Location = new System.Drawing.Point(21, 9);
             this.labelX1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.labelX1.Name = "labelX1";
             this.labelX1.Size = new System.Drawing.Size(81, 22);
@@ -81,10 +94,10 @@ namespace OtherQuery
             // 
             // txtStartDate
             // 
-            this.txtStartDate.Location = new System.Drawing.Point(114, 26);
+            this.txtStartDate.Location = new System.Drawing.Point(98, 9);
             this.txtStartDate.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtStartDate.Name = "txtStartDate";
-            this.txtStartDate.Size = new System.Drawing.Size(268, 21);
+            this.txtStartDate.Size = new System.Drawing.Size(227, 21);
             this.txtStartDate.TabIndex = 21;
             this.txtStartDate.Value = new System.DateTime(2008, 4, 8, 0, 0, 0, 0);
             // 
@@ -210,6 +223,7 @@ namespace OtherQuery
             this.Load += new System.EventHandler(this.FrmQryConAcctDetail_Load);
             this.Controls.SetChildIndex(this.panelEx2, 0);
             this.Controls.SetChildIndex(this.panelEx1, 0);
+            this.groupPanel2.ResumeLayout(false);
             this.panelEx2.ResumeLayout(false);
             this.panelEx1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -109,8 +109,9 @@ namespace TransAttrib
                 TransAttribObj = (ZenbeNor.csDataImport)DataPoolObj.GetDatabyKey("TransAttribute");
                 string sFilter = "TransCode = '" + (pvTransCode ?? "").Replace("'", "''") + "'";
                 int n = TransAttribObj.getIndexByFilterStr(sFilter);
-                // No check for a missing code here, so ReportFlag depends on what GetFieldByNames
-                // returns for index -1.
+                // An unknown code has no report (GetFieldByNames would read the first row for -1).
+                if (n == -1)
+                    return "";
                 return TransAttribObj.GetFieldByNames("ReportName",n);
             }
         }

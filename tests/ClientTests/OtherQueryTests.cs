@@ -85,6 +85,15 @@ namespace ClientTests
                 System.IO.File.Delete(file);
                 Assert.Contains("活期转定期", written);
                 Assert.Contains("2000000", written);
+
+                // 查看报表: the transaction's report (seed `report`) with the rows just queried.
+                Ui.Click(Ui.Field<Control>(screen, "btnReport"));
+                Report.FrmReport report = Application.OpenForms.OfType<Report.FrmReport>().Single();
+                DataGridView reported = Ui.Field<DataGridView>(report, "dgvReport");
+                Assert.Equal("账户明细", report.Text);
+                Assert.Equal(grid.Rows.Count, reported.Rows.Count);
+                Assert.Equal("活期转定期", reported.Rows[0].Cells["Abstract"].Value.ToString().Trim());
+                report.Close();
             }
             finally
             {
@@ -144,11 +153,16 @@ namespace ClientTests
             try
             {
                 ChooseAccount(screen, "110101040000026");
-                Ui.Field<DateTimePicker>(screen, "txtStartDate").Value = DateTime.Today.AddDays(-30);
+                // The date pickers are on the screen; a past range finds the pooling transfer of 9 days ago.
+                DateTimePicker start = Ui.Field<DateTimePicker>(screen, "txtStartDate"), end = Ui.Field<DateTimePicker>(screen, "txtEndDate");
+                Assert.Same(screen, start.FindForm());
+                Assert.Same(screen, end.FindForm());
+                start.Value = DateTime.Today.AddDays(-30);
+                end.Value = DateTime.Today.AddDays(-5);
                 Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
 
                 DataGridView grid = Grid(screen);
-                Assert.True(grid.Rows.Count >= 1);
+                Assert.Equal(DateTime.Today.AddDays(-9).ToString("yyyyMMdd"), Rows(screen).GetFieldByNames("TrDate", 0).Trim());
                 Assert.All(Enumerable.Range(0, Rows(screen).iRecordCounts), i => Assert.Equal("110101040000018", Rows(screen).GetFieldByNames("CpAccNo", i).Trim()));
                 Assert.Equal("总笔数：" + grid.Rows.Count, Ui.Field<LabelX>(screen, "lblNum").Text);
             }
