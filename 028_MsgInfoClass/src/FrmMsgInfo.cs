@@ -234,6 +234,15 @@ namespace MsgInfoClass
             EndPoint.Y = curScreen.WorkingArea.Height - 35 - this.iHeightMax;
 
             this.Location = StartPoint;
+            // 窗体以 0 高度创建时 Mono 未按 Controls 的顺序叠放子窗口 (ribbonClient 盖住了标签):
+            // each control is brought to the front again, the last first, so the designer's order holds.
+            Control[] ctrls = new Control[this.Controls.Count];
+            this.Controls.CopyTo(ctrls, 0);
+            for (int i = ctrls.Length - 1; i >= 0; i--)
+                this.Controls.SetChildIndex(ctrls[i], 0);
+            // Mono 的字体大于设计器的 6x12, 标签随之放大: 标题高一行字 (否则不显示), 标题与内容折行在窗体宽度之内.
+            this.lblTitle.Height = this.lblTitle.PreferredHeight;
+            this.lblTitle.Width = this.lblCaption.Width = this.iWidthMax - 2 * this.lblCaption.Left;
             if (useThread == true)
             {
                 upTimer.Change(10, 50);

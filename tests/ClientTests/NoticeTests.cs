@@ -28,15 +28,12 @@ namespace ClientTests
             // The client starts the service after its login; started again, it shows the unread notices.
             FrmMsgInfo[] before = Application.OpenForms.OfType<FrmMsgInfo>().ToArray();
             new OtherQuery.CsQryNoticeInfo().StartInfoSevice();
-            FrmMsgInfo popup = null;
-            for (int i = 0; i < 200 && popup == null; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-                popup = Application.OpenForms.OfType<FrmMsgInfo>().FirstOrDefault(f => !before.Contains(f));
-            }
+            FrmMsgInfo popup = NewPopup(before);
             Assert.NotNull(popup);
-            string shown = Ui.Field<Label>(popup, "lblCount").Text + "|" + Ui.Field<Label>(popup, "lblTitle").Text;
+            Label title = Ui.Field<Label>(popup, "lblTitle"), caption = Ui.Field<Label>(popup, "lblCaption");
+            string shown = Ui.Field<Label>(popup, "lblCount").Text + "|" + title.Text;
+            // The title is a line high and the text wraps inside the window (Mono's font is larger than the designer's).
+            Assert.True(title.Height >= title.PreferredHeight && caption.Right <= popup.Width, title.Bounds + " " + caption.Bounds);
             popup.Close();
 
             CSReadDetailDatabase db = new CSReadDetailDatabase();
@@ -47,6 +44,19 @@ namespace ClientTests
             Assert.Contains("系统升级通知", titles);
             Assert.Contains(titles.Length.ToString(), shown);
             Assert.Contains(shown.Split('|')[1], titles);
+        }
+
+        /// <summary>The first notice window not in before, waited for up to 10 s (null if none opens).</summary>
+        private static FrmMsgInfo NewPopup(FrmMsgInfo[] before)
+        {
+            FrmMsgInfo popup = null;
+            for (int i = 0; i < 200 && popup == null; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+                popup = Application.OpenForms.OfType<FrmMsgInfo>().FirstOrDefault(f => !before.Contains(f));
+            }
+            return popup;
         }
     }
 }
