@@ -71,8 +71,8 @@ namespace ICCFrame
       base.OnShown(e);
       // 登录: the operator logs on before any screen opens; the login rebuilds the menus with the
       // operator's rights.
-      if (Login.FrmLogin.ShowLogin())
-        new OtherQuery.CsQryNoticeInfo().StartInfoSevice();   // 银行公告: notices pop up after the login
+      Login.LoginSession.LoggedOn += delegate { new OtherQuery.CsQryNoticeInfo().StartInfoSevice(); };   // 银行公告: notices pop up after every login
+      Login.FrmLogin.ShowLogin();
     }
 
     /// <summary>

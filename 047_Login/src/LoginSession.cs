@@ -34,6 +34,9 @@ namespace Login
         /// <summary>ERP 网关 (033 pubICT), once started.</summary>
         private static pubICT.procTransServerClass ictServer;
 
+        /// <summary>每次登录成功后 (the first and each later one): the main window starts the bank's notices on it.</summary>
+        public static event EventHandler LoggedOn;
+
         public static bool IsLoggedOn
         {
             get { return DataPool.DataPool.Instance.GetDatabyKey("ClientInfo") != null; }
@@ -174,6 +177,8 @@ namespace Login
             }
 
             ShowMenu(Text(reply, pubGlobDef._CME_OPRIGHTS));
+            if (LoggedOn != null)
+                LoggedOn(null, EventArgs.Empty);
             return true;
         }
 

@@ -46,6 +46,31 @@ namespace ClientTests
             Assert.Contains(shown.Split('|')[1], titles);
         }
 
+        [Fact]
+        public void NoticesPopUpAgainAfterLogoutAndTheNextLogin()
+        {
+            // 系统 → 注销, then 登录 again: the client asks for the notices again, as after its first login.
+            FrmMsgInfo[] before = null;
+            Ui.When<Login.FrmLogout>(logout =>
+            {
+                Ui.When<Login.FrmLogin>(login =>
+                {
+                    before = Application.OpenForms.OfType<FrmMsgInfo>().ToArray();
+                    ClientFixture.LogOn(login, ClientFixture.CorpNo, "0001", "111111");
+                });
+                Ui.Find<Button>(logout, "注销").PerformClick();
+            });
+            client.ClickMenu("系统", "注销");
+            for (int i = 0; i < 100 && before == null; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            FrmMsgInfo popup = NewPopup(before);
+            Assert.NotNull(popup);
+            popup.Close();
+        }
+
         /// <summary>The first notice window not in before, waited for up to 10 s (null if none opens).</summary>
         private static FrmMsgInfo NewPopup(FrmMsgInfo[] before)
         {
