@@ -267,6 +267,8 @@ namespace ClientTests
                     .Invoke(screen, new object[] { list, new DataGridViewCellEventArgs(1, row) });
                 Assert.Equal("华北钢材贸易有限公司", Ui.Field<Control>(screen, "txtFrName").Text);
                 Assert.Equal("150000.00", Ui.Field<Control>(screen, "txtBillAmt").Text);
+                Assert.Equal("示例集团有限公司北京分公司", screen.ToName.Text);
+                Assert.Empty(ErrorBoxes(screen));
 
                 // Paid drafts only: 110101040000026 has been paid none.
                 Ui.Field<UCcombox>(screen, "ucPayFlg").SetDictTextByKey("1");

@@ -88,6 +88,12 @@ namespace ClientTests
             return Enumerable.Range(0, rows.iRecordCounts).Select(i => rows.GetFieldByNames(name, i).Trim()).ToList();
         }
 
+        /// <summary>The boxes (with those inside them) showing "&lt;error&gt;": a field the screen reads that the reply lacks.</summary>
+        public static List<string> ErrorBoxes(Control screen)
+        {
+            return screen.Controls.Cast<Control>().SelectMany(c => ErrorBoxes(c).Concat(c.Text.Contains("<error>") ? new[] { c.Name } : new string[0])).ToList();
+        }
+
         public static List<string> Listed(Form screen)
         {
             return Column(screen, "IdNb");

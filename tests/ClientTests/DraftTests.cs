@@ -246,6 +246,9 @@ namespace ClientTests
             {
                 Assert.Contains(Apply(endorse, Shanghai, id, () =>
                 {
+                    // The endorser is the holder: its province (31) and account, as the screen joins them.
+                    Assert.Equal("31" + Shanghai, endorse.txtFrAccNo.Text);
+                    Assert.Empty(ErrorBoxes(endorse));
                     endorse.txtToAccNo.Text = Hq;
                     endorse.ToName.Text = "示例集团有限公司";
                     endorse.txtToOpBnk.Text = "103100000018";
@@ -293,7 +296,13 @@ namespace ClientTests
             FrmRecurseAgree agree = Open<FrmRecurseAgree>(client, "同意清偿");
             try
             {
-                Assert.Contains(Apply(agree, Hq, id, () => Assert.Equal("30000.00", Ui.Field<Control>(agree, "txtContNo").Text)), s => s.Contains("成功"));
+                Assert.Contains(Apply(agree, Hq, id, () =>
+                {
+                    Assert.Equal("30000.00", Ui.Field<Control>(agree, "txtContNo").Text);
+                    // 同意清偿人: the party pursued (Hq, the drawer), not the acceptor.
+                    Assert.Equal(new[] { "示例集团有限公司", Hq }, new[] { agree.ToName.Text, agree.txtToAccNo.Text });
+                    Assert.Empty(ErrorBoxes(agree));
+                }), s => s.Contains("成功"));
             }
             finally
             {

@@ -538,8 +538,10 @@ namespace BankServer.Codes
         /// CQRT08 / CQRT10 / CQRT13 / CQRT23 / CQRT25 / CQRT14 the detail of one draft for an
         /// application screen. Request: Db*, /ap/Hermes/IdNb. Fails unless the account is a party
         /// of the draft. Reply: EBInfo/*, BillInfo/*, DrawerInfo/*, AccepterInfo/* (and
-        /// AccepteInfor/*), PayeeInfo/*, Endrsr/* and DrgtHldr/* (the holder), RemindInfo/*,
-        /// RcrsInfo/*, Rcrsr/* (recourse), Cmp/DbAccNo (drawer), Cmp/CrAccNo (payee).
+        /// AccepteInfor/*; for CQRT23 同意清偿 the party pursued), PayeeInfo/*, Endrsr/* and DrgtHldr/*
+        /// (the holder), RemindInfo/*, RcrsInfo/*, Rcrsr/* (recourse), Cmp/CrAccNo (payee), and the
+        /// screen's own party in Cmp/{DbProv, DbAccNo} and Corp/CorpNo: the endorser (the holder) for
+        /// CQRT10, the party pursued for CQRT23, else the drawer.
         /// </summary>
         [TransCode("CQRT08"), TransCode("CQRT10"), TransCode("CQRT13"), TransCode("CQRT23"), TransCode("CQRT25"), TransCode("CQRT14")]
         static void Detail(Trans t)
@@ -573,12 +575,17 @@ namespace BankServer.Codes
             r.Set("/ap/Hermes/DrawerInfo/FrOpBnk", d.Fr.OpBnk);
             r.Set("/ap/Hermes/DrawerInfo/FrOpBnkNam", d.Fr.OpBnkNam);
             r.Set("/ap/Hermes/DrawerInfo/FrTrdAttr", d.Fr.TrdAttr);
+            string code = t.Req.Code;
+            Party a = code == "CQRT23" && d.Rcvg != null ? d.Rcvg : d.Acep;
             foreach (string block in new[] { "AccepterInfo", "AccepteInfor" })
             {
-                r.Set("/ap/Hermes/" + block + "/AcepAccNo", d.Acep.AccNo);
-                r.Set("/ap/Hermes/" + block + "/AcepNam", d.Acep.Nam);
-                r.Set("/ap/Hermes/" + block + "/AcepOpBnk", d.Acep.OpBnk);
-                r.Set("/ap/Hermes/" + block + "/AcepOpBnkNam", d.Acep.OpBnkNam);
+                r.Set("/ap/Hermes/" + block + "/AcepAccNo", a.AccNo);
+                r.Set("/ap/Hermes/" + block + "/AcepNam", a.Nam);
+                r.Set("/ap/Hermes/" + block + "/AcepTyp", a.Typ);
+                r.Set("/ap/Hermes/" + block + "/AcepOpBnk", a.OpBnk);
+                r.Set("/ap/Hermes/" + block + "/AcepOpBnkNam", a.OpBnkNam);
+                r.Set("/ap/Hermes/" + block + "/AcepConBnk", a.OpBnk);
+                r.Set("/ap/Hermes/" + block + "/AcepConBnkNam", a.OpBnkNam);
             }
             r.Set("/ap/Hermes/PayeeInfo/ToAccNo", d.To.AccNo);
             r.Set("/ap/Hermes/PayeeInfo/ToNam", d.To.Nam);
@@ -619,9 +626,12 @@ namespace BankServer.Codes
                 r.Set("/ap/Hermes/Rcrsr/RcrsrConBnk", h.OpBnk);
                 r.Set("/ap/Hermes/Rcrsr/RcrsrConBnkNam", h.OpBnkNam);
             }
-            r.Set("/ap/Cmp/DbAccNo", d.Fr.AccNo);
+            Party own = code == "CQRT10" ? h : code == "CQRT23" ? a : d.Fr;
+            Account acct = t.Bank.Corps.SelectMany(c => c.Accounts).FirstOrDefault(x => x.AccNo == own.AccNo);
+            r.Set("/ap/Cmp/DbProv", acct == null ? "" : acct.Prov);
+            r.Set("/ap/Cmp/DbAccNo", own.AccNo);
             r.Set("/ap/Cmp/CrAccNo", d.To.AccNo);
-            r.Set("/ap/Corp/CorpNo", d.Fr.OrgCode);
+            r.Set("/ap/Corp/CorpNo", own.OrgCode);
         }
         #endregion
 

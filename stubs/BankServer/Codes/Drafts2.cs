@@ -452,7 +452,8 @@ namespace BankServer.Codes
 
         /// <summary>
         /// CQRT27 托管票据详情 (1007). Request: Db*, Hermes/IdNb (a party's draft). Reply:
-        /// Hermes/{IdNb, BillTyp, BillAmt, IssDat, DueDat, FrAccNo, FrNam, FrOpBnk}.
+        /// Hermes/{IdNb, BillTyp, BillAmt, IssDat, DueDat, FrAccNo, FrNam, FrOpBnk, FrOpBnkNam, FrOpBnkAddr
+        /// (the address of the drawer's bank in the bank-number directory), ToAccNo, ToNam, ToOpBnk, ToOpBnkNam}.
         /// </summary>
         [TransCode("CQRT27")]
         static void CustodyDetail(Trans t)
@@ -474,6 +475,13 @@ namespace BankServer.Codes
             t.Rep.Set("/ap/Hermes/FrAccNo", d.Fr.AccNo);
             t.Rep.Set("/ap/Hermes/FrNam", d.Fr.Nam);
             t.Rep.Set("/ap/Hermes/FrOpBnk", d.Fr.OpBnk);
+            t.Rep.Set("/ap/Hermes/FrOpBnkNam", d.Fr.OpBnkNam);
+            BankNo bnk = t.Bank.BankNos.FirstOrDefault(b => b.No == d.Fr.OpBnk);
+            t.Rep.Set("/ap/Hermes/FrOpBnkAddr", bnk == null ? "" : bnk.Addr);
+            t.Rep.Set("/ap/Hermes/ToAccNo", d.To.AccNo);
+            t.Rep.Set("/ap/Hermes/ToNam", d.To.Nam);
+            t.Rep.Set("/ap/Hermes/ToOpBnk", d.To.OpBnk);
+            t.Rep.Set("/ap/Hermes/ToOpBnkNam", d.To.OpBnkNam);
         }
         #endregion
     }

@@ -65,8 +65,7 @@ namespace BankServer.Codes
 
         /// <summary>
         /// CQRT28 信息提示详情 (1011). Request: Db*, Hermes/IdNb, RemTyp; the draft must give the
-        /// account a prompt of that kind. Reply: Hermes/{IdNb, BillTyp, BillAmt, IssDat, DueDat,
-        /// FrAccNo, FrNam, FrOpBnk, FrOpBnkNam, ToAccNo, ToNam, ToOpBnk, ToOpBnkNam, RemInfoNam (the
+        /// account a prompt of that kind. Reply: the CQRT27 nodes and Hermes/{RemInfoNam (the
         /// prompt), PayFlg (table 236: 1 paid, 0 not, as CQRM12)}.
         /// </summary>
         [TransCode("CQRT28")]
@@ -87,11 +86,6 @@ namespace BankServer.Codes
             }
             const string h = "/ap/Hermes/";
             CustodyNodes(t, d);
-            t.Rep.Set(h + "FrOpBnkNam", d.Fr.OpBnkNam);
-            t.Rep.Set(h + "ToAccNo", d.To.AccNo);
-            t.Rep.Set(h + "ToNam", d.To.Nam);
-            t.Rep.Set(h + "ToOpBnk", d.To.OpBnk);
-            t.Rep.Set(h + "ToOpBnkNam", d.To.OpBnkNam);
             t.Rep.Set(h + "RemInfoNam", text);
             t.Rep.Set(h + "PayFlg", d.Sta == Settled ? "1" : "0");
         }

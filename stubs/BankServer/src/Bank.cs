@@ -89,7 +89,7 @@ namespace BankServer
 
     public class BankNo
     {
-        public string No, Name, Type;
+        public string No, Name, Type, Addr;
     }
 
     /// <summary>交易属性: per transaction code, the name and the account filters of the client's account pickers.</summary>
@@ -196,7 +196,7 @@ namespace BankServer
                 });
             }
             foreach (XmlElement e in root.SelectNodes("bankno"))
-                bank.BankNos.Add(new BankNo { No = Attr(e, "no"), Name = Attr(e, "name"), Type = Attr(e, "type") });
+                bank.BankNos.Add(new BankNo { No = Attr(e, "no"), Name = Attr(e, "name"), Type = Attr(e, "type"), Addr = Attr(e, "addr") });
 
             // Seeded entries: (account, day offset, entry); their balances are filled in below.
             List<Tuple<Account, Entry>> seeded = new List<Tuple<Account, Entry>>();
