@@ -49,27 +49,12 @@ namespace ClientTests
                 Ui.Field<UCcombox>(screen, "ucQryTyp").SetDictTextByKey("QT00");
                 Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
                 Assert.DoesNotContain(Draft101, Column(screen, "IdNb"));
-            }
-            finally
-            {
-                screen.Close();
-            }
-        }
 
-        [Fact]
-        public void BusinessTypeListsTheDishonouredDraftsReceptionAndOffersGuaranteeSteps()
-        {
-            FrmQryBusinessType screen = Open<FrmQryBusinessType>(client, "业务种类");
-            try
-            {
+                // 310101040000034 received the dishonoured …0104 (its 提示收票 step), and applied for …0111's guarantee (0170).
                 ChooseAccount(screen, Shanghai);
-                Ui.Field<UCcombox>(screen, "ucBillTyp").SetDictTextByKey("AC02");
                 Ui.Field<UCcombox>(screen, "ucQryTyp").SetDictTextByKey("QT01");
-                Ui.Field<UCcombox>(screen, "ucBusTyp").SetDictTextByKey("0030");
                 Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
                 Assert.Contains(Draft104, Column(screen, "IdNb"));
-
-                // …0111's guarantee application (0170), made by its holder 310101040000034.
                 Ui.Field<UCcombox>(screen, "ucQryTyp").SetDictTextByKey("QT00");
                 Ui.Field<UCcombox>(screen, "ucBusTyp").SetDictTextByKey("0170");
                 Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
