@@ -147,7 +147,7 @@ namespace BankServer.Codes
         /// <summary>A party from an account of this bank (name and bank filled), or one named only by number.</summary>
         static Party PartyOf(Bank bank, string accNo)
         {
-            Account acct = bank.Corps.SelectMany(c => c.Accounts).FirstOrDefault(x => x.AccNo == accNo);
+            Account acct = AccountOf(bank, accNo);
             Party p = new Party { AccNo = accNo };
             if (acct != null)
             {
@@ -165,9 +165,21 @@ namespace BankServer.Codes
             return a.Regs.TryGetValue(accNo, out p) ? p.Copy() : PartyOf(bank, accNo);
         }
 
+        /// <summary>An account of this bank's corporations by its number (null if none).</summary>
+        static Account AccountOf(Bank bank, string accNo)
+        {
+            return bank.Corps.SelectMany(c => c.Accounts).FirstOrDefault(x => x.AccNo == accNo);
+        }
+
+        /// <summary>The bank-number directory's entry of a bank number (null if none).</summary>
+        static BankNo BankOf(Bank bank, string no)
+        {
+            return bank.BankNos.FirstOrDefault(x => x.No == no);
+        }
+
         static string BankName(Bank bank, string no)
         {
-            BankNo b = bank.BankNos.FirstOrDefault(x => x.No == no);
+            BankNo b = BankOf(bank, no);
             return b == null ? null : b.Name;
         }
 
@@ -628,7 +640,7 @@ namespace BankServer.Codes
                 r.Set("/ap/Hermes/Rcrsr/RcrsrConBnkNam", h.OpBnkNam);
             }
             Party own = code == "CQRT10" ? h : code == "CQRT23" ? a : d.Fr;
-            Account acct = t.Bank.Corps.SelectMany(c => c.Accounts).FirstOrDefault(x => x.AccNo == own.AccNo);
+            Account acct = AccountOf(t.Bank, own.AccNo);
             r.Set("/ap/Cmp/DbProv", acct == null ? "" : acct.Prov);
             r.Set("/ap/Cmp/DbAccNo", own.AccNo);
             r.Set("/ap/Cmp/CrAccNo", d.To.AccNo);
@@ -785,7 +797,7 @@ namespace BankServer.Codes
                 t.Rep.Fail("E303", "线上清算标志不能为空");
                 return;
             }
-            Account payer = t.Bank.Corps.SelectMany(c => c.Accounts).FirstOrDefault(x => x.AccNo == d.Acep.AccNo);
+            Account payer = AccountOf(t.Bank, d.Acep.AccNo);
             if (payer == null)
             {
                 t.Rep.Fail("E320", "承兑人不在本行开户，无法提示付款", d.Acep.AccNo + " " + d.Acep.Nam);
@@ -919,7 +931,7 @@ namespace BankServer.Codes
                 case "0190": d.Pledgee = null; d.Sta = Held; break;
                 case "0230":
                     {
-                        Account payer = t.Bank.Corps.SelectMany(c => c.Accounts).FirstOrDefault(x => x.AccNo == p.From.AccNo);
+                        Account payer = AccountOf(t.Bank, p.From.AccNo);
                         string err = t.Bank.Post(payer, p.From.AccNo, p.From.Nam, acct, "", "", "", p.Amt, "追索清偿", d.IdNb);
                         if (err != null)
                         {

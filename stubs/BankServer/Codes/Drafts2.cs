@@ -476,7 +476,7 @@ namespace BankServer.Codes
             t.Rep.Set("/ap/Hermes/FrNam", d.Fr.Nam);
             t.Rep.Set("/ap/Hermes/FrOpBnk", d.Fr.OpBnk);
             t.Rep.Set("/ap/Hermes/FrOpBnkNam", d.Fr.OpBnkNam);
-            BankNo bnk = t.Bank.BankNos.FirstOrDefault(b => b.No == d.Fr.OpBnk);
+            BankNo bnk = BankOf(t.Bank, d.Fr.OpBnk);
             t.Rep.Set("/ap/Hermes/FrOpBnkAddr", bnk == null ? "" : bnk.Addr);
             t.Rep.Set("/ap/Hermes/ToAccNo", d.To.AccNo);
             t.Rep.Set("/ap/Hermes/ToNam", d.To.Nam);
