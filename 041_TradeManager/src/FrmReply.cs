@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using pubField;
+using TransStrategy;
 
 namespace TradeManager
 {
@@ -12,6 +14,8 @@ namespace TradeManager
     {
         /// <summary>The reply message types of FrmAcepReply, FrmRecvReply, FrmBackReply, FrmPledgeReply, FrmPlegeRleaseReply, FrmPromiseReply and FrmRecurseAgreeReply.</summary>
         private static readonly string[] ReplyMsgTyps = { "0029", "0039", "0109", "0189", "0199", "0179", "0239" };
+        /// <summary>CQRT05 fetches the replier's details (类别, 组织机构代码, 开户行, 承接行) for the chosen account.</summary>
+        private TransStrategyClass TCQRT05;
 
         public FrmReply()
         {
@@ -25,7 +29,34 @@ namespace TradeManager
         {
             TransCode = "CQRM02";
             base.Init();
+            TCQRT05 = CreateTransStrategyInstance("CQRT05");
         }
+
+        #region 封包:回复人信息
+        private bool MakePackageCQRT05()
+        {
+            TCQRT05.MakePackage();
+            TCQRT05.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CQRT05");
+            TCQRT05.OperXmlObj.updateXmlNode(pubGlobDef._HERMES_MSGTYP, "2002");
+            TCQRT05.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetFieldByNames("Prov", cmbDbAcct.SelectedIndex));
+            TCQRT05.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetFieldByNames("AccNo", cmbDbAcct.SelectedIndex));
+            TCQRT05.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetFieldByNames("Cur", cmbDbAcct.SelectedIndex));
+            return true;
+        }
+
+        private bool ShowMessageCQRT05(Form dlg)
+        {
+            Control[] typ = dlg.Controls.Find("ucResType", true);
+            if (typ.Length > 0)
+                ((PubControl.UCcombox)typ[0]).SetDictTextByKey(TCQRT05.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_TYP));
+            SetText(dlg, "txtResOrgCode", TCQRT05.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_ORGCODE));
+            SetText(dlg, "txtResOpBnk", TCQRT05.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_OPBNK));
+            SetText(dlg, "txtResOpBnkNam", TCQRT05.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_OPBNKNAM));
+            SetText(dlg, "txtResConBnk", TCQRT05.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_CONBNK));
+            SetText(dlg, "txtResConBnkNam", TCQRT05.OperXmlObj.getXmlNodeText(pubGlobDef._HERMES_CONBNKNAM));
+            return true;
+        }
+        #endregion
 
         protected override void btnSubmit_Click(object sender, EventArgs e)
         {
@@ -88,7 +119,7 @@ namespace TradeManager
         /// <summary>
         /// Fills the dialog from the listed draft: each column into the text box named "txt" +
         /// column, the applicant (Cpd*), its note and date into the dialog's own boxes, the replier
-        /// from the chosen account, and the public fields the dialogs send.
+        /// from the chosen account (CQRT05), and the public fields the dialogs send.
         /// </summary>
         private void Fill(Form dlg, int row)
         {
@@ -98,6 +129,10 @@ namespace TradeManager
             SetText(dlg, "txtBillType", CsDataImportObj.GetFieldByNames("BillTypNam", row).Trim());
             SetText(dlg, "txtResAccNo", Account.GetFieldByNames("AccNo", cmbDbAcct.SelectedIndex).Trim());
             SetText(dlg, "txtResNam", Account.GetFieldByNames("AccName", cmbDbAcct.SelectedIndex).Trim());
+            InitTransAttribute(TCQRT05);
+            TCQRT05.DegMakePackage = new TransStrategyClass.DegTransMethod(MakePackageCQRT05);
+            TCQRT05.DegShowRecvMsg = () => ShowMessageCQRT05(dlg);
+            TCQRT05.Submit();
             // The applicant's boxes (背书人, 出质人, 质押解除申请人, 被保证人, 同意清偿人), its note and date box.
             string[] own = dlg is FrmBackReply ? new[] { "txtEsr", "txtEsmtNote", "txtApplyDate" }
                 : dlg is FrmPledgeReply || dlg is FrmPromiseReply ? new[] { "txtFr", "txtCztnNote", "txtCztnDat" }
@@ -118,6 +153,8 @@ namespace TradeManager
                 string[] copies = { "textBoxX6", "IdNb", "textBoxX3", "BillAmt", "textBoxX5", "BillTypNam", "textBoxX4", "TransFlg", "textBoxX2", "IssDat", "textBoxX1", "DueDat" };
                 for (int i = 0; i < copies.Length; i += 2)
                     SetText(dlg, copies[i], CsDataImportObj.GetFieldByNames(copies[i + 1], row).Trim());
+                // The box labelled 同意清偿金额 is txtInvoiceNo: the amount the pursued party agreed to pay.
+                SetText(dlg, "txtInvoiceNo", CsDataImportObj.GetFieldByNames("RcrsAmt", row).Trim());
             }
             SetField(dlg, "BusCode", CsDataImportObj.GetFieldByNames("BusCode", row).Trim());
             SetField(dlg, "DuePayTyp", CsDataImportObj.GetFieldByNames("DuePayTyp", row).Trim());

@@ -7,12 +7,23 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    /// <summary>A Button; Style, ColorTable and ShowFocusRectangle only change the look and are stored.</summary>
+    /// <summary>A Button; Style, ColorTable and ShowFocusRectangle only change the look and are stored.
+    /// Mono's Button draws no caption where a line of it does not fit inside its 4-pixel margins; the caption is then
+    /// drawn here across the whole button, as these buttons show it at the sizes the designers give.</summary>
     public class ButtonX : Button
     {
         public eDotNetBarStyle Style { get; set; }
         public eButtonColor ColorTable { get; set; }
         public bool ShowFocusRectangle { get; set; } = true;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Text.Length == 0 || TextRenderer.MeasureText(Text, Font).Height <= ClientSize.Height - 8)
+                return;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     /// <summary>A Label that shows its text; TextAlignment/TextLineAlignment map onto TextAlign.</summary>

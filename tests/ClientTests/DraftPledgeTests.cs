@@ -153,7 +153,14 @@ namespace ClientTests
         {
             // Seeded: …0111 (held by 310101040000034, CS04) with its holder's guarantee application waiting for 110101040000018.
             const string id = "210310000001820250115000000111";
-            Reply<FrmPromiseReply>(client, Hq, id, "SU00", dlg => Ui.Field<TextBox>(dlg, "txtResAddr").Text = "北京市西城区金融大街1号");
+            Reply<FrmPromiseReply>(client, Hq, id, "SU00", dlg =>
+            {
+                // 回复人信息: the guarantor's own details (CQRT05 on the chosen account), which the reply sends.
+                Assert.Equal("RC01", Ui.Field<UCcombox>(dlg, "ucResType").GetDictKey());
+                Assert.Equal(new[] { "10000001-8", "103100000018", "示例银行北京市分行营业部", "103100000018", "示例银行北京市分行营业部" },
+                    new[] { "txtResOrgCode", "txtResOpBnk", "txtResOpBnkNam", "txtResConBnk", "txtResConBnkNam" }.Select(n => Ui.Field<Control>(dlg, n).Text));
+                Ui.Field<TextBox>(dlg, "txtResAddr").Text = "北京市西城区金融大街1号";
+            });
             FrmQryBillInfo screen = BillInfo(client, Hq, id);
             try
             {

@@ -215,7 +215,7 @@ namespace ClientTests
                         if (fill != null)
                             fill(dlg);
                         Ui.Click(Ui.Field<Control>(dlg, "btnSubmit"));
-                    });
+                    }, () => screen.Cursor != Cursors.WaitCursor);   // the dialog's Load queries the replier (CQRT05)
                     ClickRow(screen, idNb);
                     Assert.DoesNotContain(idNb, Listed(screen));
                 }

@@ -310,7 +310,8 @@ namespace ClientTests
             }
             Assert.Equal("CS14", Status(client, Hq, id));
 
-            Reply<FrmRecurseAgreeReply>(client, Shanghai, id, "SU00");
+            // The box labelled 同意清偿金额 shows the amount agreed, not the invoice number.
+            Reply<FrmRecurseAgreeReply>(client, Shanghai, id, "SU00", dlg => Assert.Equal("30000.00", Ui.Field<Control>(dlg, "txtInvoiceNo").Text));
             Assert.Equal("CS11", Status(client, Shanghai, id));
             Assert.Contains(PaymentTests.TodaysEntries(client, Hq), e => e[0] == "借" && decimal.Parse(e[1]) == 30000m && e[4] == "追索清偿");
             Assert.Contains(PaymentTests.TodaysEntries(client, Shanghai), e => e[0] == "贷" && decimal.Parse(e[1]) == 30000m && e[4] == "追索清偿");

@@ -500,7 +500,7 @@ namespace BankServer.Codes
                 && d.Fr.Nam.Contains(fr) && d.Acep.Nam.Contains(acep) && d.To.Nam.Contains(to));
         }
 
-        /// <summary>HEAD IdNb|BillAmt|BillTyp|BillTypNam|TransFlg|IssDat|DueDat|BusCode|BillSta|BillStaNam|FrAccNo|FrNam|FrOrgCode|FrOpBnk|FrOpBnkNam|AcepAccNo|AcepNam|AcepOpBnk|AcepOpBnkNam|ToAccNo|ToNam|ToOpBnk|ToOpBnkNam|DuePayTyp|ContNo|InvoiceNo|Object|CpdNam|CpdAccNo|CpdOpBnk|CpdOpBnkNam|Note|CpsrNam|CpdOrgCode|CpdDat| (CpsrNam = the pledgor of a pledged draft; CpdDat = the application's date)</summary>
+        /// <summary>HEAD IdNb|BillAmt|BillTyp|BillTypNam|TransFlg|IssDat|DueDat|BusCode|BillSta|BillStaNam|FrAccNo|FrNam|FrOrgCode|FrOpBnk|FrOpBnkNam|AcepAccNo|AcepNam|AcepOpBnk|AcepOpBnkNam|ToAccNo|ToNam|ToOpBnk|ToOpBnkNam|DuePayTyp|ContNo|InvoiceNo|Object|CpdNam|CpdAccNo|CpdOpBnk|CpdOpBnkNam|Note|CpsrNam|CpdOrgCode|CpdDat|RcrsAmt| (CpsrNam = the pledgor of a pledged draft; CpdDat = the application's date; RcrsAmt = the amount agreed in a 同意清偿 (0230) application)</summary>
         static string[] Row(Draft d)
         {
             Party cp = d.Pend == null ? new Party() : d.Pend.From;
@@ -512,7 +512,7 @@ namespace BankServer.Codes
                 d.Sta, sta ?? d.Sta, d.Fr.AccNo, d.Fr.Nam, d.Fr.OrgCode, d.Fr.OpBnk, d.Fr.OpBnkNam, d.Acep.AccNo, d.Acep.Nam, d.Acep.OpBnk, d.Acep.OpBnkNam,
                 d.To.AccNo, d.To.Nam, d.To.OpBnk, d.To.OpBnkNam, d.DuePayTyp, d.ContNo, d.InvoiceNo, d.Object,
                 cp.Nam, cp.AccNo, cp.OpBnk, cp.OpBnkNam, d.Pend == null ? "" : d.Pend.Note, d.Pledgee == null ? "" : d.Holder.Nam,
-                cp.OrgCode, d.Pend == null ? "" : d.Pend.Date
+                cp.OrgCode, d.Pend == null ? "" : d.Pend.Date, d.Pend != null && d.Pend.App == "0230" ? Reply.Money(d.Pend.Amt) : ""
             };
         }
         #endregion
