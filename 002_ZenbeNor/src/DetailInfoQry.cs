@@ -256,7 +256,7 @@ namespace ZenbeNor
                 }
                 else
                 {
-                    abc = formatInfo.Substring(1, tempcharIndex);
+                    abc = formatInfo.Substring(0, tempcharIndex + 1).Replace("{", "");
                 }
 
 

@@ -217,7 +217,7 @@ namespace ZenbeNor
             int tempcharIndex = pStrFormat.IndexOf('[') - 1;
             // There is no check for a missing "[": then the index becomes -2 and Substring throws,
             // so parts without brackets cannot be used here, unlike in DetailInfoQry.
-            string strHead = pStrFormat.Substring(1, tempcharIndex);
+            string strHead = pStrFormat.Substring(0, tempcharIndex + 1).Replace("{", "");
             //取后面
             tempcharIndex = pStrFormat.Length - 1 - pStrFormat.LastIndexOf(']');
             string strTail = "";
