@@ -549,14 +549,18 @@ namespace ZenbeNor
                 if (impObj != null)
                 {
                     impObj.MoveFirst();
+                    string AccFilter = "";
                     while (!impObj.IsEof())
                     {
-                        FilterStr += ("AccNo='" + impObj.GetFieldByName("AccNo") + "'");
-                        // The OR joining the accounts is written after every account, so the last
-                        // one is followed directly by the type and currency conditions, or by
-                        // nothing when both are empty.
-                        FilterStr += "  OR ";
+                        AccFilter += ("AccNo='" + impObj.GetFieldByName("AccNo") + "'");
+                        // The OR joining the accounts is written after every account; the last
+                        // one is cut off and the accounts are grouped in parentheses below.
+                        AccFilter += "  OR ";
                         impObj.MoveNext();
+                    }
+                    if (AccFilter != "")
+                    {
+                        FilterStr += "(" + AccFilter.Remove(AccFilter.Length - 5, 5) + ") AND ";
                     }
                 }
                 if (AcctType != "")
@@ -581,8 +585,8 @@ namespace ZenbeNor
                         if (FilterStr != "")
                         {
 
-                            // The tail here is "  OR " (5 chars); Remove(Length-4, 3) cuts " OR"
-                            // and leaves one trailing space.
+                            // The tail here is " AND " (5 chars); Remove(Length-4, 3) cuts "AND"
+                            // and leaves the spaces.
                             FilterStr = FilterStr.Remove(FilterStr.Length - 4, 3);
                         }
                     }
@@ -774,10 +778,18 @@ namespace ZenbeNor
                     {
                         FilterStr += (" Cur='" + Cur + "'");
                     }
+                    else if (AcctStr == "" && FilterStr.Trim() != "")
+                    {
+                        FilterStr = FilterStr.Remove(FilterStr.Length - 4, 3);
+                    }
                 }
                 if (AcctStr != "")
                 {
-                    FilterStr += ("  UpAccNo='" + AcctStr + "' OR AccNo='" + AcctStr + "'");
+                    if (AcctType != "" || Cur != "")
+                    {
+                        FilterStr += " AND";
+                    }
+                    FilterStr += ("  (UpAccNo='" + AcctStr + "' OR AccNo='" + AcctStr + "')");
                 }
                 AnalyList = GetSelectedList(out tempAcctGroupList, FilterStr);
                 AcctGroupList = tempAcctGroupList;
@@ -919,6 +931,10 @@ namespace ZenbeNor
                     {
                         FilterStr += (" Cur='" + Cur + "'");
                     } 
+                    else if (FilterStr.Trim() != "")
+                    {
+                        FilterStr = FilterStr.Remove(FilterStr.Length - 4, 3);
+                    }
                 }
                 AnalyList = GetSelectedList(out tempAcctGroupList, FilterStr);
                 AcctGroupList = tempAcctGroupList;
@@ -979,6 +995,18 @@ namespace ZenbeNor
                     {
                         FilterStr += (" Cur='" + Cur + "'");
                     }
+                    else if (AcctStr == "" && FilterStr.Trim() != "")
+                    {
+                        FilterStr = FilterStr.Remove(FilterStr.Length - 4, 3);
+                    }
+                }
+                if (AcctStr != "")
+                {
+                    if (AcctType != "" || Cur != "")
+                    {
+                        FilterStr += " AND";
+                    }
+                    FilterStr += ("  (UpAccNo='" + AcctStr + "' OR AccNo='" + AcctStr + "')");
                 }
                 AnalyList = GetSelectedList(out tempAcctGroupList, FilterStr);
                 AcctGroupList = tempAcctGroupList;
