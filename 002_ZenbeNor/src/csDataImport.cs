@@ -342,9 +342,8 @@ namespace ZenbeNor
                 // which returns -1.
                 RecordCounts = CountS / iFieldCounts;
                 iRecordAllCount = RecordCounts;
-                // The loop runs RecordCounts + 1 times, so the table holds one row beyond
-                // iRecordAllCount. The cursor and the count-based methods never reach that row.
-                for (int j = 0; j <= RecordCounts; j++)
+                // The loop runs once per record, so the table holds exactly iRecordAllCount rows.
+                for (int j = 0; j < RecordCounts; j++)
                 {
                     myDr = myDt.NewRow();
                     for (i = 0; i < iFieldCounts; i++)
@@ -1126,9 +1125,12 @@ namespace ZenbeNor
                 // Line breaks are removed so each line, ending in '|', joins into one multi-field
                 // string. A '\r' from CRLF remains and is removed by the Trim on each field.
                 sFile = sFile.Replace("\n", "");
-                // The return code of LoadString is ignored, so a length mismatch still returns 0
-                // here. sErrMessage holds the reason.
-                this.LoadString(sFile, FieldCount, RecordCount);
+                // A LoadString failure returns its code here. sErrMessage holds the reason.
+                int iRtn = this.LoadString(sFile, FieldCount, RecordCount);
+                if (iRtn != 0)
+                {
+                    return iRtn;
+                }
                 return 0;
             }
             catch (System.Exception ex)
@@ -1174,9 +1176,13 @@ namespace ZenbeNor
                 }
                 // Each line of the file counts as one record.
                 iRecordCount = sAr.Length;
-                this.LoadString(sFile, iFieldCount, iRecordCount);
-                // Active is forced true even if LoadString rejected the data, so check sErrMessage
-                // after a non-matching file.
+                int iRtn = this.LoadString(sFile, iFieldCount, iRecordCount);
+                // A LoadString failure returns its code; an empty file loads no records. Otherwise
+                // Active is set true.
+                if (iRtn != 0 && iRecordCount > 0)
+                {
+                    return iRtn;
+                }
                 this.Active = true;
                 return 0;
             }
@@ -1212,10 +1218,14 @@ namespace ZenbeNor
                 // The first line of the file is a header and is dropped by LoadIncludeHeadString,
                 // so RecordCount must count it.
                 iMethodRtngValue = this.LoadHead(myColl, FieldCount);
+                if (iMethodRtngValue != 0)
+                {
+                    return iMethodRtngValue;
+                }
                 sFile = System.IO.File.ReadAllText(FileName, Encoding.Default);
                 sFile = sFile.Replace("\n", "");
                 iMethodRtngValue = this.LoadIncludeHeadString(sFile, FieldCount, RecordCount);
-                return 0;
+                return iMethodRtngValue;
             }
             catch (System.Exception ex)
             {
@@ -1250,11 +1260,19 @@ namespace ZenbeNor
                 // FileHead ends with '|', so the last split element is empty and not a field.
                 iFieldCount = myColl.Count - 1;
                 iMethodRtngValue = this.LoadHead(myColl, iFieldCount);
+                if (iMethodRtngValue != 0)
+                {
+                    return iMethodRtngValue;
+                }
                 sFile = System.IO.File.ReadAllText(FileName, Encoding.Default);
                 sFile = sFile.Replace("\n", "");
                 // This overload derives the record count from iFieldCounts, which LoadHead has
                 // just set.
                 iMethodRtngValue = this.LoadIncludeHeadString(sFile);
+                if (iMethodRtngValue != 0)
+                {
+                    return iMethodRtngValue;
+                }
                 this.Active = true;
                 return 0;
             }
@@ -1335,8 +1353,13 @@ namespace ZenbeNor
                     sb.Append(sRecord);
                 }
                 sFile = sb.ToString();
-                // The return code of LoadString is ignored, and Active is forced true after it.
-                this.LoadString(sFile, RecordNum);
+                // A LoadString failure returns its code; an empty file with no records loads none.
+                // Otherwise Active is set true.
+                int iRtn = this.LoadString(sFile, RecordNum);
+                if (iRtn != 0 && (sAr.Length > 0 || RecordNum > 0))
+                {
+                    return iRtn;
+                }
                 this.Active = true;
                 return 0;
             }
@@ -1368,9 +1391,10 @@ namespace ZenbeNor
                 this.iRecordAllCount = 0;
                 this.iCurrentFieldNo = 0;
                 this.iCurrentRecordNo = 0;
-                // Clear empties the rows only. Existing columns remain, and the Contains check
-                // below skips names that are already present.
+                // Rows and existing columns are both dropped, so the new header starts from an
+                // empty table. The Contains check below skips repeated names.
                 myDt.Clear();
+                myDt.Columns.Clear();
                 this.Active = false;
                 for (i = 0; i < FieldCount; i++)
                 {
@@ -1613,9 +1637,9 @@ namespace ZenbeNor
         /// <returns>保存是否成功</returns>
         public int SaveToFileExt(string FileName, bool IsAppend)
         {
-            // Any existing file is deleted first, so output always starts with an empty file
-            // whatever IsAppend is.
-            if (System.IO.File.Exists(FileName))
+            // Unless IsAppend is set, any existing file is deleted first, so output starts with
+            // an empty file.
+            if (!IsAppend && System.IO.File.Exists(FileName))
             {
                 System.IO.File.Delete(FileName);
             }
@@ -1626,7 +1650,7 @@ namespace ZenbeNor
 
             try
             {
-                myFile.Seek(0, System.IO.SeekOrigin.Begin);
+                myFile.Seek(0, IsAppend ? System.IO.SeekOrigin.End : System.IO.SeekOrigin.Begin);
                 
                 string strLines = "";
                 // This walks the shared cursor, which is left at the end of the set afterwards.
@@ -1734,12 +1758,13 @@ namespace ZenbeNor
         /// <param name="IfClearHead">是否连头一块清除</param>
         public void Clear(bool IfClearHead)
         {
-            // DataTable.Clear removes rows only. Columns remain even when IfClearHead is true, and
-            // only the field counter is reset to 0.
+            // With IfClearHead true, both rows and columns are removed and the field counter is
+            // reset to 0.
             if (IfClearHead)
             {
 
                 myDt.Clear();
+                myDt.Columns.Clear();
                 this.iFeildAllCount = 0;
                 this.iRecordAllCount = 0;
                 this.iCurrentRecordNo = 0;
@@ -1807,7 +1832,7 @@ namespace ZenbeNor
                     {
                         MFScBuffer[i] = ' ';
                         j = i; j++;
-                        while (MFScBuffer[j] != '%' && j < iLen)
+                        while (j < iLen && MFScBuffer[j] != '%')
                         {
                             MFScBuffer[j] = ' ';
                             j++;
@@ -1820,7 +1845,7 @@ namespace ZenbeNor
                 {
                     // Every character other than '%' and a digit becomes a space. This leaves only
                     // the widths, separated by '%'.
-                    if (MFScBuffer[i] != '%' && (BytePack[i] < 48 || BytePack[i] > 57))
+                    if (MFScBuffer[i] != '%' && (MFScBuffer[i] < '0' || MFScBuffer[i] > '9'))
                     {
                         MFScBuffer[i] = ' ';
                     }
@@ -1891,11 +1916,11 @@ namespace ZenbeNor
         {
             try
             {
-                // Clear removes rows only. iRecordAllCount is not reset here, so new rows are
-                // counted on top of the old count.
+                // Clear removes rows only, and the record counter is reset with them.
                 if (IsClearStruct)
                 {
                     myDt.Clear();
+                    this.iRecordAllCount = 0;
                 }
                 int j;
                 int i, iRow;
@@ -2067,8 +2092,8 @@ namespace ZenbeNor
                 this.strErrMessage = "送入的列号数组为空";
                 return null;
             }
-            // The array is one slot longer than ColumnIndex, so its last entry stays null.
-            string[] sFields = new string[ColumnIndex.Length + 1];
+            // The array has one slot per entry of ColumnIndex.
+            string[] sFields = new string[ColumnIndex.Length];
             for (int i = 0; i < ColumnIndex.Length; i++)
             {
                 // Each index is clamped by GetFieldName and turned into a caption. This only works
@@ -2081,12 +2106,11 @@ namespace ZenbeNor
                 // An extra "Index" column is appended after the selected ones.
                 DataColumn myDc = new DataColumn("Index", typeof(string));
                 ioriImport.dtIccData.Columns.Add(myDc);
-                ioriImport.iRecordCounts += 1;
+                ioriImport.iFieldCounts += 1;
                 int j = 0;
                 ioriImport.MoveFirst();
-                // This loop runs only while the cursor is at the end, so on a non-empty result it
-                // does not run.
-                while (ioriImport.IsEof())
+                // This loop numbers every row of the result in order.
+                while (!ioriImport.IsEof())
                 {
                     ioriImport.SetFieldByName("Index", j.ToString());
                     j++;
