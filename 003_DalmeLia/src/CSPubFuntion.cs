@@ -1134,7 +1134,7 @@ namespace DalmeLia
 			int iSignLen=0;
 			System.Text.StringBuilder sSrcStr = new StringBuilder(Src);
 			System.Text.StringBuilder sDesStr = new StringBuilder(4096);
-			int iSrclen = sSrcStr.Length;
+			int iSrclen = System.Text.Encoding.Default.GetByteCount(Src);
 			
 			try
 			{
@@ -1521,6 +1521,11 @@ namespace DalmeLia
 					if(ClientSocket.Poll(iOutTime*1000000,SelectMode.SelectRead))
 					{
 						iNum = ClientSocket.Receive(Buf,iRecvLen,iBufLen-iRecvLen,SocketFlags.None);
+						if(iNum == 0)
+						{
+							pvSockErrMsg = "对方已断开连接 - 偏移量 = "+iRecvLen.ToString();
+							return false;
+						}
 						iRecvLen += iNum;
 					}
 					else
