@@ -291,7 +291,7 @@ namespace OperClass
 				xmltw.Formatting = Formatting.Indented;
 
 				//定义XML文件头
-				xmltw.WriteProcessingInstruction("xml","version='1.0',   encoding='gb2312'");
+				xmltw.WriteStartDocument();
 
 				//开始写入文档根节点数据
 				xmltw.WriteStartElement(RootNodeName);
@@ -410,10 +410,18 @@ namespace OperClass
 			}
 			else
 			{
-				tempxmldoc.XmlResolver = null;
-				//读取XML文件
-				tempxmldoc.Load(FileName);
-				return true;
+				try
+				{
+					tempxmldoc.XmlResolver = null;
+					//读取XML文件
+					tempxmldoc.Load(FileName);
+					return true;
+				}
+				catch(Exception e)
+				{
+					strErrMessage = "导入xml文件错误：" + e.Message;
+					return false;
+				}
 			}
 		}
 		/// <summary>
@@ -716,7 +724,7 @@ namespace OperClass
 								XmlNodeList FatherNode1 = tempxmldoc.SelectNodes(ParentNodeXPath);
 								XmlNode FatherNode2 = FatherNode1.Item(FatherNode1.Count-1);
 								XmlElement Root1 = tempxmldoc.CreateElement(NodeName);
-								if(Root1.Attributes == null)
+								if(NodeAttribute != "")
 								{
 									Root1.SetAttribute(NodeAttribute,AttributeValue);
 								}
@@ -1007,10 +1015,10 @@ namespace OperClass
 				}
 				else
 				{
-					// The element is found again among its parent's children by the last path
-					// part, for "/a/b/c" that part is "c", so the first sibling of that name is
-					// the one removed.
+					// The element is found again among its parent's children as the very node
+					// the path selects, so a path with a predicate removes exactly that node.
 					XmlNode xmlRoot = tempxmldoc.SelectSingleNode(nodeXPath).ParentNode;
+					XmlNode targetNode = tempxmldoc.SelectSingleNode(nodeXPath);
 					string strTemp = "";
 					string[] strX = nodeXPath.Split('/');
 					int strXLenth = strX.Length;
@@ -1022,7 +1030,7 @@ namespace OperClass
 						if(Roots.Item(i) is XmlElement)
 						{
 							XmlElement Root = (XmlElement)Roots.Item(i);
-							if(Root.Name == strTemp)
+							if(Root == targetNode)
 							{
 								xmlRoot.RemoveChild(Root);
 								if(i<Roots.Count)i--;
@@ -1208,8 +1216,7 @@ namespace OperClass
 		/// </summary>
 		~OperXml() 
 		{
-			// Clear empties the root only while the document is still referenced here.
-			Clear();
+			// The document is only released here; a caller may still be using it.
 			tempxmldoc = null;
 		}
 		/// <summary>
