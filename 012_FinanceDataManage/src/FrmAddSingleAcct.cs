@@ -220,11 +220,11 @@ namespace FinanceDataManage
         protected bool SelfMakePackage() //组上送报文包
         {
             ZenbeNor.csAccountQuery m_Acct = (ZenbeNor.csAccountQuery)DataPoolObj.GetDatabyKey("AcctObj");
-            // From here on strAcctNo holds the payee type code ("1" for 他行, "0" otherwise), not an
-            // account number. AddCrAccData and GetCurIndex read this code, so this method must run
+            // From here on strAcctNo holds the payee type code ("0" for 农行, "1" otherwise), not an
+            // account number. AddCrAccData and EditCrAccData read this code, so this method must run
             // before them. Submit guarantees that on the success path.
-            if (this.cmbAcctType.Text == "他行") strAcctNo = "1";
-            else strAcctNo = "0";
+            if (this.cmbAcctType.Text == "农行") strAcctNo = "0";
+            else strAcctNo = "1";
             base.MakePackage();
 
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, TransCode);          //交易代码            
@@ -273,7 +273,7 @@ namespace FinanceDataManage
         }
 
         /// <summary>
-        /// Index comes from GetCurIndex, which matches on the values now on the form.
+        /// Index comes from GetCurIndex, which matches on the values the form was opened with.
         /// </summary>
         private bool EditCrAccData(int Index)
         {
@@ -301,16 +301,16 @@ namespace FinanceDataManage
             string sWhere = "";
             // The filter matches the payer account, the payee type, region, number and currency.
             // Name and bank fields are not part of the match, so they can change without losing
-            // the record. Changing a matched field means the filter looks for a row with the new
-            // values.
+            // the record. The matched payee values are those the form was opened with, so changing
+            // them on the form still finds the stored row.
             sWhere = "CorpNo='" + ClientInfo.GetFieldByName("CorpNo") + "' AND ";
             sWhere = sWhere + "Prov='" + m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.prov) + "' AND ";
             sWhere = sWhere + "AccNo='" + m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Acct) + "' AND ";
             sWhere = sWhere + "Cur='" + m_Acct.GetSubItem(strAcct, csAccountQuery.dataID.Money) + "' AND ";
-            sWhere = sWhere + "CrAccType='" + strAcctNo + "' AND ";
-            sWhere = sWhere + "CrProv='" + this.txtProv.GetDictKey().Trim() + "' AND ";
-            sWhere = sWhere + "CrAccNo='" + this.txtAcctNo.Text.Trim() + "' AND ";
-            sWhere = sWhere + "CrCur='" + this.txtCur.GetDictKey().Trim() + "'";
+            sWhere = sWhere + "CrAccType='" + strAcctType + "' AND ";
+            sWhere = sWhere + "CrProv='" + strProv + "' AND ";
+            sWhere = sWhere + "CrAccNo='" + strAcctNo + "' AND ";
+            sWhere = sWhere + "CrCur='" + strCur + "'";
             return CrAccSet.getIndexByFilterStr(sWhere);
         }
   
@@ -342,6 +342,9 @@ namespace FinanceDataManage
             DegCheckData = new DegMethod(this.CheckData);
             DegShowRecvMsg = new DegMethod(base.ShowRecvMsg);
 
+            // The edited record is located before Submit, while strAcctNo still holds the original number.
+            int iEditIndex = bAddOrEdit ? -1 : GetCurIndex();
+
             if (base.Submit())
             {
                 // The local record is written only after the bank accepted the request. A failed
@@ -352,7 +355,7 @@ namespace FinanceDataManage
                     PubDialog.ShowDlgForm("提示", pubDlgInfo.mt_Information, "增加成功！", 0);
                 }
                 else
-                { EditCrAccData(GetCurIndex()); PubDialog.ShowDlgForm("提示", pubDlgInfo.mt_Information, "修改成功！", 0); }
+                { EditCrAccData(iEditIndex); PubDialog.ShowDlgForm("提示", pubDlgInfo.mt_Information, "修改成功！", 0); }
                 this.DialogResult = DialogResult.OK;
             }
             else this.DialogResult = DialogResult.Cancel;

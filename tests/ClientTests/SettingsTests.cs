@@ -259,13 +259,14 @@ namespace ClientTests
 
         /// <summary>
         /// 指定收款方 (FrmSetPartner) for payer …018: clicks button and, in the FrmAddSingleAcct
-        /// dialog it opens, an other-bank payee with that name, then 确定; gives the texts shown.
+        /// dialog it opens, an other-bank payee with that name (the account type as given), then
+        /// 确定; gives the texts shown.
         /// </summary>
-        private static List<string> SubmitPayee(Form screen, string button, string accNo, string name)
+        private static List<string> SubmitPayee(Form screen, string button, string accNo, string name, string type = "他行")
         {
             Ui.When<FrmAddSingleAcct>(dlg =>
             {
-                Ui.Field<Control>(dlg, "cmbAcctType").Text = "他行";
+                Ui.Field<Control>(dlg, "cmbAcctType").Text = type;
                 Ui.Field<Control>(dlg, "txtAcctNo").Text = accNo;
                 Ui.Field<Control>(dlg, "txtAcctName").Text = name;
                 Ui.Field<Control>(dlg, "txtBankNo").Text = "105100000017";
@@ -309,6 +310,24 @@ namespace ClientTests
                 // Another payer does not list it.
                 ChooseAccount(screen, "110101040000026");
                 Assert.DoesNotContain(Payees(screen), s => s.StartsWith(acct));
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        [Fact]
+        public void APayeeAddedWithNoAccountTypeChosenIsAnOtherBankPayee()
+        {
+            Form screen = Open<FinanceDataManage.FrmSetPartner>("指定收款方");
+            try
+            {
+                ChooseAccount(screen, "110101040000018");
+                string acct = "310077" + DateTime.Now.ToString("HHmmssfff");
+                Assert.Equal(new[] { "确定要增加该指定账户?", "提示" }, SubmitPayee(screen, "btnSubmit", acct, "上海东方物资有限公司", ""));
+                ListViewItem added = Ui.Field<ListView>(screen, "lvPartner").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == acct);
+                Assert.Equal("他行", added.SubItems[0].Text);
             }
             finally
             {
