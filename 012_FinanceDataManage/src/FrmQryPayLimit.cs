@@ -17,7 +17,8 @@ namespace FinanceDataManage
 
         protected override bool MakePackage()
         {
-            base.MakePackage();
+            if (!base.MakePackage())
+                return false;
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_STARTDATE, txtStartDate.Value.ToString("yyyyMMdd"));
             OperXmlObj.updateXmlNode(pubGlobDef._CORP_ENDDATE, txtEndDate.Value.ToString("yyyyMMdd"));
             return true;
