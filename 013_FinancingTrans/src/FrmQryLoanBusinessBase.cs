@@ -197,16 +197,15 @@ namespace FinancingTrans
 
                  this.DegMakePackage = new ElbeMex.FrmBaseInherit.DegMethod(this.MakeQryPakage);
 
-                 // Each ticked row is submitted separately, and a failed one still counts toward
-                 // CurNum so later rows keep their position.
+                 // Each ticked row is submitted separately, and CurNum counts the rows sent,
+                 // failed ones included.
                  if (!(Submit()))
                  {
                      this.QryResult.Insert();
 
-                     // The failure row is written at CurNum, the position of this ticked row in
-                     // the loop, while the account is read from row i of the account grid; both
-                     // advance together only if each query adds one result row.
-                     this.QryResult.SetFieldByNames("CrAccNo", this.QryAcct.GetFieldByNames("CrAccNo", i) + ":交易失败!", CurNum);
+                     // The failure row is written at the row just inserted, the last row of the
+                     // result data, while the account is read from row i of the account grid.
+                     this.QryResult.SetFieldByNames("CrAccNo", this.QryAcct.GetFieldByNames("CrAccNo", i) + ":交易失败!", this.QryResult.dtIccData.Rows.Count - 1);
                      ucShowDetail2.UcDataSource = QryResult.dtIccData;
                      ucShowDetail2.BindDatatoGrid(this.QryTranCode);
                  }
