@@ -183,6 +183,7 @@ namespace FinancingTrans
             btnQryLoanDetail.Enabled = false;
             // Start from a new import object so that rows from an earlier query are not reused.
             Tqry.CsDataImportObj = new csDataImport();
+            index = "";
             this.Tqry.DegMakePackage = new TransStrategyClass.DegTransMethod(MakeQryLoanPackage);
             this.Tqry.DegCheckData = new TransStrategyClass.DegTransMethod(CheckQryLoanData);
             this.Tqry.DegShowRecvMsg = new TransStrategyClass.DegTransMethod(ShowQryLoanRecvMsg);

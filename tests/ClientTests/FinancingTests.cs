@@ -243,6 +243,34 @@ namespace ClientTests
             }
         }
 
+        [Fact]
+        public void ALoanChosenBeforeTheLoanListIsQueriedAgainIsNotRepaid()
+        {
+            FrmSelfReturn screen = OpenSelfReturn();
+            try
+            {
+                Screens.ClickRow(Ui.Field<UcShowDetail>(screen, "lstRecv"), Screens.Row(Loans(screen), "VoucherNo", "3100000103"));
+                Ui.Field<UCcombox>(screen, "cmbReturnmtd").SetDictTextByKey("1");
+                Ui.Field<UCcombox>(screen, "cmbType").SetDictTextByKey("1");
+                Ui.Field<UCmoney>(screen, "uCmoneySet").Text = "1000";
+                Screens.Click(screen, "btnTryCal");
+                Screens.Click(screen, "btnQryLoanDetail");
+                string before = Loans(screen).GetFieldByNames("OrgBal", Screens.Row(Loans(screen), "VoucherNo", "3100000103")).Trim();
+
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Screens.Click(screen, "btnReturnMoney");
+                    Assert.Equal(new[] { "请选择一笔贷款" }, dialogs.Texts);
+                }
+                Screens.Click(screen, "btnQryLoanDetail");
+                Assert.Equal(before, Loans(screen).GetFieldByNames("OrgBal", Screens.Row(Loans(screen), "VoucherNo", "3100000103")).Trim());
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
         /// <summary>The entrusted contract's available amount as the contract list (CQRA58) gives it.</summary>
         private static decimal Available(FrmConsignLoanDelivery screen)
         {
