@@ -19,6 +19,7 @@ namespace ForeignCur
         protected TransStrategyClass Trans2 = null;
         public csAccountQuery Account = null;
         protected csDataImport DataImportDetail;
+        private DataTable dtSimpleFiltered = null;
 
         protected override void Dispose(bool disposing)
         {
@@ -158,7 +159,7 @@ namespace ForeignCur
             string opcod;
             // With no business code typed, the code is taken from the row selected in the summary
             // grid. The detail query therefore depends on a prior summary result.
-            if (OpCode.Text == "") opcod = DataImportDefault.GetFieldByNames("OpCod", ucSDSimple.SelectedIndex);
+            if (OpCode.Text == "") opcod = dtSimpleFiltered != null && ucSDSimple.SelectedIndex >= 0 ? dtSimpleFiltered.Rows[ucSDSimple.SelectedIndex]["OpCod"].ToString() : DataImportDefault.GetFieldByNames("OpCod", ucSDSimple.SelectedIndex);
             else opcod = OpCode.Text.Trim();
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CORP_OPCOD, opcod);
             Trans2.OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, DetailTransCode);
@@ -245,11 +246,13 @@ namespace ForeignCur
         {
             DataTable dtData = DataImportDefault.dtIccData;
             // The amount filter applies when either bound is non-zero. Both bounds are inclusive,
-            // and Amt is compared as a double. For example, a range of 100 to 500 keeps a row with
-            // Amt "250.00" and drops one with "600".
+            // an upper bound of zero leaves the range open above, and Amt is compared as a double.
+            // For example, a range of 100 to 500 keeps a row with Amt "250.00" and drops one with
+            // "600".
             if (uCmoney1.Value != 0 || uCmoney2.Value != 0)
             {
-                string select = "Convert(Amt,System.Double) >= " + uCmoney1.Value.ToString() + " and Convert(Amt,System.Double) <= " + uCmoney2.Value.ToString();
+                string select = "Convert(Amt,System.Double) >= " + uCmoney1.Value.ToString();
+                if (uCmoney2.Value != 0) select += " and Convert(Amt,System.Double) <= " + uCmoney2.Value.ToString();
                 DataRow[] rows = dtData.Select(select);
                 DataTable temp = new DataTable();
                 // Clone copies only the columns. The matching rows are then copied in one by one,
@@ -260,10 +263,12 @@ namespace ForeignCur
                     temp.Rows.Add(item.ItemArray);
                 }
                 ucSDSimple.UcDataSource = temp;
+                dtSimpleFiltered = temp;
             }
             else
             {
                 ucSDSimple.UcDataSource = dtData;
+                dtSimpleFiltered = null;
             }
 
             ucSDSimple.BindDatatoGrid(SimpleTransCode);

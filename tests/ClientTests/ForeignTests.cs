@@ -201,6 +201,36 @@ namespace ClientTests
         }
 
         [Fact]
+        public void InwardRemittanceQueryFiltersByAmountAndShowsTheDetailOfAListedRow()
+        {
+            FrmQryInwardRemittance screen = Open<FrmQryInwardRemittance>("汇入汇款");
+            List<string> dialogs = AnswerDialogs();
+            try
+            {
+                // Up to 90000: IR20240002 alone is listed, and its row gives its detail.
+                Ui.Field<UCmoney>(screen, "uCmoney2").Text = "90000";
+                QueryList(screen);
+                UcShowDetail list = Ui.Field<UcShowDetail>(screen, "ucSDSimple");
+                Assert.Equal(1, list.dgvSimeple.Rows.Count);
+                list.SelectedIndex = 0;
+                Ui.Click(Ui.Field<Control>(screen, "btnQryDetail"));
+                Assert.Equal(80000d, double.Parse(Ui.Field<TransStrategy.TransStrategyClass>(screen, "Trans2").CsDataImportObj.GetFieldByNames("Amt", 0)));
+
+                // From 90000 with no upper bound: IR20240001 alone.
+                Ui.Field<UCmoney>(screen, "uCmoney1").Text = "90000";
+                Ui.Field<UCmoney>(screen, "uCmoney2").Text = "0";
+                QueryList(screen);
+                Assert.Equal(1, list.dgvSimeple.Rows.Count);
+                Assert.Empty(dialogs);
+            }
+            finally
+            {
+                StopAnswering();
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void CleanBillQueryListsTheCollectionAndShowsItsDetail()
         {
             FrmQryCleanBillColl screen = Open<FrmQryCleanBillColl>("光票托收");
