@@ -161,7 +161,7 @@ namespace ZenroNor
 					//判断是否可写再发送
 					if(mySocket.Poll(outTime * 1000000,SelectMode.SelectWrite))
 					{
-						i = mySocket.Send(buffer,i,iAllSend,System.Net.Sockets.SocketFlags.None);
+						i = mySocket.Send(buffer,buffer.Length - iAllSend,iAllSend,System.Net.Sockets.SocketFlags.None);
 						iAllSend -= i;
 						if(iAllSend == 0)
 						{
@@ -397,7 +397,13 @@ namespace ZenroNor
 			try
 			{           
 				//发送报文
-				ires = SendData(sendBuff, iOutTime) ; //再发送发送数据
+				byte[] bodyBuff = sendBuff;
+				if (sendLen < sendBuff.Length)
+				{
+					bodyBuff = new byte[sendLen];
+					Array.Copy(sendBuff, bodyBuff, sendLen);
+				}
+				ires = SendData(bodyBuff, iOutTime) ; //再发送发送数据
 				if (ires<0)
 				{
 					strErrMessage = "出现包文发送错误, SendData返回"+ires.ToString();
