@@ -91,7 +91,7 @@ namespace ZenroNor
                     Directory.CreateDirectory(dirName);
                 }
 
-                fileStrmCli = new FileStream(LocalFileName,FileMode.OpenOrCreate,FileAccess.Write);
+                fileStrmCli = new FileStream(LocalFileName,FileMode.Create,FileAccess.Write);
                 byte[] readFile = transCli.GetFile(remoteFileName);
                 fileStrmCli.Write(readFile,0,readFile.Length);
                 return true;
@@ -100,6 +100,14 @@ namespace ZenroNor
             {
                 strErrMessage = "remotingClient 错误：" + es.Message;
                 return false;
+            }
+            finally
+            {
+                if (fileStrmCli != null)
+                {
+                    fileStrmCli.Close();
+                    fileStrmCli = null;
+                }
             }
         
         }
@@ -126,6 +134,14 @@ namespace ZenroNor
             {
                 strErrMessage = "remotingClient 错误：" + es.Message;
                 return false;
+            }
+            finally
+            {
+                if (fileStrmCli != null)
+                {
+                    fileStrmCli.Close();
+                    fileStrmCli = null;
+                }
             }
            
         }
