@@ -159,16 +159,17 @@ namespace ZenroNor
                     // come from the same number of seconds.
                     if (mySocket.Poll(outTime * 1000000, SelectMode.SelectWrite))//在超时时间内缓存区能写数据
                     {
-                        // Send is given the returned count as its offset and the remaining count
-                        // as its size, so after a partial send the next call starts from the last
-                        // return value rather than from a running total.
-                        offset = mySocket.Send(buffer, offset, sendlength, SocketFlags.None);
-                        if ((sendlength -= offset) == 0)//发送完毕
+                        // Send is given the running total as its offset and the remaining count
+                        // as its size, so after a partial send the next call resumes where the
+                        // last one stopped.
+                        int sent = mySocket.Send(buffer, offset, sendlength, SocketFlags.None);
+                        offset += sent;
+                        if ((sendlength -= sent) == 0)//发送完毕
                         {
                             iRet = 0;
                             break;
                         }
-                        else if (offset > 0)//一次没有发送完
+                        else if (sent > 0)//一次没有发送完
                         {
                             continue;
                         }
@@ -518,6 +519,10 @@ namespace ZenroNor
                 strErrMessage = "";
                 return -1;
             }
+            finally
+            {
+                SocketClose();
+            }
         }
 
         /// <summary>
@@ -647,9 +652,8 @@ namespace ZenroNor
                                 {
 
                                     strErrMessage = "接受文件时包头错误";
-                                    // In this overload a bad block header only ends the loop, and
-                                    // the QUIT exchange below still decides the return value.
-                                    break;
+                                    // A bad block header ends the download with a failure code.
+                                    return -4;
                                 }
                                 sRemoveResStr = SocketEnCodeType.GetString(recvbytesstr, 1, 6);
                                 iFileLength = Convert.ToInt32(sRemoveResStr);
@@ -658,7 +662,7 @@ namespace ZenroNor
                                 {
 
                                     strErrMessage = "文件传输错误！";
-                                    break;
+                                    return -5;
                                 }
 
                                 while (iFileLength > 0)
@@ -733,6 +737,7 @@ namespace ZenroNor
         public static int RecvFile(string sRemoteFileName, string sLocalFileName, string sIpAddress, int Ports, int offset, int OutTime, UpdateMethed method)
         {
             FileStream fs = null;
+            bool bDone = false;
             string sRemoveReqStr = "", sRemoveResStr = "";
 
             string drmpstr = "";
@@ -891,6 +896,7 @@ namespace ZenroNor
                 SendAndRecvData(sendbytes, sendbytes.Length, out recvbytesstr, OutTime);
                 if (SocketEnCodeType.GetString(recvbytesstr).Trim() == "OK")
                 {
+                    bDone = true;
                     return 0;
                 }
                 else//退出服务器超时
@@ -912,10 +918,10 @@ namespace ZenroNor
                 {
                     fs.Close();
                 }
-                // iOffSet stays at 0 when nothing was written, so the local file is deleted; on a
-                // resume that failed early this includes the partial file from the earlier
-                // session.
-                if (iOffSet <= 0)
+                // When the call fails and iOffSet stays at 0 because nothing was written, the local
+                // file is deleted; on a resume that failed early this includes the partial file
+                // from the earlier session.
+                if (iOffSet <= 0 && !bDone)
                 {
                     if (File.Exists(sLocalFileName))
                     {

@@ -140,6 +140,32 @@ namespace ClientTests
             });
         }
 
+        /// <summary>
+        /// A run that finds the file already whole (an earlier run fetched its last byte and then
+        /// failed) resumes at its end, keeps it and installs it.
+        /// </summary>
+        [Fact]
+        public void Updater_ResumesAFileFetchedWholeBefore()
+        {
+            string installed = Globals.EtcPath + "Version.txt";
+            File.Delete(installed);
+            Directory.CreateDirectory(UpDate + "temp");
+            int[] setupsBefore = Process.GetProcessesByName("SmartSetup").Select(p => p.Id).ToArray();
+            WithCorpId(() =>
+            {
+                WriteConfig("1.0");
+                File.WriteAllText(UpDate + "temp/Version.txt", "2.0\n");
+                File.WriteAllText(UpDate + "Cli_Uversion.xml", "<version><iplist /><filelist><file0><filename>Version.txt</filename>"
+                    + "<label>etc</label><path>update</path><pri>install</pri><state>false</state><hash /><offset>4</offset></file0></filelist></version>");
+                RunUpdater();
+                WaitFor(() => File.Exists(installed) && !File.Exists(UpDate + "SmarSetupTemp.ini"));
+                foreach (Process setup in Process.GetProcessesByName("SmartSetup").Where(p => !setupsBefore.Contains(p.Id)))
+                    setup.Kill();
+                Assert.Equal("2.0\n", File.ReadAllText(installed));
+                Assert.Equal("2.0", Config("CurUpDateNo"));
+            });
+        }
+
         [Fact]
         public void Installer_CopiesTheFilesAndRecordsTheVersion()
         {
