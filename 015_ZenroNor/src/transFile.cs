@@ -15,12 +15,14 @@ namespace ZenroNor
 		/// <returns>返回 文件字节流</returns>
 		public byte[] GetFile(string fileName)
 		{                                         
-			string path = ResolveInCurrentDirectory(System.IO.Directory.GetCurrentDirectory() + fileName);
-			System.IO.FileStream fr1 = new System.IO.FileStream(path,System.IO.FileMode.Open,System.IO.FileAccess.Read);
-			long length = fr1.Length;
-			byte [] fileByte = new byte[length];
-			fr1.Read(fileByte,0,(int)length);
-			return fileByte;
+			string path = ResolveInCurrentDirectory(System.IO.Directory.GetCurrentDirectory() + System.IO.Path.DirectorySeparatorChar + fileName);
+			using (System.IO.FileStream fr1 = new System.IO.FileStream(path,System.IO.FileMode.Open,System.IO.FileAccess.Read))
+			{
+				long length = fr1.Length;
+				byte [] fileByte = new byte[length];
+				fr1.Read(fileByte,0,(int)length);
+				return fileByte;
+			}
 		}
 
 
@@ -35,7 +37,7 @@ namespace ZenroNor
 			{
                 
 				string path = ResolveInCurrentDirectory(fileName);
-				FileStream fw = new FileStream(path,System.IO.FileMode.OpenOrCreate,System.IO.FileAccess.Write);
+				FileStream fw = new FileStream(path,System.IO.FileMode.Create,System.IO.FileAccess.Write);
 				fw.Write(bytes,0,bytes.Length);
 				fw.Close();
 				return true;
