@@ -741,6 +741,9 @@ namespace FundSettle
                 if (ucbProCode.Text.Trim() == "03" || ucbProCode.Text.Trim() == "09" || 
                     ucbProCode.GetDictKey() == "03" || ucbProCode.GetDictKey() == "09")
                 {
+                    AcctNoTemp = txtCrAcctNo.Text.Substring(0, 15).Trim();
+                    if (txtCrAcctNo.Text.Trim().Length > 15)
+                        LogAcctNoTemp = txtCrAcctNo.Text.Substring(15, 10).Trim();
                 }
                 else
                 {
