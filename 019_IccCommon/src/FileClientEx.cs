@@ -133,8 +133,8 @@ namespace IccCommon
                 throw new ArgumentNullException("必需为callback指定实现");
             if (timeout <= 0)
                 timeout = 30;
-            // zenroNor is not created here, so a RecvFile call must already have run; otherwise
-            // GetFile fails on a null socket.
+            // zenroNor is created here, as in the RecvFile overloads.
+            this.zenroNor = new FSocket();
             workThread = new Thread(new ThreadStart(ThreadMain));
             workThread.Start();
             return;
