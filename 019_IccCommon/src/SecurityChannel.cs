@@ -29,8 +29,8 @@ namespace IccCommon
         private static extern bool ABC_SSLAppQuit();
 
         /// <summary>
-        /// Once set it is never cleared, so the SSL proxy is restarted at most once per process,
-        /// however many later restarts are requested.
+        /// Set while a start is in progress and cleared when it ends, so overlapping requests
+        /// return at once and later restart requests start the SSL proxy again.
         /// </summary>
         private static bool isNewChannelStarted = false;
 
@@ -104,15 +104,15 @@ namespace IccCommon
         /// <exception cref="SecurityChannelException"></exception>
         private static void StartSslProxy(string keyPassword)
         {
-            // 确保SSL代理只启动一次
+            // 确保SSL代理不会同时重复启动
             if (!isNewChannelStarted)
             {
                 lock (syncLock)
                 {
                     if (!isNewChannelStarted)
                     {
-                        // The flag is set before the proxy has actually started, so a failed PIN
-                        // or start is not retried by later calls.
+                        // The flag marks a start in progress and is cleared when the start ends,
+                        // so a failed PIN or start can be retried by later calls.
                         isNewChannelStarted = true;
                     }
                     else
@@ -127,51 +127,61 @@ namespace IccCommon
             }
 
 
-            // 退出SSL代理
-            ABC_SSLAppQuit();
-            Thread.Sleep(2000);
-
-            // 启动SSL代理
-            string errMessage = null;
-            uint ii = 0;
-            // ii is written only when the call fails, and it then holds the status code used by
-            // the switch below.
-            bool bRC = ABC_SetPin(keyPassword, ref ii);
-            if (bRC)
+            try
             {
-                bRC = ABC_SSLAppStart();
-                if (!bRC)
-                    throw new SecurityChannelException("SSL代理启动失败!");
+                // 退出SSL代理
+                ABC_SSLAppQuit();
                 Thread.Sleep(2000);
-            }
-            else
-            {
-                switch (ii)
+
+                // 启动SSL代理
+                string errMessage = null;
+                uint ii = 0;
+                // ii is written only when the call fails, and it then holds the status code used by
+                // the switch below.
+                bool bRC = ABC_SetPin(keyPassword, ref ii);
+                if (bRC)
                 {
-                    case 0x80090020:
-                        errMessage = "输入密码为空，请重新输入";
-                        break;
-                    case 0x8010006B:
-                        errMessage = "密码错误，请重新输入";
-                        break;
-                    case 0x8010002A:
-                        errMessage = "密码长度有误，请重新输入";
-                        break;
-                    case 0x8010006C:
-                        errMessage = "连续5次输入错误密码，USB Key已被锁死";
-                        break;
-                    case 0x8010000C:
-                        errMessage = "没有找到USB Key证书，请插入USB Key后重试";
-                        break;
-                    case 0x80100014:
-                        errMessage = "未可预知的其他环节发生错误";
-                        break;
-                    default:
-                        // Unknown codes are shown in hex, so 0x80100001 prints as "0x80100001".
-                        errMessage = string.Format("校验密码时返回其他错误，错误码：0x{0:x}", ii);
-                        break;
+                    bRC = ABC_SSLAppStart();
+                    if (!bRC)
+                        throw new SecurityChannelException("SSL代理启动失败!");
+                    Thread.Sleep(2000);
                 }
-                throw new SecurityChannelException(errMessage);
+                else
+                {
+                    switch (ii)
+                    {
+                        case 0x80090020:
+                            errMessage = "输入密码为空，请重新输入";
+                            break;
+                        case 0x8010006B:
+                            errMessage = "密码错误，请重新输入";
+                            break;
+                        case 0x8010002A:
+                            errMessage = "密码长度有误，请重新输入";
+                            break;
+                        case 0x8010006C:
+                            errMessage = "连续5次输入错误密码，USB Key已被锁死";
+                            break;
+                        case 0x8010000C:
+                            errMessage = "没有找到USB Key证书，请插入USB Key后重试";
+                            break;
+                        case 0x80100014:
+                            errMessage = "未可预知的其他环节发生错误";
+                            break;
+                        default:
+                            // Unknown codes are shown in hex, so 0x80100001 prints as "0x80100001".
+                            errMessage = string.Format("校验密码时返回其他错误，错误码：0x{0:x}", ii);
+                            break;
+                    }
+                    throw new SecurityChannelException(errMessage);
+                }
+            }
+            finally
+            {
+                lock (syncLock)
+                {
+                    isNewChannelStarted = false;
+                }
             }
         }
     }
