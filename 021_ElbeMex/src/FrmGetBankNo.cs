@@ -117,6 +117,8 @@ namespace ElbeMex
         }
         private void ucShowDetail1_DoubleClick(object sender, EventArgs e)
         {
+            if (ucShowDetail1.SelectedIndex == -1)
+                return;
 
             //行号
             OutBankNo = CsDataImportObj.GetFields(0, ucShowDetail1.SelectedIndex);
@@ -130,6 +132,8 @@ namespace ElbeMex
 
         private void ucShowDetail1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            if (ucShowDetail1.SelectedIndex == -1)
+                return;
             //行号
             OutBankNo = CsDataImportObj.GetFields(0, ucShowDetail1.SelectedIndex);
             //行名
@@ -158,7 +162,11 @@ namespace ElbeMex
         {
             // Clicking a cell copies the bank number (field 0) of the selected row.
             // Clipboard.SetText throws on a null or empty string.
-            Clipboard.SetText(CsDataImportObj.GetFields(0, ucShowDetail1.SelectedIndex));
+            if (ucShowDetail1.SelectedIndex == -1)
+                return;
+            string bankNo = CsDataImportObj.GetFields(0, ucShowDetail1.SelectedIndex);
+            if (!string.IsNullOrEmpty(bankNo))
+                Clipboard.SetText(bankNo);
         }
 
         protected override void Dispose(bool disposing)
