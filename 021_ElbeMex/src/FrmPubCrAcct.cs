@@ -286,9 +286,9 @@ namespace ElbeMex
                                     {
                                         continue;
                                     }
-                                    // In preset mode only the AccNo field is tested, against the
+                                    // In preset mode only the CrAccNo field is tested, against the
                                     // terms.
-                                    if (AcctObj.GetFieldByNames("AccNo", i).Contains(iInput1[k].Trim()))
+                                    if (AcctObj.GetFieldByNames("CrAccNo", i).Contains(iInput1[k].Trim()))
                                     {
                                         string[] lvItem = {
                                         AcctObj.GetFieldByNames("CrProv", i) + "-" +  AcctObj.GetFieldByNames("CrAccNo", i) + "-" +  AcctObj.GetFieldByNames("CrCur", i),
@@ -316,7 +316,7 @@ namespace ElbeMex
                                     {
                                         continue;
                                     }
-                                    if (AcctObj.GetFieldByNames("AccNo", i).Contains(iInput1[k].Trim()))
+                                    if (AcctObj.GetFieldByNames("CrAccNo", i).Contains(iInput1[k].Trim()))
                                     {
                                         string[] lvItem = {
                                         AcctObj.GetFieldByNames("CrAccNo", i),
@@ -347,12 +347,12 @@ namespace ElbeMex
         }
 
         /// <summary>
-        /// Group filter, for mode 1 only. In mode 2 it clears the list and returns.
+        /// Group filter, for mode 1 only. In mode 2 it returns and leaves the list as it is.
         /// </summary>
         private void btnQryGroup_Click(object sender, EventArgs e)
         {
-            lvCrAcct.Items.Clear();
             if (AcctFlag == 2) return;
+            lvCrAcct.Items.Clear();
             object dbAcctObj = AcctData.GetDatabyKey("AccountFriend");
             ZenbeNor.csDataImport AcctObj = (csDataImport)dbAcctObj;
             // "全部" lists every record of the chosen bank side. Any other text must equal GroupName
