@@ -128,6 +128,7 @@ namespace ElbeMex
             checkBoxSelectaAll.Visible = this.isMultiSelect;
             // 取得对象
             AcctQry = (csAccountQuery)DbAcctData.GetDatabyKey("AcctGroupObj");
+            AcctQry1 = (csAccountQuery)DbAcctData.GetDatabyKey("AcctObj");
 
             // GroupList is filled through the ref argument and read by index in step with
             // DbAcctList, so GroupList[i] is taken as the group name of DbAcctList[i].
@@ -144,7 +145,8 @@ namespace ElbeMex
             // supplies the per-group lists. Both must load before the combo box is filled.
             AcctQry1 = (csAccountQuery)DbAcctData.GetDatabyKey("AcctObj");
 
-            DbAcctList1 = AcctQry1.GetAcctDataList(ref GroupList, TransCode,
+            StringCollection GroupList1 = null;
+            DbAcctList1 = AcctQry1.GetAcctDataList(ref GroupList1, TransCode,
                                                 AcctType, CurType);
 
             if (DbAcctList1 == null || DbAcctList1.Count == 0)
@@ -307,7 +309,7 @@ namespace ElbeMex
             }
             else
             {
-                for (int i = 0; i < DbAcctList.Count; i++)
+                for (int i = 0; DbAcctList != null && i < DbAcctList.Count; i++)
                 {
                     if (cmbDbAcct.Text.Trim() == GroupList[i])
                     {
