@@ -320,7 +320,7 @@ namespace ElbeMex
                dataRow;
                 // Text files are read as GB2312, so files saved in another encoding load garbled
                 // Chinese text.
-                StreamReader sr = new StreamReader(txtFileName.Text,   System.Text.Encoding.GetEncoding("GB2312"));
+                using (StreamReader sr = new StreamReader(txtFileName.Text,   System.Text.Encoding.GetEncoding("GB2312")))
                 while (!sr.EndOfStream)
                 {
                     dataRow = sr.ReadLine();
