@@ -239,10 +239,9 @@ namespace Investment2
             Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Acct));
             Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.prov));
             Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, Account.GetSubItem(cmbDbAcct.Text, csAccountQuery.dataID.Money));
-            // Sends only the first 15 characters of the product number. A product number shorter
-            // than 15 characters makes Substring throw, and SubmitComp does not catch that
-            // exception.
-            Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._PDS_PRONO, ProductNo.Substring(0, 15));
+            // Sends only the first 15 characters of the product number. A shorter product number
+            // is sent whole.
+            Trans3107.OperXmlObj.updateXmlNode(pubGlobDef._PDS_PRONO, ProductNo.Length > 15 ? ProductNo.Substring(0, 15) : ProductNo);
             return true;
         }
         protected virtual bool SubmitComp()
