@@ -434,11 +434,11 @@ namespace LogicAcct
                     {
                         lvLogAcct.Items[i].SubItems[2].Text = "1";
 
-                        // If a successful query returns no records, the whole loop ends here.
-                        // Later checked accounts are not queried and the grid is not rebound.
+                        // If a successful query returns no records while no row is listed yet,
+                        // this account is skipped and later checked accounts are still queried.
                         if (CsDataImportObj.iRecordCounts == 0)
                         {
-                            return;
+                            continue;
                         }
                         // The row just imported for this account is taken to be the last one.
                         // Dates come as yyyyMMdd and are shown as yyyy年MM月dd日. "00000000" means no
