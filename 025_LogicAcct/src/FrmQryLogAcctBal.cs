@@ -558,6 +558,7 @@ namespace LogicAcct
                 {
                     this.LogAccNo = this.lvLogAcct.Items[i].SubItems[0].Text;
                     string LogAccName = this.lvLogAcct.Items[i].SubItems[1].Text;
+                    int iBefore = CsDataImportObj.iRecordCounts;
                     bool flag = SubmitTrans();
                     if (flag == false)
                     {
@@ -574,25 +575,24 @@ namespace LogicAcct
                         
                         // Marks success so that a later retry skips this account.
                         this.lvLogAcct.Items[i].SubItems[2].Text = "1";
-                        if (CsDataImportObj.iRecordCounts == 0)
+                        if (CsDataImportObj.iRecordCounts > iBefore)
                         {
-                            return;
-                        }
-                        string strTemp = OperXmlObj.getXmlNodeText(pubGlobDef._RESPINFO);
-                        // The row just appended by this query is the last one, so the response
-                        // text goes at iRecordCounts - 1.
-                        CsDataImportObj.SetFieldByNames("AbisRespCode", strTemp, CsDataImportObj.iRecordCounts - 1);
+                            string strTemp = OperXmlObj.getXmlNodeText(pubGlobDef._RESPINFO);
+                            // The row just appended by this query is the last one, so the response
+                            // text goes at iRecordCounts - 1.
+                            CsDataImportObj.SetFieldByNames("AbisRespCode", strTemp, CsDataImportObj.iRecordCounts - 1);
                         
 
-                        try
-                        {
-                            //注意根据返回页面的顺序对余额统计数进行更改
-                            this.selfBal += double.Parse(CsDataImportObj.GetFieldByNames("Bal", CsDataImportObj.iRecordCounts - 1));
-                            this.UpBal += double.Parse(CsDataImportObj.GetFieldByNames("AvailBal", CsDataImportObj.iRecordCounts - 1));
-                        }
-                        catch (Exception)
-                        {
-                            //在这里可以定位一下前面是否有错误也可以忽略调这个错误！
+                            try
+                            {
+                                //注意根据返回页面的顺序对余额统计数进行更改
+                                this.selfBal += double.Parse(CsDataImportObj.GetFieldByNames("Bal", CsDataImportObj.iRecordCounts - 1));
+                                this.UpBal += double.Parse(CsDataImportObj.GetFieldByNames("AvailBal", CsDataImportObj.iRecordCounts - 1));
+                            }
+                            catch (Exception)
+                            {
+                                //在这里可以定位一下前面是否有错误也可以忽略调这个错误！
+                            }
                         }
                         
                         
@@ -602,7 +602,10 @@ namespace LogicAcct
                     ucShowDetail1.BindDatatoGrid(TransCode);
 
                     // Scrolls the grid to the newest row after each query.
-                    ucShowDetail1.dgvSimeple.FirstDisplayedScrollingRowIndex = CsDataImportObj.iRecordCounts - 1;
+                    if (CsDataImportObj.iRecordCounts > 0)
+                    {
+                        ucShowDetail1.dgvSimeple.FirstDisplayedScrollingRowIndex = CsDataImportObj.iRecordCounts - 1;
+                    }
                     
 
                 }
@@ -651,32 +654,34 @@ namespace LogicAcct
                 {
                     this.LogAccNo = this.lvLogAcct.Items[i].SubItems[0].Text;
                     string LogAccName = this.lvLogAcct.Items[i].SubItems[1].Text;
+                    int iBefore = CsDataImportObj.iRecordCounts;
                     if (SubmitTrans())
                     {
                         this.lvLogAcct.Items[i].SubItems[2].Text = "1";
-                        if (CsDataImportObj.iRecordCounts == 0)
+                        int iRow = FindFailedRow(this.LogAccNo, iBefore);
+                        if (CsDataImportObj.iRecordCounts == iBefore || iRow < 0)
                         {
-                            return;
+                            continue;
                         }
                         string strTemp = OperXmlObj.getXmlNodeText(pubGlobDef._RESPINFO);
                         // A retry's result arrives as a new last row. Its response text and
-                        // balances are copied into row i, and the appended row is deleted below,
-                        // so the row count stays the same.
-                        CsDataImportObj.SetFieldByNames("AbisRespCode", strTemp, i);
-                        CsDataImportObj.SetFieldByNames("Bal", CsDataImportObj.GetFieldByNames("Bal", CsDataImportObj.iRecordCounts - 1), i);
-                        CsDataImportObj.SetFieldByNames("AvailBal", CsDataImportObj.GetFieldByNames("AvailBal", CsDataImportObj.iRecordCounts - 1), i);
+                        // balances are copied into the account's earlier row, and the appended row
+                        // is deleted below, so the row count stays the same.
+                        CsDataImportObj.SetFieldByNames("AbisRespCode", strTemp, iRow);
+                        CsDataImportObj.SetFieldByNames("Bal", CsDataImportObj.GetFieldByNames("Bal", CsDataImportObj.iRecordCounts - 1), iRow);
+                        CsDataImportObj.SetFieldByNames("AvailBal", CsDataImportObj.GetFieldByNames("AvailBal", CsDataImportObj.iRecordCounts - 1), iRow);
                         try
                         {
                             //注意根据返回页面的顺序对余额统计数进行更改
-                            this.selfBal += double.Parse(CsDataImportObj.GetFieldByNames("Bal", i));
-                            this.UpBal += double.Parse(CsDataImportObj.GetFieldByNames("AvailBal", i));
+                            this.selfBal += double.Parse(CsDataImportObj.GetFieldByNames("Bal", iRow));
+                            this.UpBal += double.Parse(CsDataImportObj.GetFieldByNames("AvailBal", iRow));
                         }
                         catch (Exception)
                         {
                             //在这里可以定位一下前面是否有错误也可以忽略调这个错误！
                         }
                         // Removes the temporary row appended by the retry after its values have
-                        // been copied into row i.
+                        // been copied into the account's earlier row.
                         CsDataImportObj.Delete(CsDataImportObj.iRecordCounts - 1);
                     }
                 }
@@ -687,6 +692,18 @@ namespace LogicAcct
                 ucShowDetail1.BindDatatoGrid(TransCode);
         }
 
+
+        private int FindFailedRow(string sLogAccNo, int iCount)
+        {
+            for (int r = iCount - 1; r >= 0; r--)
+            {
+                if (CsDataImportObj.GetFieldByNames("DbLogAccNo", r) == sLogAccNo)
+                {
+                    return r;
+                }
+            }
+            return -1;
+        }
 
         /// <summary>
         /// RespPrvData返回数据到数据源表。

@@ -174,6 +174,38 @@ namespace ClientTests
         }
 
         [Fact]
+        public void RetryingALedgerWhoseQueryFailedFillsItsOwnRow()
+        {
+            decimal bal = Balances("110101040000018")["0002"];
+            ZenbeNor.csDataImport info = (ZenbeNor.csDataImport)DataPool.DataPool.Instance.GetDatabyKey("ClientInfo");
+            string port = info.GetFieldByName("TransPorts");
+            FrmQryLogAcctBal screen = Screens.Open<FrmQryLogAcctBal>(client, Tab, "账簿余额");
+            try
+            {
+                Screens.ChooseAccount(screen, "110101040000018");
+                Ledgers(screen).Items.Cast<ListViewItem>().Single(i => i.Text == "0002").Checked = true;
+                // The first query finds the server unreachable; 继续查询 asks again once it is back.
+                info.SetFieldByName("TransPorts", "1");
+                using (new Dialogs())
+                    Screens.Click(screen, "buttonX1");
+                info.SetFieldByName("TransPorts", port);
+                using (new Dialogs())
+                    Screens.Click(screen, "btnContinue");
+
+                ZenbeNor.csDataImport rows = Rows(screen);
+                Assert.Equal(1, rows.iRecordCounts);
+                Assert.Equal("交易成功", rows.GetFieldByNames("AbisRespCode", 0).Trim());
+                Assert.Equal(bal, decimal.Parse(rows.GetFieldByNames("Bal", 0)));
+                Assert.Equal(bal.ToString("F2"), Ui.Field<LabelX>(screen, "lblSelf").Text);
+            }
+            finally
+            {
+                info.SetFieldByName("TransPorts", port);
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void LimitDialogShowsAThreeDigitLimitWithItsDecimals()
         {
             FrmMantainLogAcct screen = Screens.Open<FrmMantainLogAcct>(client, Tab, "账簿支付限额");
