@@ -696,7 +696,7 @@ namespace MainSmartUpdate
 
             try
             {
-                CompareAndCreateFileList(mainList, appList, mainList.Count);
+                if (!CompareAndCreateFileList(mainList, appList, mainList.Count)) return false;
             }
             catch (System.Exception e) { strErrMessage = e.Message; return false; }
 
@@ -768,7 +768,7 @@ namespace MainSmartUpdate
                 }
                 if (!isDownErr)
                 {
-                    configXml.updateXmlNode("/config/CurUnKeyUpDateNo", getfile.sNewVersionNo);
+                    configXml.updateXmlNode("/config/CurUpDateNo", getfile.sNewVersionNo);
                     configXml.ExportXml(configXml.pubXmlDoc, ConfigPath);
                 }
                 if (isNosetup())
@@ -995,7 +995,7 @@ namespace MainSmartUpdate
                     string filename = str.Substring(str.LastIndexOf('/') + 1);
                     string path = "/version/filelist/*[filename='" + filename + "']/offset";
                     string Off = myUnKeyXml.getXmlNodeText(path);
-                    if (Off != "")
+                    if (Off != "" && Off != "<error>")
                     {
                         offset = System.Convert.ToInt32(Off);
                     }
@@ -1371,6 +1371,8 @@ namespace MainSmartUpdate
             catch (System.Exception e)
             {
                 strErrMessage = e.Message;
+                ImportantFileList.Clear();
+                UnImportantFileList.Clear();
                 return false;
             }
             return true;
