@@ -76,6 +76,11 @@ namespace MainSmartUpdate
         {
             this.notifyIcon1.Visible = false;
             Close();
+            if (!this.IsDisposed)
+            {
+                this.notifyIcon1.Visible = true;
+                return;
+            }
             this.Dispose();
             Application.Exit();
         }
