@@ -48,14 +48,26 @@ namespace MenuClass
 
         /// <summary>
         /// Lets an IWorkForm veto closing its tab: CanClose returning false sets e.Cancel. The form
-        /// is looked up by the selected tab's attached control name, so it acts on the selected
-        /// tab, not necessarily the one being closed.
+        /// is looked up among the closing tab's attached control children, or by that control's
+        /// name when none is hosted there.
         /// </summary>
         private void mainTabStrip_TabItemClose(object sender, TabStripActionEventArgs e)
         {
-            if (sender == mainTabStrip)
+            if (sender == mainTabStrip && e.TabItem != null && e.TabItem.AttachedControl != null)
             {
-                Form frm = FormMainInfo.Instance.IsFormExist(mainTabStrip.SelectedTab.AttachedControl.Name);
+                Form frm = null;
+                foreach (Control ctl in e.TabItem.AttachedControl.Controls)
+                {
+                    frm = ctl as Form;
+                    if (frm != null)
+                    {
+                        break;
+                    }
+                }
+                if (frm == null && !string.IsNullOrEmpty(e.TabItem.AttachedControl.Name))
+                {
+                    frm = FormMainInfo.Instance.IsFormExist(e.TabItem.AttachedControl.Name);
+                }
                 if (frm != null)
                 {
                     Console.WriteLine("正在关闭"+frm.GetType().ToString());

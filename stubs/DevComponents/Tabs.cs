@@ -82,6 +82,8 @@ namespace DevComponents.DotNetBar
 
     public class TabStripActionEventArgs : CancelEventArgs
     {
+        /// <summary>The tab being closed.</summary>
+        public TabItem TabItem { get; set; }
     }
 
     /// <summary>The page of a tab: a Panel.</summary>
@@ -228,6 +230,7 @@ namespace DevComponents.DotNetBar
             if (tab == null)
                 return;
             TabStripActionEventArgs args = new TabStripActionEventArgs();
+            args.TabItem = tab;
             EventHandler<TabStripActionEventArgs> h = TabItemClose;
             if (h != null)
                 h(this, args);
