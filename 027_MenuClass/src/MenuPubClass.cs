@@ -267,9 +267,11 @@ namespace MenuClass
                 XmlNodeList TempNodeList = xn.ChildNodes;
                 foreach (XmlNode txn in TempNodeList)
                 {
-                    // Every child is cast to an element, so comments or text nodes inside menu
-                    // elements would throw here.
-                    XmlElement TempEle = (XmlElement)txn;
+                    // Only element children are checked; comments or text nodes inside menu
+                    // elements are skipped.
+                    XmlElement TempEle = txn as XmlElement;
+                    if (TempEle == null)
+                        continue;
 
                     if (IsMenuIDExistList(ListObj, TempEle.GetAttribute(@"menuid")))
                         return true;
