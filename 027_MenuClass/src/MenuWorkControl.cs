@@ -146,7 +146,11 @@ namespace MenuClass
             DevComponents.DotNetBar.ExplorerBarGroupItem MenuGroupObj;
             foreach (System.Xml.XmlNode FirstNodeItem in FirstChildNodess)
             {
-                ElementObj = (XmlElement)FirstNodeItem;
+                ElementObj = FirstNodeItem as XmlElement;
+                if (ElementObj == null)
+                {
+                    continue;
+                }
                 //父节点
                 if (!m_MenuPubClassObj.IsMenuIDExistList(TmpMenuIDList, ElementObj.GetAttribute("menuid"))
                     && !m_MenuPubClassObj.IsChildNode(TmpMenuIDList, FirstNodeItem))
@@ -166,7 +170,11 @@ namespace MenuClass
                     System.Xml.XmlNodeList ChildNodess = (FirstNodeItem).ChildNodes;
                     foreach (System.Xml.XmlNode ChildNodeItem in ChildNodess)
                     {
-                        System.Xml.XmlElement SonElement = (XmlElement)ChildNodeItem;
+                        System.Xml.XmlElement SonElement = ChildNodeItem as XmlElement;
+                        if (SonElement == null)
+                        {
+                            continue;
+                        }
                         string MenuIDStr = SonElement.GetAttribute("menuid");
                         string FormStyleStr = SonElement.GetAttribute("formstyle");
                         //子节点，菜单按钮
