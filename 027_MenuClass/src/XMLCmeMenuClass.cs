@@ -123,7 +123,9 @@ namespace MenuClass
                 int iTabIndex = 1;              //记简Tab索引
                 foreach (XmlNode xn in rootNodeList)
                 {
-                    XmlElement RootNodeEle = (XmlElement)xn;
+                    XmlElement RootNodeEle = xn as XmlElement;
+                    if (RootNodeEle == null)
+                        continue;
                     if (RootNodeEle.Name == @"MainMenu")
                     {
                         // Entries are shown only when useable is "true" in any letter case; if the
@@ -149,7 +151,9 @@ namespace MenuClass
                             XmlNodeList TempNodeList = xn.ChildNodes;
                             foreach (XmlNode txn in TempNodeList)
                             {
-                                XmlElement SecondNodeEle = (XmlElement)txn;
+                                XmlElement SecondNodeEle = txn as XmlElement;
+                                if (SecondNodeEle == null)
+                                    continue;
 
                                 if (SecondNodeEle.Name == @"SubMenu")
                                 {
@@ -267,7 +271,9 @@ namespace MenuClass
         {
             foreach (XmlNode xn in NodeList)
             {
-                XmlElement TempNodeEle = (XmlElement)xn;
+                XmlElement TempNodeEle = xn as XmlElement;
+                if (TempNodeEle == null)
+                    continue;
 
                 // Only SubMenu elements become buttons; any other element name at this level is
                 // skipped along with its children.
@@ -347,7 +353,9 @@ namespace MenuClass
         {
             foreach (XmlNode xn in NodeList)
             {
-                XmlElement TempNodeEle = (XmlElement)xn;
+                XmlElement TempNodeEle = xn as XmlElement;
+                if (TempNodeEle == null)
+                    continue;
 
                 if (TempNodeEle.Name == "SubMenu")
                 {
