@@ -116,7 +116,7 @@ namespace ICCFrame
 
     /// <summary>
     /// 菜单点击: the menu id of the clicked button goes to FormMainInfo.MenuID (FormShow puts it in
-    /// the form's Tag); a button without a Tag (the menu-style button) opens nothing.
+    /// the form's Tag); a button whose Tag holds no menu id (the menu-style button) opens nothing.
     /// </summary>
     public void OnMenuItemClicked(object sender, MenuClickEventArgs e)
     {

@@ -548,6 +548,7 @@ namespace MenuClass
             RibbonPredefinedColorSchemes.ChangeOffice2007ColorTable(RibbonControl.Parent, RibbonControl.Office2007ColorTable, Color.FromArgb(MenuColor));
 
             MenuStyleButton =m_RibbonFactoryObj.CreateButtonItem("Style", "菜单风格",  "", "", new System.EventHandler(MenuButtonClick));
+            MenuStyleButton.Tag = "";
             MenuStyleButton.ItemAlignment = eItemAlignment.Far;
             MenuStyleButton.ImagePaddingHorizontal = 8;
             MenuStyleButton.AutoExpandOnClick = true;
