@@ -89,6 +89,8 @@ namespace MenuClass
 
                 foreach (XmlNode xn in rootNodeList)
                 {
+                    if (!(xn is XmlElement))
+                        continue;
                     XmlElement FirstNodeEle = (XmlElement)xn;
                     if (FirstNodeEle.Name == @"menufirst")
                     {
@@ -115,6 +117,8 @@ namespace MenuClass
                         XmlNodeList TempNodeList = xn.ChildNodes;
                         foreach (XmlNode txn in TempNodeList)
                         {
+                            if (!(txn is XmlElement))
+                                continue;
                             XmlElement SecondNodeEle = (XmlElement)txn;
 
                             if (SecondNodeEle.Name == @"menusecond")
@@ -230,6 +234,8 @@ namespace MenuClass
         {
             foreach (XmlNode xn in NodeList)
             {
+                if (!(xn is XmlElement))
+                    continue;
                 XmlElement TempNodeEle = (XmlElement)xn;
 
                 string strText = TempNodeEle.GetAttribute(@"text");
@@ -317,6 +323,8 @@ namespace MenuClass
         {
             foreach (XmlNode xn in NodeList)
             {
+                if (!(xn is XmlElement))
+                    continue;
                 XmlElement TempNodeEle = (XmlElement)xn;
 
                 string strText = TempNodeEle.GetAttribute(@"text");

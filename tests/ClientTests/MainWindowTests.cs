@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
@@ -34,6 +36,37 @@ namespace ClientTests
             string[] expected = menu.SelectNodes("/menu/menufirst").Cast<XmlElement>().Select(e => e.GetAttribute("text")).ToArray();
             string[] tabs = FormMainInfo.Instance.RibbonControl.Items.OfType<RibbonTabItem>().Select(t => t.Text).ToArray();
             Assert.Equal(expected, tabs);
+        }
+
+        /// <summary>A comment in a menu file, at any level, is passed over: the ribbon is built as without it.</summary>
+        [Fact]
+        public void CommentsInAMenuFileAreSkipped()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "icc-menu-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(dir + "Menu.xml", File.ReadAllText(PublicClass.Globals.MenuPath + "Menu.xml")
+                .Replace("<menufirst", "<!-- 一级 --><menufirst").Replace("<menusecond", "<!-- 二级 --><menusecond")
+                .Replace("<menubutton", "<!-- 按钮 --><menubutton"));
+            try
+            {
+                using (Form host = new Form())
+                {
+                    XmlMenuCreateClass menu = new XmlMenuCreateClass();
+                    menu.RibbonControl = RibbonFactoryClass.Instance.CreateRibbonControl("ribbonComments", "", 150,
+                        eOffice2007ColorScheme.Blue, eDotNetBarStyle.Office2007, false, false);
+                    host.Controls.Add(menu.RibbonControl);
+                    menu.MenuFilePath = dir;
+                    menu.DefaultMenuFileName = "Menu.xml";
+                    Assert.Equal("菜单加载成功！", menu.CreateMenu("120602|"));
+                    RibbonTabItem tab = menu.RibbonControl.Items.OfType<RibbonTabItem>().Single();
+                    Assert.Equal("账户查询", tab.Text);
+                    Assert.Equal(new[] { "账户明细" }, tab.Panel.Controls.OfType<RibbonBar>().SelectMany(b => b.Items.OfType<ButtonItem>()).Select(b => b.Text));
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]
