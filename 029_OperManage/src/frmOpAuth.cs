@@ -193,6 +193,8 @@ namespace OperManage
                 for (int i = 0; i <= nodelist1.Count - 1; i++)
                 {
                     bool FClick = true;
+                    if (!(nodelist1[i] is XmlElement))
+                        continue;
                     XmlElement nodelist1e = (XmlElement)nodelist1[i];
                     string nFunctionType = nodelist1e.Name;
                     string sFunc = nodelist1e.GetAttribute("menuid");
@@ -213,6 +215,8 @@ namespace OperManage
                     for (int j = 0; j <= nodelist2.Count - 1; j++)
                     {
                         bool FClick2 = true;
+                        if (!(nodelist2[j] is XmlElement))
+                            continue;
                         XmlElement nodelist2e = (XmlElement)nodelist2[j];
                         nFunctionType = nodelist2e.Name;
                         sFunc = nodelist2e.GetAttribute("menuid");
@@ -226,10 +230,10 @@ namespace OperManage
                         System.Windows.Forms.TreeNode TNChild2 = tvMenu.AddTreeNode(TNChild.Nodes, sFuncValue2);
                         IsExistMenuID(sFunc, FuncList, TNChild2);
                         // A second-level item is checked when every shown child below it is
-                        // checked. An item with no shown children counts as fully checked, because
-                        // LoadChildNode returns true on an empty list.
+                        // checked. An item with no shown children keeps only its own stored
+                        // state.
                         FClick2 = LoadChildNode(nodelist2[j].ChildNodes, FuncList, TNChild2);
-                        if (FClick2 == true)
+                        if (FClick2 == true && TNChild2.Nodes.Count > 0)
                             TNChild2.Checked = true;
                         // One unchecked second-level item keeps its first-level parent unchecked.
                         // A first-level item is checked only when all of its second-level items
@@ -237,7 +241,7 @@ namespace OperManage
                         if (TNChild2.Checked == false)
                             FClick = false;
                     }
-                    if (FClick == true)
+                    if (FClick == true && TNChild.Nodes.Count > 0)
                         TNChild.Checked = true;
                 }
                 tvMenu.Nodes[0].Expand();
@@ -267,6 +271,8 @@ namespace OperManage
             bool rtn = true;
             for (int i = 0; i <= NodeList3.Count - 1; i++)
             {
+                if (!(NodeList3[i] is XmlElement))
+                    continue;
                 XmlElement NodeList3e = (XmlElement)NodeList3[i];
                 string sFunc = NodeList3e.GetAttribute("menuid");
                 string opflag = NodeList3e.GetAttribute("opflag");
@@ -281,7 +287,7 @@ namespace OperManage
                 if (NodeList3[i].HasChildNodes)
                 {
                     bool FClick = LoadChildNode(NodeList3[i].ChildNodes, FuncList, TNChild);
-                    if (FClick == true)
+                    if (FClick == true && TNChild.Nodes.Count > 0)
                         TNChild.Checked = true;
                 }
                 if (TNChild.Checked == false)
@@ -360,7 +366,8 @@ namespace OperManage
         {
             if (!MakeQryOpAcctPackage())
                 return false;
-            SendRecv();
+            if (!SendRecv())
+                return false;
             tvAcctCreate(OperXmlObj.getXmlNodeText(pubGlobDef._CMP_BATCHFILENAME));
             return true;
         }
@@ -916,7 +923,11 @@ namespace OperManage
                 PubDialog.ShowDlgForm("请选择账户", pubDlgInfo.mt_Error, 0);
                 return;
             }
-            SubmitQryLogAcct();
+            if (!SubmitQryLogAcct())
+            {
+                PubDialog.ShowDlgForm(ResponseInfo);
+                return;
+            }
             string FileName;
             FileName = OperXmlObj.getXmlNodeText(pubGlobDef._CMP_BATCHFILENAME);
             tvLogAcctCreate(FileName);
