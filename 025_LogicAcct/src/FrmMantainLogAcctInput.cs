@@ -331,7 +331,7 @@ namespace LogicAcct
         public void SetData(string ibControlFlag, double idSingle, double idDay, double idMonth, double idDate, string isStartDate, string isEndDate, bool ibAddFlag)
         {
             cbxAddFlag.Checked = ibAddFlag;
-            // With two decimals, as the bank sends them: the amount box reads "500" as 50.00.
+            // With two decimals, as the bank sends them.
             ucMSingle.Text = idSingle.ToString("0.00");
             ucMDay.Text = idDay.ToString("0.00");
             ucMMonth.Text = idMonth.ToString("0.00");

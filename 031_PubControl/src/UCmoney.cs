@@ -168,7 +168,7 @@ using DalmeLia;
 
                 // i is the point position found before any change. A length of i + 4 means three
                 // decimals: "12.345" (i = 2, length 6) loses its last digit.
-                if (tbxMoney.Text.Length == i + 4)
+                if (i >= 0 && tbxMoney.Text.Length == i + 4)
                 {
                     tbxMoney.Text = tbxMoney.Text.Substring(0, tbxMoney.Text.Length - 1);
                 }
@@ -231,8 +231,8 @@ using DalmeLia;
                 }
                 else if ((e.KeyCode == Keys.C) && e.Control && !e.Shift && !e.Alt)
                 {
-                    // The bracketed part is always read from lbChn.
-                    Clipboard.SetText(tbxMoney.Text + " (" + lbChn.Text + ")");
+                    // The bracketed part is read from the label on the active side.
+                    Clipboard.SetText(tbxMoney.Text + " (" + (bChnRight ? lbChn.Text : lbChn1.Text) + ")");
                 }
  
             }

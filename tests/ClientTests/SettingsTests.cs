@@ -106,12 +106,14 @@ namespace ClientTests
                 Assert.Equal(1000000m, Money(screen, "edtMonthPay"));
 
                 Type(screen, "edtSinPay", "80000");
+                Type(screen, "edtSinCash", "800");
                 List<string> said = Answered(() => Ui.Click(Ui.Field<Control>(screen, "btnSubmit")));
                 Assert.Equal(new[] { "确定要设置该账户的支付限额吗？", "支付限额设置成功" }, said);
 
                 Type(screen, "edtSinPay", "0");
                 Answered(() => Ui.Click(Ui.Field<Control>(screen, "btnQry")));
                 Assert.Equal(80000m, Money(screen, "edtSinPay"));
+                Assert.Equal(800m, Money(screen, "edtSinCash"));
                 Assert.Equal(300000m, Money(screen, "edtDayPay"));
             }
             finally
