@@ -39,6 +39,7 @@ namespace pubICT
         public string PPWD;
 
         private static volatile ClientData s_Instance = null;
+        private static readonly object s_InstanceLock = new object();
 
         public static ClientData Instance
         {
@@ -46,7 +47,13 @@ namespace pubICT
             {
                 if (s_Instance == null)
                 {
-                    s_Instance = new ClientData();
+                    lock (s_InstanceLock)
+                    {
+                        if (s_Instance == null)
+                        {
+                            s_Instance = new ClientData();
+                        }
+                    }
                 }
                 return s_Instance;
             }
@@ -54,7 +61,10 @@ namespace pubICT
 
         ~ClientData()
         {
-            s_Instance = null;
+            if (ReferenceEquals(s_Instance, this))
+            {
+                s_Instance = null;
+            }
         }
     }
 }
