@@ -38,6 +38,7 @@ namespace pubICT
             {
                 return;
             }
+            bool claimed = false;
             lock (syncObj)
             {
                 // The flag is checked again under the lock so that only one caller claims the
@@ -52,16 +53,23 @@ namespace pubICT
                 if (errorCount > MaxErrorCount)
                 {
                     isRestartingSecurityChannel = true;
+                    claimed = true;
                     errorCount = 0;
                 }
             }
-            if (isRestartingSecurityChannel)
+            if (claimed)
             {
-                //重启安全通道
-                IccCommon.SecurityChannel.RestartSecurityChannel();
-                // While the flag is set, procStandard refuses bank requests, and this class
-                // ignores both errors and successes.
-                isRestartingSecurityChannel = false;
+                try
+                {
+                    //重启安全通道
+                    IccCommon.SecurityChannel.RestartSecurityChannel();
+                }
+                finally
+                {
+                    // While the flag is set, procStandard refuses bank requests, and this class
+                    // ignores both errors and successes.
+                    isRestartingSecurityChannel = false;
+                }
             }
         }
 
