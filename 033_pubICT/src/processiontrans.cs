@@ -424,7 +424,14 @@ namespace pubICT
                     return false;
                 }
                 // 导入应答报文
-                pubXMLObj.StringToXml(sSendStr);
+                bRet = pubXMLObj.StringToXml(sSendStr);
+                if (!bRet)
+                {
+                    sMsgInfo = "导入应答报文失败 - 应答报文数据不合法";
+                    SendTransMsg(sMsgInfo);
+                    ReturnERRTrans(sTranCode, sMsgInfo, true);
+                    return false;
+                }
                 // 显示应答报文
                 ShowAnsMsg(pubXMLObj);
                 // ============================================================================
