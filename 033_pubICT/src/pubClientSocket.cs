@@ -134,8 +134,8 @@ namespace pubICT
             }
         }
         /// <summary>
-        /// Fills exactly iBufLen bytes or fails. If the peer closes before any byte arrives, the
-        /// loop breaks and the method still returns true, leaving the buffer unfilled.
+        /// Fills exactly iBufLen bytes or fails. If the peer closes before all bytes arrive, the
+        /// method returns false.
         /// </summary>
         private bool ClientRecvBuf(byte[] Buf, Int32 iBufLen)
         {
@@ -164,10 +164,7 @@ namespace pubICT
                         if (ipos <= 0)
                         {
                             pvErrMsg = "连接已经关闭";
-                            // A close at offset 0 is reported as success. A close part-way through
-                            // a read is reported as failure.
-                            if (jupost == 0)
-                                break;
+                            // A close at any offset, including offset 0, is reported as failure.
                             return false;
                         }
                         jupost += ipos;
