@@ -264,10 +264,9 @@ namespace pubICT
                         if (i <= 0)
                         {
                             pvSockErrMsg = "连接已经关闭";
-                            // A close before any byte arrives ends the loop and returns true with
-                            // nothing read. A close part-way through a message counts as a
-                            // failure.
-                            if (offset == 0) break; else return false;
+                            // A close before any byte arrives, or part-way through a message,
+                            // counts as a failure.
+                            return false;
                         }
                         offset = offset + i;
                     }
