@@ -199,8 +199,6 @@ namespace pubSockType
 							pvSockErrMsg="连接已经断开";
 
 							//如果连报头都收不到则退回
-							if(overlen==0)
-								break;
 							return false;
 						}
 
