@@ -61,7 +61,7 @@ namespace RailWay
                 string s = CsDataImportObj.GetFieldByNames("Bal", d);
 
                 // An empty Bal is treated as zero and left out of the sum.
-                if (s != "")
+                if (s.Trim() != "")
                 {
                     totalBalance += Convert.ToDouble(s);
                 }
