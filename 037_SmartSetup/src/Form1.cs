@@ -182,7 +182,14 @@ namespace SmartSetup
             {
                 if (CopyFile() == true)
                 {
-                    ClearTempFileFold();
+                    try
+                    {
+                        ClearTempFileFold();
+                    }
+                    catch (Exception ex)
+                    {
+                        rtbInfo.AppendText(ex.Message + "\n");
+                    }
                     updateConfig();
                     // Calls the button handler directly to go on without a click.
                     this.btnNext_Click(sender, e);
