@@ -110,8 +110,8 @@ namespace SubElledorTrade
         {
             BatchInputFileName = "SalarySolmeren." + ClientInfo.GetFieldByName("CorpNo") + "_" + ClientInfo.GetFieldByName("OpNo") + DateTime.Now.ToString("yyyyMMddHHmmss");
             // Get94AcctNo fills strProv, strAccNo, strCur and the two 94 fields, which MakePackage
-            // later writes into the request. If no collection account matches, the 94 fields keep
-            // their earlier values, which start empty.
+            // later writes into the request. If no collection account matches, the 94 fields are
+            // left empty.
             Get94AcctNo();
             string strHead = "999999" + DateTime.Now.Date.ToString("yyyyMMdd") + DateTime.Now.Date.ToString("yyyyMMdd") + "D99" + str94Acct + nTotalCount.ToString().PadLeft(18) + nrow.ToString().PadLeft(6) + CSPubFuntionObj.GetHZStr(tbxFY.Text.Trim(), 30) + "|";
             try
@@ -190,6 +190,8 @@ namespace SubElledorTrade
             int nIndex;
             strFilter = "Prov = '" + strProv + "' and AccNo = '" + strAccNo + "' and Cur = '" + strCur + "'";
             nIndex = SubElledorAcct.getIndexByFilterStr(strFilter);
+            str94Acct = "";
+            str94Prov = "";
             // A negative index means no matching row.
             if (nIndex >= 0)
             {

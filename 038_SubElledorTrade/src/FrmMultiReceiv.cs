@@ -220,7 +220,9 @@ namespace SubElledorTrade
             csDataImport dataImport = new csDataImport();
             string filterStr = "Prov = '" + strProv + "' and AccNo = '" + strAccNo + "' and Cur = '" + strCur + "'";
             int n = act.getIndexByFilterStr(filterStr);
-            // With no match, the 94 fields keep their earlier values, which start out empty.
+            // With no match, the 94 fields are left empty.
+            str94Acct = "";
+            str94Prov = "";
             if (n >= 0)
             {
                 str94Acct = act.GetFieldByNames("94Account", n);
