@@ -229,7 +229,9 @@ namespace SubElledorTrade
             string sFilter;
             sFilter = "Prov = '"+strProv+"' and AccNo = '"+strAccNo+"' and Cur = '"+strCur+"'";
             int i = ((csDataImport)dd1).getIndexByFilterStr(sFilter);
-            // With no match, str94Acct and str94Prov keep their earlier values.
+            // With no match, str94Acct and str94Prov are left empty.
+            str94Acct = "";
+            str94Prov = "";
             if (i >= 0)
             {
                 str94Acct = ((csDataImport)dd1).GetFieldByNames("94Account", i);
