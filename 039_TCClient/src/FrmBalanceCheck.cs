@@ -19,6 +19,7 @@ namespace TCClient
         string BatchInputFileName = string.Empty;
         private TransStrategyClass Trans1 = null;
         private TransStrategyClass Trans2 = null;
+        private string FetchedBillSerial = null;
         /// <summary>
         /// Field widths of one batch record, in the column order built by DataProcess. Field j uses
         /// StringLen[j].
@@ -136,6 +137,7 @@ namespace TCClient
             }
 
             labelX1.Visible = true;
+            FetchedBillSerial = CsDataImportObj.GetFieldByNames("BillSerial", ucShowDetail1.SelectedIndex);
             // The submit button becomes usable only once balances have been shown.
             buttonX1.Enabled = true;
 
@@ -158,6 +160,12 @@ namespace TCClient
             if (ucShowDetail1.GetSelectedRowNum().Count == 0 || ucShowDetail1.SelectedIndex == -1)
             {
                 balloon("提示", "请选择账号!", ucShowDetail1);
+                ucShowDetail1.Focus();
+                return false;
+            }
+            if (CsDataImportObj.GetFieldByNames("BillSerial", ucShowDetail1.SelectedIndex) != FetchedBillSerial)
+            {
+                balloon("提示", "请重新查询余额!", ucShowDetail1);
                 ucShowDetail1.Focus();
                 return false;
             }
