@@ -20,9 +20,18 @@ namespace TradeManager
 
         protected override bool CheckData()
         {
-            // The base result is ignored, so only the reply-flag check below decides whether
+            // The base result is checked first, then the reply-flag check below decides whether
             // submission goes ahead.
-            base.CheckData();
+            if (!base.CheckData())
+            {
+                return false;
+            }
+
+            if (txtResAccNo.Text.Length < 6)
+            {
+                balloon("", "请输入正确的付款人账号", txtResAccNo);
+                return false;
+            }
 
             // A negative index means no reply flag was picked; the drop-down list style prevents
             // typing free text instead.
@@ -48,8 +57,8 @@ namespace TradeManager
             OperXmlObj.updateXmlNode(pubGlobDef._HERMES_MSGTYP, "0029");                            // 报文类型
 
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, ucResProv.GetDictKey());               // 付款人地区号        
-            // Characters 4–5 of the responder account number are sent as the account type, so the
-            // account text must be at least 6 characters long or Substring throws.
+            // Characters 4–5 of the responder account number are sent as the account type;
+            // CheckData refuses an account text shorter than 6 characters.
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, txtResAccNo.Text.Substring(4, 2));      // 付款人账户类型
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, txtResAccNo.Text);                    // 付款人账号    
 

@@ -38,10 +38,18 @@ namespace TradeManager
         #region CheckData
         protected override bool CheckData()
         {
-            base.CheckData();
+            if (!base.CheckData())
+            {
+                return false;
+            }
 
-            // An index below 0 means no reply flag is picked. The only required choice here is
-            // this flag.
+            if (txtResAccNo.Text.Length < 6)
+            {
+                balloon("", "请输入正确的付款人账号", txtResAccNo);
+                return false;
+            }
+
+            // An index below 0 means no reply flag is picked.
             if (ucResFlag.SelectedIndex < 0)
             {
                 balloon("", "请选择回复标记", ucResFlag);
@@ -65,7 +73,7 @@ namespace TradeManager
             OperXmlObj.updateXmlNode(pubGlobDef._HERMES_MSGTYP, "0039");
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, ucResProv.GetDictKey());
             // The currency field is the 5th and 6th characters of the replier account; for account
-            // "123456789" it sends "56". Text shorter than 6 characters throws.
+            // "123456789" it sends "56". CheckData refuses text shorter than 6 characters.
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, txtResAccNo.Text.Substring(4, 2));
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, txtResAccNo.Text);
             OperXmlObj.updateXmlNode(pubGlobDef._HERMES_EBINFO_IDNB, txtIdNb.Text);
