@@ -33,9 +33,17 @@ namespace TradeManager
 
         protected override bool CheckData()
         {
-            // The base check's result is ignored, so only the reply flag decides whether
-            // submission proceeds.
-            base.CheckData();
+            // The base check runs first; if it fails, submission does not proceed.
+            if (!base.CheckData())
+            {
+                return false;
+            }
+
+            if (txtResAccNo.Text.Length < 6)
+            {
+                balloon("", "请输入正确的付款人账号", txtResAccNo);
+                return false;
+            }
 
             // A negative index means no reply flag is chosen; the reply cannot be packed without
             // it.
@@ -57,8 +65,8 @@ namespace TradeManager
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CFRT71");
             OperXmlObj.updateXmlNode(pubGlobDef._HERMES_MSGTYP, "0109");
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, ucResProv.GetDictKey());
-            // Currency code is characters 5-6 of the responder account number; an account shorter
-            // than 6 characters throws here.
+            // Currency code is characters 5-6 of the responder account number; CheckData refuses
+            // an account shorter than 6 characters.
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, txtResAccNo.Text.Substring(4, 2));
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, txtResAccNo.Text);
             OperXmlObj.updateXmlNode(pubGlobDef._HERMES_EBINFO_IDNB, txtIdNb.Text);
