@@ -444,8 +444,9 @@ namespace TradeManager
                 IssDat = CsDataImportObj.GetFieldByNames("IssDat", listRowSel[i]);
 
                 // The contract and invoice numbers sit in the last two grid columns, which
-                // btnAddContact appends. An empty (null) cell sends an empty string.
-                if (lstRecv.dgvSimeple.Rows[listRowSel[i]].Cells[lstRecv.dgvSimeple.Columns.Count - 2].Value == null)
+                // btnAddContact appends on its first click. Before that, or for an empty (null)
+                // cell, an empty string is sent.
+                if (AddTime == 0 || lstRecv.dgvSimeple.Rows[listRowSel[i]].Cells[lstRecv.dgvSimeple.Columns.Count - 2].Value == null)
                 {
                     ContNo = "";
                 }
@@ -454,7 +455,7 @@ namespace TradeManager
                     ContNo = lstRecv.dgvSimeple.Rows[listRowSel[i]].Cells[lstRecv.dgvSimeple.Columns.Count - 2].Value.ToString();
                 }
 
-                if (lstRecv.dgvSimeple.Rows[listRowSel[i]].Cells[lstRecv.dgvSimeple.Columns.Count - 1].Value == null)
+                if (AddTime == 0 || lstRecv.dgvSimeple.Rows[listRowSel[i]].Cells[lstRecv.dgvSimeple.Columns.Count - 1].Value == null)
                 {
                     InvoiceNo = "";
                 }
@@ -602,6 +603,7 @@ namespace TradeManager
         {
             // The base query fills lstRecv first, and the combo is then built from its rows.
             base.btnSubmit_Click(sender, e);
+            ucIDNB.Items.Clear();
             if (lstRecv.UcDataSource.Rows.Count > 0)
             {
                 for (int i = 0; i < lstRecv.UcDataSource.Rows.Count; i++)

@@ -237,6 +237,33 @@ namespace ClientTests
         }
 
         [Fact]
+        public void DiscountContractNumbersGoToTheDraftChosenAfterASecondQuery()
+        {
+            FrmDiscount screen = Open<FrmDiscount>(client, "贴现");
+            try
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Query(screen, Shanghai);
+                    Query(screen, Shanghai);
+                    ComboBox drafts = Ui.Field<ComboBox>(screen, "ucIDNB");
+                    drafts.SelectedIndex = drafts.Items.Count - 1;
+                    Ui.Field<Control>(screen, "txtContactNo").Text = "HT-2025-9001";
+                    Ui.Field<Control>(screen, "txtInvoiceNo").Text = "FP-9001";
+                    Ui.Click(Ui.Field<Control>(screen, "btnAddContact"));
+                    dialogs.Settle();
+                    Assert.DoesNotContain("数据不正确，请重新操作", dialogs.Texts);
+                    int row = Listed(screen).IndexOf(drafts.SelectedItem.ToString());
+                    Assert.Equal("HT-2025-9001", Ui.Field<UcShowDetail>(screen, "lstRecv").dgvSimeple.Rows[row].Cells["ContactNo"].Value);
+                }
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void EndorsementRevokedBeforeTheReplyGivesTheDraftBack()
         {
             // Seeded draft …0106: held by 310101040000034.
