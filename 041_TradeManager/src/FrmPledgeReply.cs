@@ -23,13 +23,22 @@ namespace TradeManager
         #region data Validate
         protected override bool CheckData()
         {
-            base.CheckData();
+            if (!base.CheckData())
+            {
+                return false;
+            }
 
             // SelectedIndex is -1 while no reply flag is picked; returning false stops submission
             // and points the balloon at the box.
             if (ucResFlag.SelectedIndex < 0)
             {
                 balloon("", "请选择回复标记", ucResFlag);
+                return false;
+            }
+
+            if (txtResAccNo.Text.Length < 6)
+            {
+                balloon("", "请输入正确的账号", txtResAccNo);
                 return false;
             }
 
@@ -57,7 +66,7 @@ namespace TradeManager
             //设置账户信息
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, ucResProv.GetDictKey());
             // The currency field is the two characters at index 4 and 5 of the account number, so
-            // "1234CN..." gives "CN"; an account number shorter than six characters throws here.
+            // "1234CN..." gives "CN"; CheckData rejects an account number shorter than six characters.
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, txtResAccNo.Text.Substring(4, 2));
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, txtResAccNo.Text);
 
