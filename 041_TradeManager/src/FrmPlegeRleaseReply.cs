@@ -112,16 +112,26 @@ namespace TradeManager
         /// <returns>表单数据无误返回true,否则返回false</returns>
         protected override bool CheckData()
         {
-            // The result of the base check is not used here, so this form passes as long as a
-            // reply choice exists.
-            base.CheckData();
+            // The base check runs first; a failure there stops the submit before the reply
+            // choice is checked.
+            if (!base.CheckData())
+            {
+                return false;
+            }
 
-            // Only the reply choice is required; every other responder field is read-only and
+            // The reply choice is required; every other responder field is read-only and
             // comes from the opener.
             if (ucResFlag.SelectedIndex < 0)
             {
                 // Shows the warning at the combo and stops the submit.
                 balloon("", "请选择回复标记", ucResFlag);
+                return false;
+            }
+
+            // MakePackage cuts the currency from characters 4-5 of the account number.
+            if (txtResAccNo.Text.Length < 6)
+            {
+                balloon("", "请输入正确的账号", txtResAccNo);
                 return false;
             }
 
@@ -136,7 +146,10 @@ namespace TradeManager
         {
             // The base package is built first so the fields set below overwrite any value it
             // placed under the same node.
-            base.MakePackage();
+            if (!base.MakePackage())
+            {
+                return false;
+            }
 
             //设置交易码
             OperXmlObj.updateXmlNode(
@@ -217,7 +230,7 @@ namespace TradeManager
                            );
 
 
-            // Always reports success; any failure surfaces as an exception from the steps above.
+            // Reports success once the base package is built; any later failure surfaces as an exception from the steps above.
             return true;
         }
 
