@@ -51,6 +51,13 @@ namespace TradeManager
                 base.balloon("", "请输入回复人地址", this.txtResAddr);
                 return false;
             }
+            // MakePackage reads characters 4-5 of the account number as the currency.
+            tResult = this.txtResAccNo.Text.Length >= 6;
+            if (!tResult)
+            {
+                base.balloon("", "请输入回复人账号", this.txtResAccNo);
+                return false;
+            }
             return true;
         }
         /// <summary>
@@ -65,9 +72,8 @@ namespace TradeManager
             OperXmlObj.updateXmlNode(pubGlobDef._CCTRANSCODE, "CFRT65");           //交易码
             OperXmlObj.updateXmlNode(pubGlobDef._HERMES_MSGTYP, "0179");
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, this.ucResProv.GetDictKey());                  //客户省市代码
-            // Characters 4-5 of the replier account number are sent as the currency; an account
-            // number shorter than six characters makes Substring throw, so the form must be filled
-            // in before packing.
+            // Characters 4-5 of the replier account number are sent as the currency; CheckData
+            // rejects an account number shorter than six characters.
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, this.txtResAccNo.Text.Substring(4, 2));                         //客户币种
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, this.txtResAccNo.Text);               //客户账号
             OperXmlObj.updateXmlNode(pubGlobDef._HERMES_EBINFO_IDNB, this.txtIdNb.Text);          //票据号
