@@ -57,9 +57,17 @@ namespace TradeManager
         /// </summary>
         protected override bool CheckData()
         {
-            // The result of the base check is ignored, so only the three required dropdowns decide
+            // The base check runs first, then the account and the three required dropdowns decide
             // whether the request is sent.
-            base.CheckData();
+            if (!base.CheckData())
+                return false;
+
+            //账户
+            if (cmbDbAcct.SelectedIndex < 0)
+            {
+                balloon("", "请选择账号", cmbDbAcct);
+                return false;
+            }
 
             //票据种类
             if (ucBillTyp.SelectedIndex < 0)

@@ -88,6 +88,29 @@ namespace ClientTests
         }
 
         [Fact]
+        public void BusinessTypeWithoutAccountIsRefusedOnTheScreen()
+        {
+            FrmQryBusinessType screen = Open<FrmQryBusinessType>(client, "业务种类");
+            try
+            {
+                using (Dialogs messages = new Dialogs())
+                {
+                    Ui.Field<UCcombox>(screen, "ucBillTyp").SetDictTextByKey("AC02");
+                    Ui.Field<UCcombox>(screen, "ucQryTyp").SetDictTextByKey("QT01");
+                    Ui.Field<UCcombox>(screen, "ucBusTyp").SetDictTextByKey("0030");
+                    Ui.Click(Ui.Field<Control>(screen, "btnSubmit"));
+                    messages.Settle();
+                    Assert.Contains("请选择账号", messages.Texts);
+                    Assert.Empty(Column(screen, "IdNb"));
+                }
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void ReplyNoticesListTheDraftsTheAccountSigned()
         {
             FrmTransNotice screen = Open<FrmTransNotice>(client, "业务通知");
