@@ -1214,11 +1214,12 @@ namespace TradeManager
 
         private void txtInNb_Leave(object sender, EventArgs e)
         {
-            // Leaving the bill number field sends the lookup as soon as it holds text. Clearing
-            // the field empties the filled-in querier details, so CQRT16 cannot go out with data
-            // from an earlier bill.
+            // Leaving the bill number field first empties the filled-in querier details, so CQRT16
+            // cannot go out with data from an earlier bill, then sends the lookup as soon as the
+            // field holds text.
             if (txtInNb.Text.Trim() != "")
             {
+                ClearAccountInfo();
                 InitTransAttribute(TCQRT15);
                 // The handlers are set again on every leave, so TCQRT15 always runs this form's
                 // account check, packing and display steps, whatever another caller set before.

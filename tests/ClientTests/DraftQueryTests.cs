@@ -215,6 +215,33 @@ namespace ClientTests
         }
 
         [Fact]
+        public void PaymentCreditKeepsNoQuerierOfAnEarlierDraft()
+        {
+            FrmQryPayAmount screen = Open<FrmQryPayAmount>(client, "支付信用");
+            try
+            {
+                using (new Dialogs())
+                {
+                    ChooseAccount(screen, Beijing);
+                    System.Reflection.MethodInfo leave = typeof(FrmQryPayAmount).GetMethod("txtInNb_Leave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    Ui.Field<Control>(screen, "txtInNb").Text = Draft101;
+                    leave.Invoke(screen, new object[] { screen, EventArgs.Empty });
+                    Assert.Equal("150000.00", Ui.Field<Control>(screen, "txtBillAmt").Text);
+
+                    // …0102 is not a draft of 110101040000026: the lookup fails and shows no querier.
+                    Ui.Field<Control>(screen, "txtInNb").Text = Draft102;
+                    leave.Invoke(screen, new object[] { screen, EventArgs.Empty });
+                    Assert.Equal("", Ui.Field<Control>(screen, "txtBillAmt").Text);
+                    Assert.Equal("", Ui.Field<Control>(screen, "txtAccNo").Text);
+                }
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void RecourseNoticeOnADishonouredDraftPursuesTheAcceptor()
         {
             FrmRecours screen = Open<FrmRecours>(client, "追索通知");
