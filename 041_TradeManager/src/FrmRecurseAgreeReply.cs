@@ -31,12 +31,22 @@ namespace TradeManager
         /// <returns>true: success; false: fail</returns>
         protected override bool CheckData()
         {
-            base.CheckData();
+            if (!base.CheckData())
+            {
+                return false;
+            }
 
             //回复标记 必输
             if (ucResFlag.SelectedIndex < 0)
             {
                 balloon("", "请选择回复标记", ucResFlag);
+                return false;
+            }
+
+            //承接行账号 必输，至少6位
+            if (txtResAccNo.Text.Length < 6)
+            {
+                balloon("", "请输入承接行账号", txtResAccNo);
                 return false;
             }
             return true;
@@ -53,7 +63,7 @@ namespace TradeManager
             OperXmlObj.updateXmlNode(pubGlobDef._HERMES_MSGTYP, "0239");//报文类型
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBPROV, ucResProv.GetDictKey()); // 承接行省市代码
             // Characters at index 4 and 5 of the account number are sent as the currency, e.g.
-            // "123456789" gives "56"; Substring throws if the account number has fewer than 6
+            // "123456789" gives "56"; CheckData rejects an account number of fewer than 6
             // characters.
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBCUR, txtResAccNo.Text.Substring(4, 2)); // 承接行币种
             OperXmlObj.updateXmlNode(pubGlobDef._CMP_DBACCNO, txtResAccNo.Text); // 承接行账号
