@@ -85,9 +85,9 @@ namespace TradeManager
                 rslt = false;
                 
             }
-            // The reason is demanded only when the overdue combo has no selection. With a
-            // selection, an empty reason passes.
-            if (rslt && this.ucIsExpire.SelectedIndex < 0 && this.txtExpireReason.Text.Trim() == "")
+            // The reason is demanded unless the bill is marked not overdue (EX00), so an overdue
+            // bill (EX01) is not presented without one.
+            if (rslt && this.ucIsExpire.GetDictKey() != "EX00" && this.txtExpireReason.Text.Trim() == "")
             {
                 base.balloon("", "请填写逾期原因说明", this.txtExpireReason);
                 rslt = false;

@@ -129,6 +129,30 @@ namespace ClientTests
         }
 
         [Fact]
+        public void OverduePaymentIsRefusedOnTheScreenWithoutAReason()
+        {
+            // Seeded draft …0122: due 3 days ago, held by 110101040000026.
+            const string id = "210310000001820250115000000122";
+            FrmRemindPay pay = Open<FrmRemindPay>(client, "提示付款");
+            try
+            {
+                List<string> texts = Apply(pay, Beijing, id, () =>
+                {
+                    Assert.Equal("EX01", Ui.Field<UCcombox>(pay, "ucIsExpire").GetDictKey());
+                    Ui.Field<UCcombox>(pay, "ucOnlineFlag").SetDictTextByKey("SM00");
+                    Ui.Field<UCcombox>(pay, "ucUnExpire").SetDictTextByKey("PD00");
+                });
+                Assert.Contains("请填写逾期原因说明", texts);
+                Assert.DoesNotContain(texts, s => s.Contains("成功") || s.Contains("拒付"));
+            }
+            finally
+            {
+                pay.Close();
+            }
+            Assert.Equal("CS04", Status(client, Beijing, id));
+        }
+
+        [Fact]
         public void DrawerWithdrawsADraftNotYetReceived()
         {
             string id = Issue(Hq, Beijing, Shanghai, "2345.00");
