@@ -222,7 +222,8 @@ namespace TradeManager
         protected override bool CheckData()
         {
             //页面元素校验
-            base.CheckData();
+            if (!base.CheckData())
+                return false;
 
             //出票人账户必须选中
             if (cmbDbAcct.Text == "")

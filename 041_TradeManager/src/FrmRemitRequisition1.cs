@@ -157,12 +157,12 @@ namespace TradeManager
 
         /// <summary>
         /// Stops at the first failing field and points the user at it; the order of checks decides
-        /// which message is shown. The result of the base check is not used, so only the checks
-        /// below decide.
+        /// which message is shown. The base check runs first, then the checks below decide.
         /// </summary>
         protected  override bool CheckData()
         {
-            base.CheckData();
+            if (!base.CheckData())
+                return false;
             if (cmbDbAcct.Text == "")
             {
                 balloon("", "请选择出票人账户", cmbDbAcct);
