@@ -45,8 +45,8 @@ namespace TradeManager
         {
             base.Init();
             this.TransCode = "CQRM07";
-            // The starting message type. Selecting BNQT01 changes it to 1027, and no other branch
-            // sets it again.
+            // The starting message type. Selecting BNQT01 changes it to 1027, and the other types
+            // set it back to this value.
             MsgTyp="1032";
             lstRecv.TransCode = this.TransCode;
             lstRecv.BindDatatoGrid(this.TransCode); //绑定GRID结构
@@ -78,6 +78,7 @@ namespace TradeManager
             if (this.ucTXTyp.GetDictKey() == "BNQT02")
             {
                 this.TransCode = "CQRM08";
+                MsgTyp = "1032";
                 txtIdNb.Clear();
                 ucDealFlg.Enabled = true;
                 btnRepiy.Visible = false;
@@ -85,6 +86,7 @@ namespace TradeManager
             if (this.ucTXTyp.GetDictKey() == "BNQT03")
             {
                 this.TransCode = "CQRM09";
+                MsgTyp = "1032";
                 txtIdNb.Clear();
                 txtIdNb.Enabled = false;
                 ucDealFlg.Enabled = true;
