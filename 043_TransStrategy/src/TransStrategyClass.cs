@@ -1000,11 +1000,12 @@ namespace TransStrategy
             {
                 int tmp = CsDataImportObj.LoadFile(DetailPath + strFileName, iRecordNum);
 
-                // A load failure is only logged, and the method still returns true.
+                // A load failure is logged and stops Submit.
                 if (tmp < 0)
                 {
                     CSPubFuntionObj.ErrLog("TransStrategyClass.ImportToData方法", "加载" + DetailPath + strFileName
                         + "文件到数据集错误：" + CsDataImportObj.sErrMessage);
+                    return false;
                 }
             }
             else
@@ -1099,10 +1100,11 @@ namespace TransStrategy
             if (CsDataImportObj.loadHeadByInterFace(TransCode) >= 0)
             {
                 int iTmp = CsDataImportObj.LoadString(strRespPrvData, iRecordNum);
-                // As in ImportToData, a parse failure is only logged and true is still returned.
+                // As in ImportToData, a parse failure is logged and stops Submit.
                 if (iTmp < 0)
                 {
                     CSPubFuntionObj.ErrLog("TransStrategyClass.RespPrvImportData方法", "加载私有域到数据集错误：" + CsDataImportObj.sErrMessage);
+                    return false;
                 }
             }
             else
