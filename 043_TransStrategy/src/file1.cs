@@ -204,6 +204,7 @@ namespace TransStrategy
             {
                 throw new ArgumentException("如果需要续查，transInfo必需为ContTransactionInfo类型");
             }
+            hasData = false;
             trans = new TransStrategyClass(transInfo.TransCode);
             trans.DegMakePackage = new TransStrategyClass.DegTransMethod(this.MakePackage);
             trans.DegShowRecvMsg = new TransStrategyClass.DegTransMethod(this.ShowRecvMsg);
@@ -311,8 +312,8 @@ namespace TransStrategy
                     return false;
                 }
 
-                // The header is loaded from the first page only; hasData is never reset, so a
-                // reused wrapper skips the header on later runs.
+                // The header is loaded from the first page of each run only; hasData is reset
+                // when a list run starts.
                 if (!hasData)
                 {
                     hasData = true;
