@@ -15,7 +15,7 @@ namespace ClientTests
     /// <summary>
     /// 041_TradeManager's draft information screens against the bank-server stand-in: 票据信息
     /// (list, detail and history of a draft), 出票申请(简) (CFRT70) and 信息提示 (business prompts,
-    /// Codes/Drafts4.cs).
+    /// Codes/DraftPrompts.cs).
     /// </summary>
     [Collection("client")]
     public class DraftInfoTests

@@ -14,7 +14,7 @@ namespace ClientTests
 {
     /// <summary>
     /// 041_TradeManager's pledge (质押), pledge release (质押解除 / 解质押) and guarantee reply (保证回复) against the
-    /// bank-server stand-in (Codes/Drafts3.cs), on the seeded drafts …0108-…0112 held by 310101040000034.
+    /// bank-server stand-in (Codes/DraftPledges.cs), on the seeded drafts …0108-…0112 held by 310101040000034.
     /// </summary>
     [Collection("client")]
     public class DraftPledgeTests

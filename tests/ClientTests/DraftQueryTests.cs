@@ -12,7 +12,7 @@ using static ClientTests.DraftScreens;
 namespace ClientTests
 {
     /// <summary>
-    /// 041_TradeManager's draft queries against the bank-server stand-in (Codes/Drafts2.cs): business
+    /// 041_TradeManager's draft queries against the bank-server stand-in (Codes/DraftQueries.cs): business
     /// steps (业务种类) and business notices (业务通知), read from the seeded drafts' histories
     /// (seed.xml &lt;ecds&gt;: draft …0101 drawn by 华北钢材 and received by 110101040000026, …0102 drawn
     /// by 110101040000018 and received by 310101040000034).

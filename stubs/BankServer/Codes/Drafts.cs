@@ -446,7 +446,7 @@ namespace BankServer.Codes
         /// Hermes/EBQryInfo/{BillTyp, IdNb, IssDatFr/To, DueDatFr/To, IssAmtFr/To, FrNam, AcepNam,
         /// ToNam}. MsgTyp 0031 accepted drafts the account drew (to present for receipt), 0041 drawn
         /// and not yet received (to withdraw), 0101 held and transferable (endorse), 0111/0181/0201
-        /// held (discount, pledge, payment), 0191 pledged to the account (Drafts3.cs PledgedTo), 0221 dishonoured drafts
+        /// held (discount, pledge, payment), 0191 pledged to the account (DraftPledges.cs PledgedTo), 0221 dishonoured drafts
         /// held, 0231 drafts whose recourse asks the account; a reply type (0029, 0039, 0109, 0189,
         /// 0199, 0179, 0239) lists drafts whose pending application waits for the account's reply.
         /// Rows: HEAD of [CQRM02] in s_interface.ini (Cpd* = the pending counterparty).

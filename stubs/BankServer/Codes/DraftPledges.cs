@@ -1,4 +1,4 @@
-// Stand-in for the bank's server: electronic commercial drafts (电子商业汇票, 041_TradeManager), part 3:
+// Stand-in for the bank's server: electronic commercial drafts (电子商业汇票, 041_TradeManager):
 // pledge (质押 CFRT60), the pledge register (CQRT19) and pledge release (质押解除 CFRT62), on the drafts'
 // state kept in Drafts.cs. The replies (CFRT61 / CFRT63) are Drafts.cs Answer.
 using System.Linq;

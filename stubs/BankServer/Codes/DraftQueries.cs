@@ -1,4 +1,4 @@
-// Stand-in for the bank's server: electronic commercial drafts (电子商业汇票, 041_TradeManager), part 2:
+// Stand-in for the bank's server: electronic commercial drafts (电子商业汇票, 041_TradeManager):
 // the queries read from the drafts' state kept in Drafts.cs (business types, business notices).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the bank's server: electronic commercial drafts (电子商业汇票, 041_TradeManager), part 4:
+// Stand-in for the bank's server: electronic commercial drafts (电子商业汇票, 041_TradeManager):
 // business prompts (信息提示, FrmMSGNotice: CQRM13 list, CQRT28 detail), read from the drafts' state
 // kept in Drafts.cs.
 using System;
