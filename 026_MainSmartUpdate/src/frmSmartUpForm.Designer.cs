@@ -151,7 +151,7 @@ namespace MainSmartUpdate
             this.Name = "frmSmartUpForm";
             this.ShowInTaskbar = false;
             this.Text = "智能升级客户端";
-            this.SizeChanged += new System.EventHandler(this.Form1_SizeChanged);
+            this.SizeChanged += new System.EventHandler(this.frmSmartUpForm_SizeChanged);
             this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

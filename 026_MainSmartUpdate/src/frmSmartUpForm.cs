@@ -36,7 +36,7 @@ namespace MainSmartUpdate
         /// </summary>
         /// <param name="sender">指向本身的指针</param>
         /// <param name="s">参数</param>
-        public void Form1_SizeChanged(Object sender, EventArgs s)
+        public void frmSmartUpForm_SizeChanged(Object sender, EventArgs s)
         {
             if (WindowState == FormWindowState.Minimized)
             {

@@ -7,14 +7,14 @@ namespace SmartSetup
     {
         /// <summary>
         /// 安装程序入口: the upgrade program (MainSmartUpdate) starts it with the path of the parameter
-        /// file it wrote (UpDate\SmarSetupTemp.ini); Form1 installs and then shows FrmConfirm.
+        /// file it wrote (UpDate\SmarSetupTemp.ini); FrmSetup installs and then shows FrmConfirm.
         /// </summary>
         [STAThread]
         static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1(args[0]));
+            Application.Run(new FrmSetup(args[0]));
         }
     }
 }

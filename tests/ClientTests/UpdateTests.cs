@@ -184,7 +184,7 @@ namespace ClientTests
             {
                 bool confirmed = false;
                 Ui.When<SmartSetup.FrmConfirm>(f => { confirmed = true; f.Close(); });
-                using (SmartSetup.Form1 setup = new SmartSetup.Form1(ini))
+                using (SmartSetup.FrmSetup setup = new SmartSetup.FrmSetup(ini))
                 {
                     setup.Show();
                     for (int i = 0; i < 100 && !confirmed; i++)

@@ -13,7 +13,7 @@ namespace SmartSetup
     /// Main install form. It takes the path of the parameter file, copies the listed files, clears
     /// the temp folder and records the version in config.xml beside the parameter file.
     /// </summary>
-    public class Form1 : System.Windows.Forms.Form
+    public class FrmSetup : System.Windows.Forms.Form
     {
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.ProgressBar pgbCurProcess;
@@ -90,7 +90,7 @@ namespace SmartSetup
 			this.lbxErr.TabIndex = 0;
 			this.lbxErr.Text = "安装进度";
 			// 
-			// Form1
+			// FrmSetup
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -100,9 +100,9 @@ namespace SmartSetup
 			this.Controls.Add(this.pgbCurProcess);
 			this.Controls.Add(this.lbxErr);
 			this.Controls.Add(this.label1);
-			this.Name = "Form1";
+			this.Name = "FrmSetup";
 			this.Text = "更新安装";
-			this.Shown += new System.EventHandler(this.Form1_Shown);
+			this.Shown += new System.EventHandler(this.FrmSetup_Shown);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
@@ -124,7 +124,7 @@ namespace SmartSetup
         #endregion
 
         #region 构造区
-        public Form1(string args)
+        public FrmSetup(string args)
         {
             InitializeComponent();
             filepath = args;
@@ -171,7 +171,7 @@ namespace SmartSetup
         /// The install runs in Shown so the form is visible while the progress draws. Clearing and
         /// config update run only after every file copied.
         /// </summary>
-        private void Form1_Shown(object sender, EventArgs e)
+        private void FrmSetup_Shown(object sender, EventArgs e)
         {
             if (RecvStr.Trim()=="")
             {
