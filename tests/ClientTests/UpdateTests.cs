@@ -84,6 +84,20 @@ namespace ClientTests
             }
         }
 
+        /// <summary>
+        /// Runs the updater until the installer it starts has copied <paramref name="installed"/> and removed its
+        /// parameter file, then ends that installer, whose last dialog (FrmConfirm) waits for a click.
+        /// </summary>
+        private static void RunUpdaterAndInstaller(string installed)
+        {
+            int[] setupsBefore = Process.GetProcessesByName("SmartSetup").Select(p => p.Id).ToArray();
+            RunUpdater();
+            // The updater ends itself once it has started the installer.
+            WaitFor(() => File.Exists(installed) && !File.Exists(UpDate + "SmarSetupTemp.ini"));
+            foreach (Process setup in Process.GetProcessesByName("SmartSetup").Where(p => !setupsBefore.Contains(p.Id)))
+                setup.Kill();
+        }
+
         private static void WaitFor(Func<bool> done)
         {
             for (int i = 0; i < 300 && !done(); i++)
@@ -120,15 +134,10 @@ namespace ClientTests
             string installed = Globals.EtcPath + "Version.txt";
             File.Delete(installed);
             Directory.CreateDirectory(UpDate + "temp");
-            int[] setupsBefore = Process.GetProcessesByName("SmartSetup").Select(p => p.Id).ToArray();
             WithCorpId(() =>
             {
                 WriteConfig("1.0");
-                RunUpdater();
-                // The updater ends itself once it has started the installer.
-                WaitFor(() => File.Exists(installed) && !File.Exists(UpDate + "SmarSetupTemp.ini"));
-                foreach (Process setup in Process.GetProcessesByName("SmartSetup").Where(p => !setupsBefore.Contains(p.Id)))
-                    setup.Kill();   // its last dialog (FrmConfirm) waits for a click
+                RunUpdaterAndInstaller(installed);
                 Assert.Equal("2.0\n", File.ReadAllText(installed));
                 Assert.Equal("2.0", Config("CurUpDateNo"));
                 Assert.Equal("1.0", Config("AppVersionID"));
@@ -150,17 +159,13 @@ namespace ClientTests
             string installed = Globals.EtcPath + "Version.txt";
             File.Delete(installed);
             Directory.CreateDirectory(UpDate + "temp");
-            int[] setupsBefore = Process.GetProcessesByName("SmartSetup").Select(p => p.Id).ToArray();
             WithCorpId(() =>
             {
                 WriteConfig("1.0");
                 File.WriteAllText(UpDate + "temp/Version.txt", "2.0\n");
                 File.WriteAllText(UpDate + "Cli_Uversion.xml", "<version><iplist /><filelist><file0><filename>Version.txt</filename>"
                     + "<label>etc</label><path>update</path><pri>install</pri><state>false</state><hash /><offset>4</offset></file0></filelist></version>");
-                RunUpdater();
-                WaitFor(() => File.Exists(installed) && !File.Exists(UpDate + "SmarSetupTemp.ini"));
-                foreach (Process setup in Process.GetProcessesByName("SmartSetup").Where(p => !setupsBefore.Contains(p.Id)))
-                    setup.Kill();
+                RunUpdaterAndInstaller(installed);
                 Assert.Equal("2.0\n", File.ReadAllText(installed));
                 Assert.Equal("2.0", Config("CurUpDateNo"));
             });
