@@ -1138,11 +1138,13 @@ namespace OperClass
 					{
 						xmlDoc.PreserveWhitespace = true;
 						XmlDeclaration xmldecl;
-						// The declaration is inserted before the first child; a document that
-						// already starts with a declaration would get a second one, so this suits
-						// documents saved without one.
+						// The declaration is inserted before the first child, or takes the place of
+						// the one a document loaded or exported before already starts with.
 						xmldecl = xmlDoc.CreateXmlDeclaration("1.0", "gb2312",null);
-						xmlDoc.InsertBefore(xmldecl, xmlDoc.FirstChild);
+						if(xmlDoc.FirstChild is XmlDeclaration)
+							xmlDoc.ReplaceChild(xmldecl, xmlDoc.FirstChild);
+						else
+							xmlDoc.InsertBefore(xmldecl, xmlDoc.FirstChild);
 						xmlDoc.Save(fileName);
 						filenamexpath = fileName;
 						return true;
