@@ -148,9 +148,9 @@ namespace CLReadDetailDatabase
                 if (sTableName == "tbLogAccDetail")
                 {
                     // For the log table AccNo must be "account-logaccount". For example, "123-01"
-                    // matches AccNo=123 and LogAccNo=01. Without a '-', strAcc[1] throws, the
-                    // catch runs, and the method returns "".
-                    strAcc = AccNo.Split('-');
+                    // matches AccNo=123 and LogAccNo=01. Without a '-', LogAccNo is matched as
+                    // empty.
+                    strAcc = (AccNo + "-").Split('-');
                     strSql = "select MAX(TimeStab) From " + sTableName + " where AccNo=? and LogAccNo=?";
                     paramValues.Add(strAcc[0]);
                     paramValues.Add(strAcc[1]);
@@ -167,6 +167,7 @@ namespace CLReadDetailDatabase
             }
             try
             {
+                oleConn = getConn();
                 oleComm = new SqliteCommand(strSql, oleConn);
                 foreach (object paramValue in paramValues)
                 {
@@ -213,7 +214,7 @@ namespace CLReadDetailDatabase
                 {
                     // Same "account-logaccount" rule as GetLastJrn. For example, "123-01" becomes
                     // 123 and 01.
-                    strAcc = AccNo.Split('-');
+                    strAcc = (AccNo + "-").Split('-');
                     strSql = "select MAX(TrDate) From " + sTableName + " where AccNo=? and LogAccNo=?";
                     paramValues.Add(strAcc[0]);
                     paramValues.Add(strAcc[1]);
@@ -238,6 +239,7 @@ namespace CLReadDetailDatabase
             }
             try
             {
+                oleConn = getConn();
                 oleComm = new SqliteCommand(strSql, oleConn);
                 foreach (object paramValue in paramValues)
                 {
@@ -375,7 +377,7 @@ namespace CLReadDetailDatabase
             {
                 if (sTableName == "tbLogAccDetail")
                 {
-                    strAcc = AccNo.Split('-');
+                    strAcc = (AccNo + "-").Split('-');
                     sSql = "select * From " + sTableName + " where AccNo=? and LogAccNo=?";
                     paramValues.Add(strAcc[0]);
                     paramValues.Add(strAcc[1]);

@@ -71,6 +71,20 @@ namespace ClientTests
             popup.Close();
         }
 
+        [Fact]
+        public void LastNoticeIsReadWithoutAnEarlierQueryAndALogAccountNeedsNoDash()
+        {
+            // A new reader gives the same last date and number before any other query as after isDbNull.
+            CSReadDetailDatabase notes = new CSReadDetailDatabase(), log = new CSReadDetailDatabase();
+            notes.init(CSReadDetailDatabase.DataBaseType.AccNoteInfo);
+            log.init(CSReadDetailDatabase.DataBaseType.AccLogInfo);
+            string last = notes.GetLastDate("") + "|" + notes.GetLastJrn("");
+            notes.isDbNull("");
+            Assert.Equal(notes.GetLastDate("") + "|" + notes.GetLastJrn(""), last);
+            // An account without its "-logaccount" part throws nothing.
+            Assert.Null(Record.Exception(() => log.isDbNull("123") + log.GetLastJrn("123") + log.GetLastDate("123")));
+        }
+
         /// <summary>The first notice window not in before, waited for up to 10 s (null if none opens).</summary>
         private static FrmMsgInfo NewPopup(FrmMsgInfo[] before)
         {
