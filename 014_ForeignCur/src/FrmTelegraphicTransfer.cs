@@ -322,7 +322,8 @@ namespace ForeignCur
             pFrm.btnDelete.Visible = false;
             pFrm.btnEdit.Visible = false;
             pFrm.btnConfirm.Visible = true;
-            pFrm.ShowDialog();
+            if (pFrm.ShowDialog() != DialogResult.OK)
+                return;
             // The book keeps the clearing bank in BankName/SwiftNo/BankABANO and the payee's own
             // bank in SubBankName/SubSwiftNo/SubBankABANo (as FrmPubRemitCrAcct writes them).
             textBoxX6.Text = pFrm.BankName;

@@ -553,5 +553,22 @@ namespace ClientTests
                 screen.Close();
             }
         }
+
+        [Fact]
+        public void ClosingThePayeeBookWithoutAChoiceKeepsThePayeeTyped()
+        {
+            FrmTelegraphicTransfer screen = OpenRemittance();
+            try
+            {
+                Ui.Field<TextBox>(screen, "txtName").Text = "NORDIC PARTS AB";
+                Ui.When<FrmCrAcctSet>(picker => picker.Close());
+                Ui.Click(Ui.Field<Control>(screen, "btnCrQry"));
+                Assert.Equal("NORDIC PARTS AB", Ui.Field<TextBox>(screen, "txtName").Text);
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
     }
 }
