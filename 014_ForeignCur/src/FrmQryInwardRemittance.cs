@@ -27,10 +27,10 @@ namespace ForeignCur
 
         public override void Init()
         {
-            base.Init();
-
             TransCode = "CARF17";
             SimpleTransCode = "CARF17";
+            base.Init();
+
             DetailTransCode = "CARF01";
             ucSDDetail.TransCode = DetailTransCode;
             ucSDSimple.TransCode = SimpleTransCode;
