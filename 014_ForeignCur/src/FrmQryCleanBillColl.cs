@@ -10,9 +10,9 @@ namespace ForeignCur
         }
         public override void Init()
         {
-            base.Init();
             base.TransCode = "CARF23";
             this.SimpleTransCode = "CARF23";			
+            base.Init();
             this.DetailTransCode = "CARF07";			
             this.ucSDDetail.TransCode = this.DetailTransCode;
             this.ucSDSimple.TransCode = this.SimpleTransCode;		

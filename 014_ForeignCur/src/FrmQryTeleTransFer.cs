@@ -27,8 +27,8 @@ namespace ForeignCur
 
         public override void Init()
         {
-            base.Init();
             SimpleTransCode = "CARF16";
+            base.Init();
             DetailTransCode = "CARF00";
 
             TransCode = "CARF16";
