@@ -375,8 +375,8 @@ namespace FinanceDataManage
                 this.txtCur.Visible = false;
                 this.txtAcctNo.Left = this.txtProv.Left;
                 this.txtAcctNo.Width = this.txtProv.Width + this.txtAcctNo.Width + this.txtCur.Width - 2;
-                // A 他行 number is capped at 15 characters here and a 农行 number at 35.
-                this.txtAcctNo.MaxLength = 15;
+                // A 他行 number, like a 农行 number, is capped at 35 characters.
+                this.txtAcctNo.MaxLength = 35;
             }
             else
             {

@@ -269,7 +269,7 @@ namespace ClientTests
             Ui.When<FrmAddSingleAcct>(dlg =>
             {
                 Ui.Field<Control>(dlg, "cmbAcctType").Text = type;
-                Ui.Field<Control>(dlg, "txtAcctNo").Text = accNo;
+                Ui.Type(Ui.Field<Control>(dlg, "txtAcctNo"), accNo);
                 Ui.Field<Control>(dlg, "txtAcctName").Text = name;
                 Ui.Field<Control>(dlg, "txtBankNo").Text = "105100000017";
                 Ui.Field<Control>(dlg, "txtBankName").Text = "中国建设银行北京市分行";
@@ -330,6 +330,23 @@ namespace ClientTests
                 Assert.Equal(new[] { "确定要增加该指定账户?", "提示" }, SubmitPayee(screen, "btnSubmit", acct, "上海东方物资有限公司", ""));
                 ListViewItem added = Ui.Field<ListView>(screen, "lvPartner").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == acct);
                 Assert.Equal("他行", added.SubItems[0].Text);
+            }
+            finally
+            {
+                screen.Close();
+            }
+        }
+
+        [Fact]
+        public void AnOtherBankPayeeNumberOfNineteenDigitsIsKeptWhole()
+        {
+            Form screen = Open<FinanceDataManage.FrmSetPartner>("指定收款方");
+            try
+            {
+                ChooseAccount(screen, "110101040000018");
+                string acct = "6222" + DateTime.Now.ToString("HHmmssfff") + "000018";
+                Assert.Equal(new[] { "确定要增加该指定账户?", "提示" }, SubmitPayee(screen, "btnSubmit", acct, "北京新华商贸有限公司"));
+                Assert.Contains(acct + " 北京新华商贸有限公司", Payees(screen));
             }
             finally
             {
