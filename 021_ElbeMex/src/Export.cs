@@ -121,18 +121,18 @@ namespace ElbeMex
 		/// <returns></returns>
 		private int GetHeadMaxValue()
 		{
-			int i,j;
+			int i,j,nMax=1;
 			for(i=0;i<FOutHead.Count;i++)
 			{
 				j=FindRowCount((FOutHead[i] as TFieldInfo).Key);
-				// This returns the depth of the first head that has any parent, plus 1. If no head
-				// has a parent, the header is a single row.
-				if (j+1>1)
+				// This keeps the deepest head's depth plus 1. If no head has a parent, the header is
+				// a single row.
+				if (j+1>nMax)
 				{
-					return j+1;
+					nMax=j+1;
 				}
 			}
-            return 1;
+            return nMax;
 		}
 		/// <summary>
 		/// 找出表头的位置
@@ -443,8 +443,9 @@ namespace ElbeMex
 					ReleaseExcel(ref EclApp,ref WorkBook,ref WorkSheet,m_objOpt);
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				PubDialog.ShowDlgForm("生成文件失败 - "+ex.Message,pubDlgInfo.mt_Information,0);
 				ReleaseExcel(ref EclApp,ref WorkBook,ref WorkSheet,m_objOpt);
 			}
 			finally

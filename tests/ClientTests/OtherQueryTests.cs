@@ -87,6 +87,17 @@ namespace ClientTests
                 Assert.Contains("2000000", written);
                 Assert.Contains(">账户明细<", written);
 
+                // A workbook that cannot be saved (its folder does not exist) is reported.
+                string failed = null;
+                Ui.When<FrmPubExport>(f =>
+                {
+                    Ui.Field<Control>(f, "txtFileName").Text = System.IO.Path.Combine(file + ".none", "detail.xls");
+                    Ui.When<FrmDialog>(d => { failed = d.DlgText; d.Close(); });
+                    Ui.Click(Ui.Field<Control>(f, "btnOk"));
+                });
+                Ui.Click(Ui.Field<Control>(screen, "btnImport"));
+                Assert.StartsWith("生成文件失败", failed);
+
                 // 查看报表: the transaction's report (seed `report`) with the rows just queried.
                 Ui.Click(Ui.Field<Control>(screen, "btnReport"));
                 Report.FrmReport report = Application.OpenForms.OfType<Report.FrmReport>().Single();
