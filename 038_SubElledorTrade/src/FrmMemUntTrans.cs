@@ -1220,6 +1220,11 @@ namespace SubElledorTrade
 				return false;
 			}
 
+			//拆分收款方账号：前15位为账号，其后为登记簿账号（CQRA77用）
+			string strCrAcct = txtCrAcctNo.Text.Trim();
+			AcctNoTemp = strCrAcct.Length > 15 ? strCrAcct.Substring(0,15) : strCrAcct;
+			LogAcctNoTemp = strCrAcct.Length > 15 ? strCrAcct.Substring(15) : "";
+
 			//处理收款方信息
 			if(sAccountType=="QY")	//收款方账户类型企业帐户处理
 			{
@@ -1243,8 +1248,7 @@ namespace SubElledorTrade
 					AcctNoTemp = txtCrAcctNo.Text.Substring(0,15).Trim();
 					
 					// The first 15 characters are the account and the last 10 are the register
-					// account. LogAcctNoTemp is set only for 25-character entries, so after a
-					// 15-character entry it keeps its value from an earlier check.
+					// account.
 					if(txtCrAcctNo.Text.Trim().Length > 15)
 						LogAcctNoTemp = txtCrAcctNo.Text.Substring(15,10).Trim();
 

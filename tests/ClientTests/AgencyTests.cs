@@ -381,6 +381,32 @@ namespace ClientTests
             }
         }
 
+        [Fact]
+        public void MemberUnitPaymentChecksTheNameOfAPayeeLedger()
+        {
+            client.ClickMenu(Tab, "集中代理支付");
+            FrmMemUntDirect direct = client.Main.MdiChildren.OfType<FrmMemUntDirect>().Single();
+            Ui.Click(Ui.Field<Control>(direct, "btnNext"));
+            direct.Close();
+            FrmMemUntTrans screen = client.Main.MdiChildren.OfType<FrmMemUntTrans>().Single();
+            List<string> said;
+            try
+            {
+                ChooseAccount(screen, Payroll);
+                Ui.Field<CheckBoxX>(screen, "cbxName").Checked = true;
+                Ui.Field<Control>(screen, "txtCrAcctNo").Text = "1101010400000700000000001";
+                Ui.Field<UCcombox>(screen, "ucbProCode").SetDictTextByKey("11");
+                Ui.Field<UCcombox>(screen, "ucbCcy").SetDictTextByKey("01");
+                Ui.Field<Control>(screen, "txtAcctName").Text = "北京恒达物流有限公司运输部";
+                said = Dialogs(() => Ui.Click(Ui.Field<Control>(screen, "btnSubmit")), false);
+            }
+            finally
+            {
+                screen.Close();
+            }
+            Assert.Equal("收款方户名与收款方账号相符", said.First());
+        }
+
         /// <summary>Adds a member unit through FrmSetMember (内部成员单位维护 of the payment screen).</summary>
         private static void AddMember(FrmMemUntTrans screen, string accNo, string name)
         {
