@@ -343,11 +343,7 @@ namespace ClientTests
         [Fact]
         public void MemberUnitPaymentPaysForAPooledMemberAndRefusesAnUnpooledOne()
         {
-            client.ClickMenu(Tab, "集中代理支付");
-            FrmMemUntDirect direct = client.Main.MdiChildren.OfType<FrmMemUntDirect>().Single();
-            Ui.Click(Ui.Field<Control>(direct, "btnNext"));
-            direct.Close();
-            FrmMemUntTrans screen = client.Main.MdiChildren.OfType<FrmMemUntTrans>().Single();
+            FrmMemUntTrans screen = OpenMemberUnitPayment();
             try
             {
                 ChooseAccount(screen, Payroll);
@@ -384,11 +380,7 @@ namespace ClientTests
         [Fact]
         public void MemberUnitPaymentChecksTheNameOfAPayeeLedger()
         {
-            client.ClickMenu(Tab, "集中代理支付");
-            FrmMemUntDirect direct = client.Main.MdiChildren.OfType<FrmMemUntDirect>().Single();
-            Ui.Click(Ui.Field<Control>(direct, "btnNext"));
-            direct.Close();
-            FrmMemUntTrans screen = client.Main.MdiChildren.OfType<FrmMemUntTrans>().Single();
+            FrmMemUntTrans screen = OpenMemberUnitPayment();
             List<string> said;
             try
             {
@@ -405,6 +397,16 @@ namespace ClientTests
                 screen.Close();
             }
             Assert.Equal("收款方户名与收款方账号相符", said.First());
+        }
+
+        /// <summary>集中代理支付: the payment screen, reached through its direction screen's 下一步.</summary>
+        private FrmMemUntTrans OpenMemberUnitPayment()
+        {
+            client.ClickMenu(Tab, "集中代理支付");
+            FrmMemUntDirect direct = client.Main.MdiChildren.OfType<FrmMemUntDirect>().Single();
+            Ui.Click(Ui.Field<Control>(direct, "btnNext"));
+            direct.Close();
+            return client.Main.MdiChildren.OfType<FrmMemUntTrans>().Single();
         }
 
         /// <summary>Adds a member unit through FrmSetMember (内部成员单位维护 of the payment screen).</summary>
